@@ -92,7 +92,7 @@ namespace WinPCD
 
             // Reading driver.type throws when driver is null. A driver type other than the three
             // handled here changes no flags.
-            if (driver.type.Equals(WinPCDCore.DriverCore.DriverCore.DriverType.TweeterType))
+            if (driver.type.Equals(WinPCDCore.DriverCore.DriverCore.DriverType.Tweeter))
             {
                 Element[] circuit = new Element[4] { elements.cT1, elements.cT2, elements.cT3, elements.cT4 };
 
@@ -118,7 +118,7 @@ namespace WinPCD
                         break;
                 }
             }
-            else if (driver.type.Equals(WinPCDCore.DriverCore.DriverCore.DriverType.MidrangeType))
+            else if (driver.type.Equals(WinPCDCore.DriverCore.DriverCore.DriverType.Midrange))
             {
                 // Stages 1 to 4 are the midrange high-pass side and stages 5 to 8 the low-pass
                 // side. One call sets only one side, so each side needs its own call.
@@ -166,7 +166,7 @@ namespace WinPCD
                         break;
                 }
             }
-            else if (driver.type.Equals(WinPCDCore.DriverCore.DriverCore.DriverType.WooferType))
+            else if (driver.type.Equals(WinPCDCore.DriverCore.DriverCore.DriverType.Woofer))
             {
                 Element[] circuit = new Element[4] { elements.cW1, elements.cW2, elements.cW3, elements.cW4 };
 

@@ -1,7 +1,7 @@
 using System;
 using WinPCDCore.Data;
 using MathNet.Numerics.LinearAlgebra.Double;
-using MathNet.Numerics.LinearAlgebra.Generic;
+using MathNet.Numerics.LinearAlgebra;
 
 namespace WinPCD
 {
@@ -163,17 +163,17 @@ namespace WinPCD
           sinRotationDegrees=Math.Sin(rotationRadians);
           cosRotationDegrees=Math.Cos(rotationRadians);
           DenseMatrix rotationMatrix;
-          rotationMatrix = DenseMatrix.Identity(3);
+          rotationMatrix = DenseMatrix.CreateIdentity(3);
           switch (rotationAxis)
           {
             case "x":
-              rotationMatrix = new DenseMatrix(new double[,] { { 1, 0, 0 }, { 0, cosRotationDegrees, sinRotationDegrees }, { 0, -sinRotationDegrees, cosRotationDegrees } });
+              rotationMatrix = DenseMatrix.OfArray(new double[,] { { 1, 0, 0 }, { 0, cosRotationDegrees, sinRotationDegrees }, { 0, -sinRotationDegrees, cosRotationDegrees } });
               break;
             case "y":
-              rotationMatrix = new DenseMatrix(new double[,] { { cosRotationDegrees, 0, sinRotationDegrees }, { 0, 1, 0 }, { -sinRotationDegrees, 0, cosRotationDegrees } });
+              rotationMatrix = DenseMatrix.OfArray(new double[,] { { cosRotationDegrees, 0, sinRotationDegrees }, { 0, 1, 0 }, { -sinRotationDegrees, 0, cosRotationDegrees } });
               break;
             case "z":
-              rotationMatrix = new DenseMatrix(new double[,] { { cosRotationDegrees, -sinRotationDegrees, 0 }, { sinRotationDegrees, cosRotationDegrees, 0 }, { 0, 0, 1 } });
+              rotationMatrix = DenseMatrix.OfArray(new double[,] { { cosRotationDegrees, -sinRotationDegrees, 0 }, { sinRotationDegrees, cosRotationDegrees, 0 }, { 0, 0, 1 } });
               break;
             default:
               throw new Exception("No rotation axis provided. Cannot rotate.");
@@ -201,8 +201,8 @@ namespace WinPCD
           double sinRotationY = Math.Sin(rotationRadiansY);
           double[,] rotationValuesX = new double[,] { { 1, 0, 0 }, { 0, cosRotationX, sinRotationX }, { 0, -sinRotationX, cosRotationX } };
           double[,] rotationValuesY = new double[,] { { cosRotationY, 0, sinRotationY }, { 0, 1, 0 }, { -sinRotationY, 0, cosRotationY } };
-          DenseMatrix rotationMatrixX = new DenseMatrix(rotationValuesX);
-          DenseMatrix rotationMatrixY = new DenseMatrix(rotationValuesY);
+          DenseMatrix rotationMatrixX = DenseMatrix.OfArray(rotationValuesX);
+          DenseMatrix rotationMatrixY = DenseMatrix.OfArray(rotationValuesY);
           var initialPosition = new DenseVector(new double[] { 0.0, 0.0, SingletonSpatials.Instance.distListMeas });
           Vector<double> rotatedPosition = rotationMatrixY.Multiply(rotationMatrixX).Multiply(initialPosition);
           // Components 0 and 1 are swapped on purpose. X rotation alone at 30° with distance 1

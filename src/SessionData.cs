@@ -136,15 +136,15 @@ namespace WinPCD
                     return null;
                 }
 
-                if (line2 == Driver.DriverType.TWEETER.ToString())
+                if (line2 == Driver.DriverType.Tweeter.ToString())
                 {
                     localDriverArray = tweeterArray;
                 }
-                else if (line2 == Driver.DriverType.MIDRANGE.ToString())
+                else if (line2 == Driver.DriverType.Midrange.ToString())
                 {
                     localDriverArray = midrangeArray;
                 }
-                else if (line2 == Driver.DriverType.WOOFER.ToString())
+                else if (line2 == Driver.DriverType.Woofer.ToString())
                 {
                     localDriverArray = wooferArray;
                 }
@@ -190,13 +190,13 @@ namespace WinPCD
 
             switch (driver.type)
             {
-                case (Driver.DriverType.TWEETER):
+                case (Driver.DriverType.Tweeter):
                     localDriverArray = tweeterArray;
                     break;
-                case (Driver.DriverType.MIDRANGE):
+                case (Driver.DriverType.Midrange):
                     localDriverArray = midrangeArray;
                     break;
-                case (Driver.DriverType.WOOFER):
+                case (Driver.DriverType.Woofer):
                     localDriverArray = wooferArray;
                     break;
                 default:

@@ -341,9 +341,9 @@ namespace WinPCD
             UpdateFilterComboBoxList(selectHPXoverTrgtMid, Target.orders[AcousticTargets.Order.fourth]);
             UpdateFilterComboBoxList(selectLPXoverTrgtMid, Target.orders[AcousticTargets.Order.fourth]);
             UpdateFilterComboBoxList(selectLPXoverTrgtWfr, Target.orders[AcousticTargets.Order.fourth]);
-            targets.tweeter.nameHP = AcousticTargets.FilterName.linkwitzRiley;
-            targets.midrange1.nameHP = AcousticTargets.FilterName.linkwitzRiley;
-            targets.woofer1.nameHP = AcousticTargets.FilterName.linkwitzRiley;
+            targets.tweeter.nameHP = AcousticTargets.FilterName.LinkwitzRiley;
+            targets.midrange1.nameHP = AcousticTargets.FilterName.LinkwitzRiley;
+            targets.woofer1.nameHP = AcousticTargets.FilterName.LinkwitzRiley;
             targets.tweeter.orderHP = 4;
             targets.midrange1.orderHP = 4;
             targets.midrange1.orderLP = 4;
@@ -372,10 +372,10 @@ namespace WinPCD
         {
             int order = Convert.ToInt32(targetOrder.Text);
             string filterName = targetFilter.Text;
-            if ((filterName.Contains(AcousticTargets.FilterName.linkwitzRiley.ToString()) && order % 2 != 0)
-                || (filterName.Contains(AcousticTargets.FilterName.duelund.ToString()) && (order < 2 || order > 6))
-                || (filterName.Contains(AcousticTargets.FilterName.butterworth.ToString()) && order > 6)
-                || (filterName.Contains(AcousticTargets.FilterName.thomas.ToString()) && (order < 2 || order > 4)))
+            if ((filterName.Contains(AcousticTargets.FilterName.LinkwitzRiley.ToString()) && order % 2 != 0)
+                || (filterName.Contains(AcousticTargets.FilterName.Duelund.ToString()) && (order < 2 || order > 6))
+                || (filterName.Contains(AcousticTargets.FilterName.Butterworth.ToString()) && order > 6)
+                || (filterName.Contains(AcousticTargets.FilterName.Thomas.ToString()) && (order < 2 || order > 4)))
             {
                 //create stopwatch
                 Stopwatch stopWatch = new Stopwatch();

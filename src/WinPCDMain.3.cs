@@ -9,7 +9,7 @@ using ZedGraph;
 using WinPCD.Crossover_Values;
 using WinPCD.Crossover_Values.TrialAndError;
 using WinPCDCore.Targeting;
-using WinPCDCore.Targeting.AcousticTargets;
+using static WinPCDCore.Targeting.AcousticTargets;
 using WinPCD.Graphing;
 using System.Collections.Generic;
 using WinPCD.Targeting;

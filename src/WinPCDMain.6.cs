@@ -6,7 +6,7 @@ using Microsoft.Win32;
 using Newtonsoft.Json;
 using WinPCD.Targeting;
 using WinPCDCore.Data;
-using WinPCDCore.Targeting.AcousticTargets;
+using static WinPCDCore.Targeting.AcousticTargets;
 
 namespace WinPCD
 {
