@@ -3,6 +3,7 @@ using System.Linq;
 using System.Numerics;
 using WinPCDCore.Acoustic;
 using WinPCDCore.Data;
+using WinPCDCore.Settings;
 
 namespace WinPCD
 {
@@ -76,8 +77,8 @@ namespace WinPCD
                     // With NumDrivers.Single the two woofers are summed; otherwise they are
                     // averaged. For two in-phase responses of 1.0, Single gives 2.0 (about +6 dB),
                     // otherwise 1.0.
-                    cW1400 = (Elements.Instance.woofers == Elements.NumDrivers.Single) ? w + w2 : (w + w2) / 2;
-                    pW1 = (Elements.Instance.woofers == Elements.NumDrivers.Single) ? pW1 + dW2 : (pW1 + dW2) / 2;
+                    cW1400 = (Elements.Instance.woofers == Connection.Driver.Parallel) ? w + w2 : (w + w2) / 2;
+                    pW1 = (Elements.Instance.woofers == Connection.Driver.Parallel) ? pW1 + dW2 : (pW1 + dW2) / 2;
                 }
                 else
                 {
@@ -183,8 +184,8 @@ namespace WinPCD
                     var w2 = Complex.FromPolarCoordinates(dW2, woofer2.equalizedSPLResponse[i].Phase);
 
 
-                    cW1400 = (Elements.Instance.woofers == Elements.NumDrivers.Single) ? w1 + w2 : (w1 + w2) / 2;
-                    pW2 = (Elements.Instance.woofers == Elements.NumDrivers.Single) ? pW1 + dW2 : (pW1 + dW2) / 2;
+                    cW1400 = (Elements.Instance.woofers == Connection.Driver.Parallel) ? w1 + w2 : (w1 + w2) / 2;
+                    pW2 = (Elements.Instance.woofers == Connection.Driver.Parallel) ? pW1 + dW2 : (pW1 + dW2) / 2;
                 }
                 else
                 {
@@ -239,8 +240,8 @@ namespace WinPCD
 
                         // Same rule as the woofers: Single sums the pair, anything else averages
                         // it.
-                        cM1400 = (Elements.Instance.midranges == Elements.NumDrivers.Single) ? m + m2 : (m + m2) / 2;
-                        pM = (Elements.Instance.midranges == Elements.NumDrivers.Single) ? pM + pM2 : (pM + pM2) / 2;
+                        cM1400 = (Elements.Instance.midranges == Connection.Driver.Parallel) ? m + m2 : (m + m2) / 2;
+                        pM = (Elements.Instance.midranges == Connection.Driver.Parallel) ? pM + pM2 : (pM + pM2) / 2;
                     }
                     else
                     {
@@ -345,8 +346,8 @@ namespace WinPCD
                     var w2 = Complex.FromPolarCoordinates(dW2, woofer2.equalizedSPLResponse[index].Phase);
 
 
-                    cW1400 = (Elements.Instance.woofers == Elements.NumDrivers.Single) ? w1 + w2 : (w1 + w2) / 2;
-                    pW2 = (Elements.Instance.woofers == Elements.NumDrivers.Single) ? pW1 + dW2 : (pW1 + dW2) / 2;
+                    cW1400 = (Elements.Instance.woofers == Connection.Driver.Parallel) ? w1 + w2 : (w1 + w2) / 2;
+                    pW2 = (Elements.Instance.woofers == Connection.Driver.Parallel) ? pW1 + dW2 : (pW1 + dW2) / 2;
                 }
                 else
                 {
@@ -398,8 +399,8 @@ namespace WinPCD
                     {
                         double pM2 = Acoustics.ConvertDBToAbsolute(midrange2.equalizedSPLResponse[index].Magnitude);
                         var m2 = Complex.FromPolarCoordinates(pM2, midrange2.equalizedSPLResponse[index].Phase);
-                        cM1400 = (Elements.Instance.midranges == Elements.NumDrivers.Single) ? m + m2 : (m + m2) / 2;
-                        pM = (Elements.Instance.midranges == Elements.NumDrivers.Single) ? pM + pM2 : (pM + pM2) / 2;
+                        cM1400 = (Elements.Instance.midranges == Connection.Driver.Parallel) ? m + m2 : (m + m2) / 2;
+                        pM = (Elements.Instance.midranges == Connection.Driver.Parallel) ? pM + pM2 : (pM + pM2) / 2;
                     }
                     else
                     {

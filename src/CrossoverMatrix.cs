@@ -35,9 +35,9 @@ namespace WinPCD
             // Only the input mesh is driven, and its equation sits in row 0.
             Complex[] vec = { tempIn, Complex.Zero, Complex.Zero };
 
-            DenseMatrix zMatrix = new DenseMatrix(3, 3, Complex.Zero);
-            DenseMatrix zMatrixOut = new DenseMatrix(3, 3, Complex.Zero);
-            DenseMatrix zMatrixIn = new DenseMatrix(3, 3, Complex.Zero);
+            DenseMatrix zMatrix = new DenseMatrix(3, 3);
+            DenseMatrix zMatrixOut = new DenseMatrix(3, 3);
+            DenseMatrix zMatrixIn = new DenseMatrix(3, 3);
 
             //set complex variables
             Complex cTb = Elements.Instance.cTb.complexZ;
@@ -111,9 +111,9 @@ namespace WinPCD
 
             Complex[] vec = { tempIn, Complex.Zero, Complex.Zero, Complex.Zero, Complex.Zero };
 
-            DenseMatrix zMatrix = new DenseMatrix(5, 5, Complex.Zero);
-            DenseMatrix zMatrixOut = new DenseMatrix(5, 5, Complex.Zero);
-            DenseMatrix zMatrixIn = new DenseMatrix(5, 5, Complex.Zero);
+            DenseMatrix zMatrix = new DenseMatrix(5, 5);
+            DenseMatrix zMatrixOut = new DenseMatrix(5, 5);
+            DenseMatrix zMatrixIn = new DenseMatrix(5, 5);
 
             //set complex variables
             Complex cMb = Elements.Instance.cMb.complexZ;
@@ -194,9 +194,9 @@ namespace WinPCD
 
             Complex[] vec = { tempIn, Complex.Zero, Complex.Zero };
 
-            DenseMatrix zMatrix = new DenseMatrix(3, 3, Complex.Zero);
-            DenseMatrix zMatrixOut = new DenseMatrix(3, 3, Complex.Zero);
-            DenseMatrix zMatrixIn = new DenseMatrix(3, 3, Complex.Zero);
+            DenseMatrix zMatrix = new DenseMatrix(3, 3);
+            DenseMatrix zMatrixOut = new DenseMatrix(3, 3);
+            DenseMatrix zMatrixIn = new DenseMatrix(3, 3);
 
             //set complex variables
             Complex cWb = Elements.Instance.cWb.complexZ;

@@ -486,7 +486,7 @@ namespace WinPCD
             {
                 zDriver = (Complex)midrange1.impComplex[Freq];
                 zDriver2 = (Complex)midrange2.impComplex[Freq];
-                if (elem.midranges == WinPCDCore.Settings.Elements.ActivateContinuity.PARALLEL)
+                if (elem.midranges == Connection.Driver.Parallel)
                 {
                     // Two midranges wired PARALLEL combine as product over sum; otherwise they are
                     // in series. Example: 8 Ω and 8 Ω give 4 Ω in parallel and 16 Ω in series. The
@@ -654,7 +654,7 @@ namespace WinPCD
                 // elem.woofers.
                 zDriver = (Complex)woofer1.impComplex[Freq];
                 zDriver2 = (Complex)woofer2.impComplex[Freq];
-                if (elem.woofers == WinPCDCore.Settings.Elements.ActivateContinuity.PARALLEL)
+                if (elem.woofers == Connection.Driver.Parallel)
                 {
                     z = (zDriver * zDriver2) / (zDriver + zDriver2);
                 }
@@ -965,7 +965,7 @@ namespace WinPCD
             // recalc is requested.
             if (woofer1.initializedSPL &&
                 woofer1.initializedZ &&
-                recalcWoofer) {
+                (recalcWoofer || recalcWoofer2)) {
                 doWoofer = true;
 }
 
@@ -1082,13 +1082,13 @@ namespace WinPCD
             if (midrange1.isActive &&
                 midrange1.initializedSPL &&
                 midrange1.initializedZ &&
-                recalcMidrange) {
+                (recalcMidrange || recalcMidrange2)) {
                 doMidrange = true;
 }
 
             if (woofer1.initializedSPL &&
                 woofer1.initializedZ &&
-                recalcWoofer) {
+                (recalcWoofer || recalcWoofer2)) {
                 doWoofer = true;
 }
 
@@ -1395,7 +1395,7 @@ namespace WinPCD
                         recalcTweeter = false;
                         recalcWoofer = false;
                         recalcWoofer2 = false;
-                        WinPCDCore.Settings.Update.RefreshForm("SystemGraphs");
+                        Update.RefreshForm("SystemGraphs");
                         break;
                     }
 
@@ -1408,7 +1408,7 @@ namespace WinPCD
                         recalcMidrange2 = false;
                         recalcWoofer = false;
                         recalcWoofer2 = false;
-                        WinPCDCore.Settings.Update.RefreshForm("SystemGraphs");
+                        Update.RefreshForm("SystemGraphs");
                         break;
                     }
 

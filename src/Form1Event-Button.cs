@@ -256,4 +256,136 @@ namespace WinPCD
             }
         }
     }
+
+    public sealed class HPFltrRspToFRDTwtr
+    {
+        private static HPFltrRspToFRDTwtr instance = null;
+        public Complex[] Data;
+
+        private HPFltrRspToFRDTwtr()
+        {
+        }
+
+        public static HPFltrRspToFRDTwtr Instance
+        {
+            get
+            {
+                if (instance == null)
+                {
+                    instance = new HPFltrRspToFRDTwtr();
+                }
+                return instance;
+            }
+        }
+    }
+
+    public sealed class TotHPRspToFRDTwtr
+    {
+        private static TotHPRspToFRDTwtr instance = null;
+        public Complex[] Data;
+
+        private TotHPRspToFRDTwtr()
+        {
+        }
+
+        public static TotHPRspToFRDTwtr Instance
+        {
+            get
+            {
+                if (instance == null)
+                {
+                    instance = new TotHPRspToFRDTwtr();
+                }
+                return instance;
+            }
+        }
+    }
+
+    public sealed class CompHPImptoZMATwtr
+    {
+        private static CompHPImptoZMATwtr instance = null;
+        public Complex[] Data;
+
+        private CompHPImptoZMATwtr()
+        {
+        }
+
+        public static CompHPImptoZMATwtr Instance
+        {
+            get
+            {
+                if (instance == null)
+                {
+                    instance = new CompHPImptoZMATwtr();
+                }
+                return instance;
+            }
+        }
+    }
+
+    public sealed class HPTgtRspToFRDTwtr
+    {
+        private static HPTgtRspToFRDTwtr instance = null;
+        public Complex[] Data;
+
+        private HPTgtRspToFRDTwtr()
+        {
+        }
+
+        public static HPTgtRspToFRDTwtr Instance
+        {
+            get
+            {
+                if (instance == null)
+                {
+                    instance = new HPTgtRspToFRDTwtr();
+                }
+                return instance;
+            }
+        }
+    }
+
+    public sealed class BPFltrRspToFRDMid
+    {
+        private static BPFltrRspToFRDMid instance = null;
+        public Complex[] Data;
+
+        private BPFltrRspToFRDMid()
+        {
+        }
+
+        public static BPFltrRspToFRDMid Instance
+        {
+            get
+            {
+                if (instance == null)
+                {
+                    instance = new BPFltrRspToFRDMid();
+                }
+                return instance;
+            }
+        }
+    }
+
+    public sealed class BPTgtRspToFRDMid
+    {
+        private static BPTgtRspToFRDMid instance = null;
+        public Complex[] Data;
+
+        private BPTgtRspToFRDMid()
+        {
+        }
+
+        public static BPTgtRspToFRDMid Instance
+        {
+            get
+            {
+                if (instance == null)
+                {
+                    instance = new BPTgtRspToFRDMid();
+                }
+                return instance;
+            }
+        }
+    }
 }

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using ZedGraph;
 
-using WinPCDCore.FileTypes;
-using WinPCD.Forms;
 using WinPCD.Graphing;
 using WinPCDCore;
 using WinPCDCore.Data;

@@ -3,8 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using ZedGraph;
 
-using WinPCDCore.FileTypes;
-using WinPCD.Forms;
 using WinPCD.Graphing;
 using WinPCDCore;
 using WinPCDCore.Data;

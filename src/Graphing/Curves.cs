@@ -220,7 +220,7 @@ namespace WinPCD.Graphing
     }
     //************************************************************************
     // DRIVER EQUALIZED SPL
-    public static void AddEqSPL(ZedGraphControl myZGC, Complex[] sum, Driver driver, bool sys)
+    public static void AddEqSPL(ZedGraphControl myZGC, Complex[] sum, Driver driver, bool drivingFunctionCurve)
     {
       // Nothing in this method rescales or repaints the chart.
       bool _isMagCurveVisible = true;
@@ -245,7 +245,7 @@ namespace WinPCD.Graphing
       (PointPairList _magData, PointPairList _phaseData) = BuildSplListTwoCurves(sum);
 
       Color _colorMag;
-      if (sys)
+      if (drivingFunctionCurve)
         _colorMag = driver.colorEqualizedSPLMagSys;
       else
         _colorMag = driver.colorEqualizedSPLMag;
@@ -255,7 +255,7 @@ namespace WinPCD.Graphing
       // front. The phase curve added next is not moved.
       myZGC.GraphPane.CurveList.Move(myZGC.GraphPane.CurveList.IndexOfTag(driver.tagEqualizedSPLMag), -10);
       Color _colorPhase;
-      if (sys)
+      if (drivingFunctionCurve)
         _colorPhase = driver.colorEqualizedSPLPhaseSys;
       else
         _colorPhase = driver.colorEqualizedSPLPhase;
@@ -349,14 +349,14 @@ namespace WinPCD.Graphing
     }
     //************************************************************************
     // SUM SPL
-    public static void AddSummedSPL(ZedGraphControl myZGC, Complex[] sum, float lineWidthMag, float lineWidthPhase, bool overrideSys = false)
+    public static void AddSummedSPL(ZedGraphControl myZGC, Complex[] sum, float lineWidthMag, float lineWidthPhase, bool addToExistingCurves = false)
     {
       bool _isMagCurveVisible = true;
       bool _isPhaseCurveVisible = false;
 
-      // Both sides are evaluated. overrideSys gives any chart the system chart's default
+      // Both sides are evaluated. addToExistingCurves gives any chart the system chart's default
       // visibility.
-      if ((myZGC.Name == "zgcSystem") | (overrideSys == true))
+      if ((myZGC.Name == "zgcSystem") | (addToExistingCurves == true))
       {
         _isMagCurveVisible = true;
         _isPhaseCurveVisible = false;
