@@ -33,7 +33,7 @@ namespace WinPCD.Targeting
                 return;
             }
 
-            Import.SPLData(dialog.FileName, frequencies);
+            driver.target.splInterpolated = Import.SPLData(dialog.FileName, frequencies);
 
             if (driver.target.splInterpolated == null)
             {

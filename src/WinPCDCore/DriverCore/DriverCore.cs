@@ -137,6 +137,19 @@ namespace WinPCDCore.DriverCore
         }
 
         /// <summary>
+        /// Names the target's filters in its legend titles: the high-pass for a tweeter, the
+        /// low-pass for a woofer and both for a midrange, e.g. "Tweeter Target: LinkwitzRiley 4 HP".
+        /// </summary>
+        public void SetFullAcousticTargetType()
+        {
+            string highPass = target.nameHP + " " + target.orderHP + " HP";
+            string lowPass = target.nameLP + " " + target.orderLP + " LP";
+            string filters = type == DriverType.Tweeter ? highPass : type == DriverType.Woofer ? lowPass : highPass + ", " + lowPass;
+            target.title1 = type + " Target: " + filters;
+            target.title2 = type + " Target Phase: " + filters;
+        }
+
+        /// <summary>
         /// The piston factor 2·J1(x)/x of this driver's diameter at the angle in radians.
         /// </summary>
         public double Bessel_J1(double angle, double frequency)

@@ -1,0 +1,60 @@
+using WinPCDCore.Filtering;
+using WinPCDCore.Targeting;
+using Xunit;
+using static WinPCDCore.Targeting.AcousticTargets;
+
+namespace WinPCD.Tests
+{
+    public class TargetTests
+    {
+        static readonly double[] freqs = { 1000, 10, 20, 50000, 100000 };
+
+        static Target Calculate(FilterName name, int order, double lowPass, double highPass)
+        {
+            var target = new Target { nameHP = name, orderHP = order, nameLP = name, orderLP = order, targetMag = 90 };
+            Filters.Calculate(target, freqs, lowPass, highPass);
+            return target;
+        }
+
+        [Fact]
+        public void SecondOrderButterworthHighPassIsMinus3dBAtFcAndFalls12dBPerOctaveBelow()
+        {
+            double[,] spl = Calculate(FilterName.Butterworth, 2, 0, 1000).splInterpolated;
+
+            Assert.Equal(90 - 3.01, spl[0, 1], 2);
+            Assert.Equal(12.04, spl[2, 1] - spl[1, 1], 2);
+        }
+
+        [Fact]
+        public void FourthOrderLinkwitzRileyLowPassIsMinus6dBAtFc()
+        {
+            Assert.Equal(90 - 6.02, Calculate(FilterName.LinkwitzRiley, 4, 1000, 0).splInterpolated[0, 1], 2);
+        }
+
+        [Fact]
+        public void BesselDiffersFromButterworthOfTheSameOrder()
+        {
+            double bessel = Calculate(FilterName.Bessel, 4, 1000, 0).splInterpolated[0, 1];
+            double butterworth = Calculate(FilterName.Butterworth, 4, 1000, 0).splInterpolated[0, 1];
+
+            Assert.True(butterworth - bessel > 1);
+        }
+
+        [Fact]
+        public void DuelundSetHasFourthOrderSlopesAndFollowsItsLevel()
+        {
+            var duelund = new Duelund();
+            duelund.AutoCalculate(1000, 2.0, 80, freqs);
+            Target[] curves = { duelund.LP, duelund.BP, duelund.HP, duelund.Sum };
+            double[][,] before = System.Array.ConvertAll(curves, c => c.splInterpolated);
+
+            duelund.UpdateSPL(86, freqs);
+
+            Assert.Equal(24.08, duelund.HP.splInterpolated[2, 1] - duelund.HP.splInterpolated[1, 1], 1);
+            Assert.Equal(24.08, duelund.LP.splInterpolated[3, 1] - duelund.LP.splInterpolated[4, 1], 1);
+            for (int c = 0; c < curves.Length; c++)
+                for (int i = 0; i < freqs.Length; i++)
+                    Assert.Equal(6, curves[c].splInterpolated[i, 1] - before[c][i, 1], 9);
+        }
+    }
+}
