@@ -52,7 +52,7 @@ namespace WinPCD
             toolTip1.SetToolTip(this.zgcWindow, "Right click for a full context menu.\nScroll wheel changes scales.\nDrag mouse to show area to zoom.");
         }
 
-        internal virtual void OnUpdateZgcWindow(WindowSplEventArgs windowData)
+        internal virtual void OnUpdateZgcWindow(object sender, WindowSplEventArgs windowData)
         {   // Plot this Spl
             // Every update is plotted on the SPL graph, and reset is passed through unchanged.
             Graphing.Curves.UpdatePowerWindow(this.zgcWindow, windowData.angleZX, windowData.newSPL, windowData.tag, windowData.currentColor, windowData.reset);
@@ -186,6 +186,14 @@ namespace WinPCD
             this.angleZX = new System.Windows.Forms.TextBox();
             this.angleXY = new System.Windows.Forms.TextBox();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.toggleLegend = new System.Windows.Forms.Button();
+            this.toggleDegree5 = new System.Windows.Forms.Button();
+            this.toggleDegree15 = new System.Windows.Forms.Button();
+            this.toggleDegree30 = new System.Windows.Forms.Button();
+            this.toggleDegree45 = new System.Windows.Forms.Button();
+            this.toggleDegree60 = new System.Windows.Forms.Button();
+            this.toggleDegree90 = new System.Windows.Forms.Button();
+            this.toggleAvg = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.SuspendLayout();
             // 
@@ -277,12 +285,100 @@ namespace WinPCD
             this.pictureBox1.TabIndex = 450;
             this.pictureBox1.TabStop = false;
             // 
+            // toggleLegend
+            // 
+            this.toggleLegend.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.toggleLegend.Location = new System.Drawing.Point(3, 304);
+            this.toggleLegend.Name = "toggleLegend";
+            this.toggleLegend.Size = new System.Drawing.Size(75, 23);
+            this.toggleLegend.TabIndex = 451;
+            this.toggleLegend.Text = "Legend";
+            this.toggleLegend.Click += new System.EventHandler(this.toggleLegend_Click);
+            // 
+            // toggleDegree5
+            // 
+            this.toggleDegree5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.toggleDegree5.Location = new System.Drawing.Point(84, 304);
+            this.toggleDegree5.Name = "toggleDegree5";
+            this.toggleDegree5.Size = new System.Drawing.Size(75, 23);
+            this.toggleDegree5.TabIndex = 452;
+            this.toggleDegree5.Text = "5 Deg";
+            this.toggleDegree5.Click += new System.EventHandler(this.toggleDegree5_Click);
+            // 
+            // toggleDegree15
+            // 
+            this.toggleDegree15.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.toggleDegree15.Location = new System.Drawing.Point(165, 304);
+            this.toggleDegree15.Name = "toggleDegree15";
+            this.toggleDegree15.Size = new System.Drawing.Size(75, 23);
+            this.toggleDegree15.TabIndex = 453;
+            this.toggleDegree15.Text = "15 Deg";
+            this.toggleDegree15.Click += new System.EventHandler(this.toggleDegree15_Click);
+            // 
+            // toggleDegree30
+            // 
+            this.toggleDegree30.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.toggleDegree30.Location = new System.Drawing.Point(246, 304);
+            this.toggleDegree30.Name = "toggleDegree30";
+            this.toggleDegree30.Size = new System.Drawing.Size(75, 23);
+            this.toggleDegree30.TabIndex = 454;
+            this.toggleDegree30.Text = "30 Deg";
+            this.toggleDegree30.Click += new System.EventHandler(this.toggleDegree30_Click);
+            // 
+            // toggleDegree45
+            // 
+            this.toggleDegree45.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.toggleDegree45.Location = new System.Drawing.Point(327, 304);
+            this.toggleDegree45.Name = "toggleDegree45";
+            this.toggleDegree45.Size = new System.Drawing.Size(75, 23);
+            this.toggleDegree45.TabIndex = 455;
+            this.toggleDegree45.Text = "45 Deg";
+            this.toggleDegree45.Click += new System.EventHandler(this.toggleDegree45_Click);
+            // 
+            // toggleDegree60
+            // 
+            this.toggleDegree60.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.toggleDegree60.Location = new System.Drawing.Point(408, 304);
+            this.toggleDegree60.Name = "toggleDegree60";
+            this.toggleDegree60.Size = new System.Drawing.Size(75, 23);
+            this.toggleDegree60.TabIndex = 456;
+            this.toggleDegree60.Text = "60 Deg";
+            this.toggleDegree60.Click += new System.EventHandler(this.toggleDegree60_Click);
+            // 
+            // toggleDegree90
+            // 
+            this.toggleDegree90.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.toggleDegree90.Location = new System.Drawing.Point(489, 304);
+            this.toggleDegree90.Name = "toggleDegree90";
+            this.toggleDegree90.Size = new System.Drawing.Size(75, 23);
+            this.toggleDegree90.TabIndex = 457;
+            this.toggleDegree90.Text = "90 Deg";
+            this.toggleDegree90.Click += new System.EventHandler(this.toggleDegree90_Click);
+            // 
+            // toggleAvg
+            // 
+            this.toggleAvg.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.toggleAvg.Location = new System.Drawing.Point(570, 304);
+            this.toggleAvg.Name = "toggleAvg";
+            this.toggleAvg.Size = new System.Drawing.Size(110, 23);
+            this.toggleAvg.TabIndex = 458;
+            this.toggleAvg.Text = "Full Hemisphere";
+            this.toggleAvg.Click += new System.EventHandler(this.toggleAvg_Click);
+            // 
             // Averages
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.Tan;
-            this.ClientSize = new System.Drawing.Size(1033, 300);
+            this.ClientSize = new System.Drawing.Size(1033, 330);
+            this.Controls.Add(this.toggleLegend);
+            this.Controls.Add(this.toggleDegree5);
+            this.Controls.Add(this.toggleDegree15);
+            this.Controls.Add(this.toggleDegree30);
+            this.Controls.Add(this.toggleDegree45);
+            this.Controls.Add(this.toggleDegree60);
+            this.Controls.Add(this.toggleDegree90);
+            this.Controls.Add(this.toggleAvg);
             this.Controls.Add(this.pictureBox1);
             this.Controls.Add(this.angleXY);
             this.Controls.Add(this.angleZX);
@@ -309,5 +405,13 @@ namespace WinPCD
         private System.Windows.Forms.TextBox angleZX;
         private System.Windows.Forms.TextBox angleXY;
         private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.Button toggleLegend;
+        private System.Windows.Forms.Button toggleDegree5;
+        private System.Windows.Forms.Button toggleDegree15;
+        private System.Windows.Forms.Button toggleDegree30;
+        private System.Windows.Forms.Button toggleDegree45;
+        private System.Windows.Forms.Button toggleDegree60;
+        private System.Windows.Forms.Button toggleDegree90;
+        private System.Windows.Forms.Button toggleAvg;
     }
 }

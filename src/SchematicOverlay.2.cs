@@ -7,8 +7,9 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using WinPCDCore.Settings;
+using static WinPCD.Crossover;
 
-using Crossover;
 
 namespace WinPCD
 {

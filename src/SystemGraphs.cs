@@ -11,8 +11,6 @@ using WinPCDCore.Data;
 using WinPCDCore.Graphing;
 using System.Linq;
 
-using static WinPCD.PolarityWrapper;
-using static WinPCD.TextOutput;
 
 namespace WinPCD
 {

@@ -58,6 +58,7 @@ namespace WinPCD
         }
         public enum Order
         {
+            none,
             first,
             second,
             third,

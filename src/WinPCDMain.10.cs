@@ -1,7 +1,4 @@
 using MathNet.Numerics.LinearAlgebra.Double;
-using MathNet.Numerics.LinearAlgebra.Generic;
-using Meta.Numerics.Functions;
-using Meta.Numerics.Matrices;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -12,23 +9,10 @@ using System.Linq;
 using System.Numerics;
 using System.Threading;
 using System.Windows.Forms;
-using WinPCD.Controls;
-using WinPCD.FileOperations;
-using WinPCD.FormDetails;
 using WinPCD.Graphing;
-using WinPCD.Measurement;
-using WinPCD.Miscellaneous;
-using WinPCD.NotificationForms;
 using WinPCD.Targeting;
 using WinPCDCore.Data;
-using WinPCDCore.Drivers;
 using WinPCDCore.Filtering;
-using WinPCDCore.Impedances;
-using WinPCDCore.Interfaces;
-using WinPCDCore.PerformanceOutput;
-using WinPCDCore.Responses;
-using WinPCDCore.SPLs;
-using WinPCDCore.StereoFrequencyDependent;
 using WinPCDCore.Targeting;
 
 namespace WinPCD
@@ -343,7 +327,7 @@ namespace WinPCD
             UpdateFilterComboBoxList(selectLPXoverTrgtWfr, Target.orders[AcousticTargets.Order.fourth]);
             targets.tweeter.nameHP = AcousticTargets.FilterName.LinkwitzRiley;
             targets.midrange1.nameHP = AcousticTargets.FilterName.LinkwitzRiley;
-            targets.woofer1.nameHP = AcousticTargets.FilterName.LinkwitzRiley;
+            targets.woofer1.nameLP = AcousticTargets.FilterName.LinkwitzRiley;
             targets.tweeter.orderHP = 4;
             targets.midrange1.orderHP = 4;
             targets.midrange1.orderLP = 4;

@@ -1,5 +1,4 @@
 using System;
-using System.Deployment.Application;
 using System.Drawing.Imaging;
 using System.Media;
 using System.Numerics;
@@ -10,19 +9,11 @@ using MathNet.Numerics.LinearAlgebra;
 using Newtonsoft.Json;
 using WinPCD;
 using Graphing = WinPCD.Graphing;
-using Labels = WinPCD.Phase.Labels;
 using Microsoft.Win32;
 using MathNet.Numerics;
-using WinPCDCore.UserControls;
 using WinPCDCore;
-using WinPCDCore.Project;
-using WinPCDCore.FormComponents;
-using WinPCDCore.Math;
-using static WinPCDCore.Math.MathConversion;
-using WinPCDCore.Setup;
-using WinPCDCore.Driver;
+using WinPCDCore.Settings;
 using WinPCDCore.Targeting;
-using Table = WinPCDCore.System.Table;
 using ZedGraph;
 
 namespace WinPCD

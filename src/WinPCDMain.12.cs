@@ -1,31 +1,17 @@
 using System;
 using System.CodeDom.Compiler;
-using System.Deployment.Application;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.IO.Compression;
 using System.IO.Ports;
 using System.Runtime.Versioning;
 using System.Windows.Forms;
-using MathNet.Numerics;
 using MathNet.Numerics.Distributions;
 using MathNet.Numerics.LinearAlgebra.Double;
 using MathNet.Numerics.Optimization;
-using Meta.Numerics;
-using Meta.Numerics.Functions;
-using Meta.Numerics.Matrices;
-using Meta.Numerics.Statistics;
 using Newtonsoft.Json;
-using WinPCD.Progress;
 using WinPCDCore;
-using WinPCDCore.Colors;
-using WinPCDCore.Commands;
-using WinPCDCore.Convolution;
 using WinPCDCore.Data;
-using WinPCDCore.Fonts;
-using WinPCDCore.Images;
-using WinPCDCore.Interfaces;
-using WinPCDCore.Properties;
 using WinPCDCore.Targeting;
 using ZedGraph;
 using FilterName = WinPCDCore.Targeting.AcousticTargets.FilterName;
@@ -138,7 +124,7 @@ namespace WinPCD
 	                // time. The same flag-then-calculate sequence is used by every handler here
 	                // that changes a driver section.
 	                crossovers.recalcMidrange = true;
-	                _ = crossovers.Calculate(myZeds, drivers, false);
+	                crossovers.Calculate(myZeds, drivers, false);
 					TriggerChildFormsUpdate();
 				}
 	        }
@@ -205,7 +191,7 @@ namespace WinPCD
 					SetCircuitOrder(targetOrder, cb);
 				}
 				crossovers.recalcMidrange = true;
-				_ = crossovers.Calculate(myZeds, drivers, false);
+				crossovers.Calculate(myZeds, drivers, false);
 				TriggerChildFormsUpdate();
 			}
 		}
@@ -260,7 +246,7 @@ namespace WinPCD
 					SetCircuitOrder(targetOrder, cb);
 				}
 				crossovers.recalcWoofer = true;
-				_ = crossovers.Calculate(myZeds, drivers, false);
+				crossovers.Calculate(myZeds, drivers, false);
 				TriggerChildFormsUpdate();
 			}
 		}
@@ -355,7 +341,7 @@ namespace WinPCD
 			crossovers.recalcMidrange2 = true;
 			crossovers.recalcWoofer = true;
 			crossovers.recalcWoofer2 = true;
-			_ = crossovers.Calculate(myZeds, drivers, false);
+			crossovers.Calculate(myZeds, drivers, false);
 			TriggerChildFormsUpdate();
 		}
 
@@ -369,10 +355,10 @@ namespace WinPCD
 			// The form receives the untrimmed text, while the element states receive trimmed text.
 			// Only this topology group is marked changed before the section is recalculated.
 			SetFormElementsBeforeSeriesTwtr(comboBox.Text);
-			_ = crossovers.SetElementStates(drivers.tweeter, Element.CircuitType.SeriesBefore, comboBox.Text.Trim());
+			crossovers.SetElementStates(drivers.tweeter, Element.CircuitType.SeriesBefore, comboBox.Text.Trim());
 			Elements.Instance.cTb.changed = true;
 			crossovers.recalcTweeter = true;
-			_ = crossovers.Calculate(myZeds, drivers, false);
+			crossovers.Calculate(myZeds, drivers, false);
 			TriggerChildFormsUpdate();
 		}
 
@@ -384,10 +370,10 @@ namespace WinPCD
 			}
 			ComboBox comboBox = sender as ComboBox;
 			SetFormElementsAfterSeriesTwtr(comboBox.Text);
-			_ = crossovers.SetElementStates(drivers.tweeter, Element.CircuitType.SeriesAfter, comboBox.Text.Trim());
+			crossovers.SetElementStates(drivers.tweeter, Element.CircuitType.SeriesAfter, comboBox.Text.Trim());
 			Elements.Instance.cTa.changed = true;
 			crossovers.recalcTweeter = true;
-			_ = crossovers.Calculate(myZeds, drivers, false);
+			crossovers.Calculate(myZeds, drivers, false);
 			TriggerChildFormsUpdate();
 		}
 
@@ -399,10 +385,10 @@ namespace WinPCD
 			}
 			ComboBox comboBox = sender as ComboBox;
 			SetFormElementsPara1Twtr(comboBox.Text);
-			_ = crossovers.SetElementStates(drivers.tweeter, Element.CircuitType.Para1, comboBox.Text.Trim());
+			crossovers.SetElementStates(drivers.tweeter, Element.CircuitType.Para1, comboBox.Text.Trim());
 			Elements.Instance.cTP1.changed = true;
 			crossovers.recalcTweeter = true;
-			_ = crossovers.Calculate(myZeds, drivers, false);
+			crossovers.Calculate(myZeds, drivers, false);
 			TriggerChildFormsUpdate();
 		}
 
@@ -414,10 +400,10 @@ namespace WinPCD
 			}
 			ComboBox comboBox = sender as ComboBox;
 			SetFormElementsPara2Twtr(comboBox.Text);
-			_ = crossovers.SetElementStates(drivers.tweeter, Element.CircuitType.Para2, comboBox.Text.Trim());
+			crossovers.SetElementStates(drivers.tweeter, Element.CircuitType.Para2, comboBox.Text.Trim());
 			Elements.Instance.cTP2.changed = true;
 			crossovers.recalcTweeter = true;
-			_ = crossovers.Calculate(myZeds, drivers, false);
+			crossovers.Calculate(myZeds, drivers, false);
 			TriggerChildFormsUpdate();
 		}
 
@@ -429,10 +415,10 @@ namespace WinPCD
 			}
 			ComboBox comboBox = sender as ComboBox;
 			SetFormElementsPara3Twtr(comboBox.Text);
-			_ = crossovers.SetElementStates(drivers.tweeter, Element.CircuitType.Para3, comboBox.Text.Trim());
+			crossovers.SetElementStates(drivers.tweeter, Element.CircuitType.Para3, comboBox.Text.Trim());
 			Elements.Instance.cTP3.changed = true;
 			crossovers.recalcTweeter = true;
-			_ = crossovers.Calculate(myZeds, drivers, false);
+			crossovers.Calculate(myZeds, drivers, false);
 			TriggerChildFormsUpdate();
 		}
 
@@ -444,10 +430,10 @@ namespace WinPCD
 			}
 			ComboBox comboBox = sender as ComboBox;
 			SetFormElementsBeforeSeriesMid(comboBox.Text);
-			_ = crossovers.SetElementStates(drivers.midrange1, Element.CircuitType.SeriesBefore, comboBox.Text.Trim());
+			crossovers.SetElementStates(drivers.midrange1, Element.CircuitType.SeriesBefore, comboBox.Text.Trim());
 			Elements.Instance.cMb.changed = true;
 			crossovers.recalcMidrange = true;
-			_ = crossovers.Calculate(myZeds, drivers, false);
+			crossovers.Calculate(myZeds, drivers, false);
 			TriggerChildFormsUpdate();
 		}
 
@@ -459,10 +445,10 @@ namespace WinPCD
 			}
 			ComboBox comboBox = sender as ComboBox;
 			SetFormElementsAfterSeriesMid(comboBox.Text);
-			_ = crossovers.SetElementStates(drivers.midrange1, Element.CircuitType.SeriesAfter, comboBox.Text.Trim());
+			crossovers.SetElementStates(drivers.midrange1, Element.CircuitType.SeriesAfter, comboBox.Text.Trim());
 			Elements.Instance.cMa.changed = true;
 			crossovers.recalcMidrange = true;
-			_ = crossovers.Calculate(myZeds, drivers, false);
+			crossovers.Calculate(myZeds, drivers, false);
 			TriggerChildFormsUpdate();
 		}
 
@@ -474,10 +460,10 @@ namespace WinPCD
 			}
 			ComboBox comboBox = sender as ComboBox;
 			SetFormElementsPara1Mid(comboBox.Text);
-			_ = crossovers.SetElementStates(drivers.midrange1, Element.CircuitType.Para1, comboBox.Text.Trim());
+			crossovers.SetElementStates(drivers.midrange1, Element.CircuitType.Para1, comboBox.Text.Trim());
 			Elements.Instance.cMP1.changed = true;
 			crossovers.recalcMidrange = true;
-			_ = crossovers.Calculate(myZeds, drivers, false);
+			crossovers.Calculate(myZeds, drivers, false);
 			TriggerChildFormsUpdate();
 		}
 
@@ -489,10 +475,10 @@ namespace WinPCD
 			}
 			ComboBox comboBox = sender as ComboBox;
 			SetFormElementsPara2Mid(comboBox.Text);
-			_ = crossovers.SetElementStates(drivers.midrange1, Element.CircuitType.Para2, comboBox.Text.Trim());
+			crossovers.SetElementStates(drivers.midrange1, Element.CircuitType.Para2, comboBox.Text.Trim());
 			Elements.Instance.cMP2.changed = true;
 			crossovers.recalcMidrange = true;
-			_ = crossovers.Calculate(myZeds, drivers, false);
+			crossovers.Calculate(myZeds, drivers, false);
 			TriggerChildFormsUpdate();
 		}
 
@@ -504,10 +490,10 @@ namespace WinPCD
 			}
 			ComboBox comboBox = sender as ComboBox;
 			SetFormElementsPara3Mid(comboBox.Text);
-			_ = crossovers.SetElementStates(drivers.midrange1, Element.CircuitType.Para3, comboBox.Text.Trim());
+			crossovers.SetElementStates(drivers.midrange1, Element.CircuitType.Para3, comboBox.Text.Trim());
 			Elements.Instance.cMP3.changed = true;
 			crossovers.recalcMidrange = true;
-			_ = crossovers.Calculate(myZeds, drivers, false);
+			crossovers.Calculate(myZeds, drivers, false);
 			TriggerChildFormsUpdate();
 		}
 
@@ -519,10 +505,10 @@ namespace WinPCD
 			}
 			ComboBox comboBox = sender as ComboBox;
 			SetFormElementsBeforeSeriesWfr(comboBox.Text);
-			_ = crossovers.SetElementStates(drivers.woofer1, Element.CircuitType.SeriesBefore, comboBox.Text.Trim());
+			crossovers.SetElementStates(drivers.woofer1, Element.CircuitType.SeriesBefore, comboBox.Text.Trim());
 			Elements.Instance.cWb.changed = true;
 			crossovers.recalcWoofer = true;
-			_ = crossovers.Calculate(myZeds, drivers, false);
+			crossovers.Calculate(myZeds, drivers, false);
 			TriggerChildFormsUpdate();
 		}
 
@@ -534,10 +520,10 @@ namespace WinPCD
 			}
 			ComboBox comboBox = sender as ComboBox;
 			SetFormElementsAfterSeriesWfr(comboBox.Text);
-			_ = crossovers.SetElementStates(drivers.woofer1, Element.CircuitType.SeriesAfter, comboBox.Text.Trim());
+			crossovers.SetElementStates(drivers.woofer1, Element.CircuitType.SeriesAfter, comboBox.Text.Trim());
 			Elements.Instance.cWa.changed = true;
 			crossovers.recalcWoofer = true;
-			_ = crossovers.Calculate(myZeds, drivers, false);
+			crossovers.Calculate(myZeds, drivers, false);
 			TriggerChildFormsUpdate();
 		}
 
@@ -549,10 +535,10 @@ namespace WinPCD
 			}
 			ComboBox comboBox = sender as ComboBox;
 			SetFormElementsPara1Wfr(comboBox.Text);
-			_ = crossovers.SetElementStates(drivers.woofer1, Element.CircuitType.Para1, comboBox.Text.Trim());
+			crossovers.SetElementStates(drivers.woofer1, Element.CircuitType.Para1, comboBox.Text.Trim());
 			Elements.Instance.cWP1.changed = true;
 			crossovers.recalcWoofer = true;
-			_ = crossovers.Calculate(myZeds, drivers, false);
+			crossovers.Calculate(myZeds, drivers, false);
 			TriggerChildFormsUpdate();
 		}
 
@@ -564,10 +550,10 @@ namespace WinPCD
 			}
 			ComboBox comboBox = sender as ComboBox;
 			SetFormElementsPara2Wfr(comboBox.Text);
-			_ = crossovers.SetElementStates(drivers.woofer1, Element.CircuitType.Para2, comboBox.Text.Trim());
+			crossovers.SetElementStates(drivers.woofer1, Element.CircuitType.Para2, comboBox.Text.Trim());
 			Elements.Instance.cWP2.changed = true;
 			crossovers.recalcWoofer = true;
-			_ = crossovers.Calculate(myZeds, drivers, false);
+			crossovers.Calculate(myZeds, drivers, false);
 			TriggerChildFormsUpdate();
 		}
 
@@ -579,10 +565,10 @@ namespace WinPCD
 			}
 			ComboBox comboBox = sender as ComboBox;
 			SetFormElementsPara3Wfr(comboBox.Text);
-			_ = crossovers.SetElementStates(drivers.woofer1, Element.CircuitType.Para3, comboBox.Text.Trim());
+			crossovers.SetElementStates(drivers.woofer1, Element.CircuitType.Para3, comboBox.Text.Trim());
 			Elements.Instance.cWP3.changed = true;
 			crossovers.recalcWoofer = true;
-			_ = crossovers.Calculate(myZeds, drivers, false);
+			crossovers.Calculate(myZeds, drivers, false);
 			TriggerChildFormsUpdate();
 		}
 
@@ -596,9 +582,9 @@ namespace WinPCD
 			// System-level parallel groups set no per-driver recalc flag. Only the group's changed
 			// flag is set before Calculate.
 			SetFormElementsPara1Sys(comboBox.Text);
-			_ = crossovers.SetElementStatesParaSys(comboBox.Text, Elements.Instance.cSys1, Elements.Instance.paraL1, Elements.Instance.paraC1, Elements.Instance.paraR1);
+			crossovers.SetElementStatesParaSys(comboBox.Text, Elements.Instance.cSys1, Elements.Instance.paraL1, Elements.Instance.paraC1, Elements.Instance.paraR1);
 			Elements.Instance.cSys1.changed = true;
-			_ = crossovers.Calculate(myZeds, drivers, false);
+			crossovers.Calculate(myZeds, drivers, false);
 			TriggerChildFormsUpdate();
 		}
 
@@ -610,9 +596,9 @@ namespace WinPCD
 			}
 			ComboBox comboBox = sender as ComboBox;
 			SetFormElementsPara2Sys(comboBox.Text);
-			_ = crossovers.SetElementStatesParaSys(comboBox.Text, Elements.Instance.cSys2, Elements.Instance.paraL2, Elements.Instance.paraC2, Elements.Instance.paraR2);
+			crossovers.SetElementStatesParaSys(comboBox.Text, Elements.Instance.cSys2, Elements.Instance.paraL2, Elements.Instance.paraC2, Elements.Instance.paraR2);
 			Elements.Instance.cSys2.changed = true;
-			_ = crossovers.Calculate(myZeds, drivers, false);
+			crossovers.Calculate(myZeds, drivers, false);
 			TriggerChildFormsUpdate();
 		}
 
@@ -624,9 +610,9 @@ namespace WinPCD
 			}
 			ComboBox comboBox = sender as ComboBox;
 			SetFormElementsPara3Sys(comboBox.Text);
-			_ = crossovers.SetElementStatesParaSys(comboBox.Text, Elements.Instance.cSys3, Elements.Instance.paraL3, Elements.Instance.paraC3, Elements.Instance.paraR3);
+			crossovers.SetElementStatesParaSys(comboBox.Text, Elements.Instance.cSys3, Elements.Instance.paraL3, Elements.Instance.paraC3, Elements.Instance.paraR3);
 			Elements.Instance.cSys3.changed = true;
-			_ = crossovers.Calculate(myZeds, drivers, false);
+			crossovers.Calculate(myZeds, drivers, false);
 			TriggerChildFormsUpdate();
 		}
 
@@ -657,7 +643,7 @@ namespace WinPCD
 				tweeter.isInverted = false;
 			}
 			crossovers.recalcTweeter = true;
-			_ = crossovers.Calculate(myZeds, drivers, false);
+			crossovers.Calculate(myZeds, drivers, false);
 			TriggerChildFormsUpdate();
 		}
 
@@ -687,7 +673,7 @@ namespace WinPCD
 				midrange.isInverted = false;
 			}
 			crossovers.recalcMidrange = true;
-			_ = crossovers.Calculate(myZeds, drivers, false);
+			crossovers.Calculate(myZeds, drivers, false);
 			TriggerChildFormsUpdate();
 		}
 
@@ -722,7 +708,7 @@ namespace WinPCD
 				systemGraphTweeterPolarity.Text = text;
 			}
 			crossovers.recalcTweeter = true;
-			_ = crossovers.Calculate(myZeds, drivers, false);
+			crossovers.Calculate(myZeds, drivers, false);
 			TriggerChildFormsUpdate();
 		}
 
@@ -755,7 +741,7 @@ namespace WinPCD
 				systemGraphMidrangePolarity.Text = text;
 			}
 			crossovers.recalcMidrange = true;
-			_ = crossovers.Calculate(myZeds, drivers, false);
+			crossovers.Calculate(myZeds, drivers, false);
 			TriggerChildFormsUpdate();
 		}
 
@@ -935,14 +921,14 @@ namespace WinPCD
 			SingletonSpatials.Instance.eulerAngleXY = (double)num.Value;
 			micLocus.RotateMic(SingletonSpatials.Instance.eulerAngleZX, SingletonSpatials.Instance.eulerAngleXY);
 			UpdateSingletonSpatials();
-			_ = CompareOffsetToDrivers();
+			CompareOffsetToDrivers();
 			UpdateMicLocusOnForm();
 			// Driver-to-mic angles and the crossover are recalculated only while spatial modelling
 			// is active. Otherwise only the mic position and the form are updated.
 			if (SingletonSpatials.Instance.isActive)
 			{
-				_ = CalculateDriverToMicAngles();
-				_ = UpdateDriverToMicAngles();
+				CalculateDriverToMicAngles();
+				UpdateDriverToMicAngles();
 				CalculateAndUpdate();
 			}
 			lastValueVertAngle = vertOffAxisAngle.Value;

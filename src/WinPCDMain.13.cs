@@ -6,16 +6,8 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using WinPCD.Properties;
-using WinPCDCore.Acoustics;
-using WinPCDCore.Electrical;
 using WinPCD;
 using WinPCDCore.Data;
-using WinPCDCore.Filter;
-using WinPCDCore.Enclosure;
-using WinPCDCore.Message;
-using WinPCDCore.Math;
-using WinPCDCore.IO;
 
 namespace WinPCD
 {

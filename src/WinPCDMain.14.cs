@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 
 
 using WinPCDCore;
-using WinPCDCore.FileHandlers.Zma;
 using WinPCDCore.Data;
 using MathNet.Numerics;
 using MathNet.Numerics.Statistics;
@@ -16,12 +15,9 @@ using MathNet.Numerics.LinearAlgebra.Double;
 using Newtonsoft.Json;
 
 using ZedGraph;
-using WinPCD.ToolForms.ToolFormsInstruction;
-using WinPCDCore.Data.Transforms;
 
 namespace WinPCD
 {
-    [Serializable()]
     public partial class WinPCDMain : Form
     {
 

@@ -2,27 +2,17 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
-using System.Deployment.Application;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.IO;
 using System.Linq;
 using System.Numerics;
 using System.Reflection;
-using System.Windows.Automation;
 using System.Windows.Forms;
-using WinPCD.Export;
-using WinPCD.Filtering;
-using WinPCD.FormsNotClasses.Help;
-using WinPCD.FormsNotClasses.Tune;
 using WinPCD.Graphing;
-using WinPCD.mmm;
 using WinPCD.Targeting;
-using WinPCDCore.CalculateAndAverage;
-using WinPCDCore.Crossovers;
 using WinPCDCore.Data;
 using WinPCDCore.FileIO;
-using WinPCDCore.Plotting;
 using WinPCDCore.Targeting;
 using ZedGraph;
 
@@ -293,8 +283,8 @@ namespace WinPCD
       xoverFreqLPWfr.Text = duelundFc.Value.ToString();
       targetOrderWoofer.Text = "4";
       targetOrderWoofer.ValueMember = "4";
-      targets.woofer1.nameHP = AcousticTargets.FilterName.Duelund;
-      targets.woofer1.orderHP = 4;
+      targets.woofer1.nameLP = AcousticTargets.FilterName.Duelund;
+      targets.woofer1.orderLP = 4;
       drivers.woofer1.SetFullAcousticTargetType();
       // The target keeps the LP curve produced by the last duelund.Calculate. Later Duelund
       // changes do not reach this tab until CopyToTabs is clicked again.

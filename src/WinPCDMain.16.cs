@@ -48,6 +48,10 @@ namespace WinPCD
         private static bool legendWfrIMPIsVisible = true;
         private static bool legendBoxSPLIsVisible = true;
         private static bool legendBoxIMPIsVisible = true;
+        /// <summary>
+        /// This is static, so the flag is shared by every instance of the form. It must be cleared
+        /// again or all driver drops stay blocked.
+        /// </summary>
         public static bool averageActive = false;
         public static bool userClose = true;
 

@@ -9,9 +9,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using WinPCDCore.Acoustic;
 using WinPCDCore.Data;
-using WinPCDCore.Electrical;
 using WinPCDCore.Graphing;
-using WinPCDCore.Targets;
 using ZedGraph;
 
 namespace WinPCD
@@ -729,7 +727,7 @@ namespace WinPCD
 
                 // ZX sweeps keep the current XY angle and XY sweeps keep the current ZX angle. The
                 // mic and singletons are left at the last angle afterwards.
-                if (plane == Plane.ZX)
+                if (plane == Plane.horizontal)
                 {
                     micLocus.RotateMic(arcAngle, SingletonSpatials.Instance.eulerAngleXY);
                     SingletonSpatials.Instance.eulerAngleZX = arcAngle;

@@ -7,25 +7,19 @@ using System.Numerics;
 using System.Xml.Serialization;
 using ZedGraph;
 using WinPCD.Crossover_Values;
-using WinPCD.Crossover_Values.TrialAndError;
 using WinPCDCore.Targeting;
 using static WinPCDCore.Targeting.AcousticTargets;
 using WinPCD.Graphing;
 using System.Collections.Generic;
 using WinPCD.Targeting;
 using System.Linq;
-using WinPCD.AnalyzeBoxMeasures;
 using System.Threading;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using WinPCD.Initialization;
-using WinPCD.AcousticModel;
 using Zedcontrol = ZedGraph.ZedGraphControl;
-using WinPCDCore.Drivers;
 using WinPCDCore.Graphing;
 using WinPCDCore.Data;
-using WinPCDCore.Roomside_Measures;
-using WinPCDCore.Bibliographic;
 
 
 namespace WinPCD
@@ -337,9 +331,6 @@ namespace WinPCD
         string  xoverSelected = "No Crossover Selected Yet";
 
         private RemoteControlReferenceGraphs referenceData = new RemoteControlReferenceGraphs();
-
-        Color nextColor = Color.Black;
-        ColorSymbolRotator splColor = new ColorSymbolRotator();
 
         public WinPCDMain()
         {

@@ -3,7 +3,6 @@ using System.Drawing.Printing;
 using System.Runtime.Serialization.Formatters;
 using System.Runtime.Serialization.Formatters.Binary;
 using Newtonsoft.Json;
-using PelvoRa;
 
 namespace WinPCD
 {

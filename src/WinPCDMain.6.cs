@@ -531,7 +531,7 @@ namespace WinPCD
                     typeConfigSelect.Text = "Series Two-Way";
                     break;
                 case "5":
-                    typeConfigSelect.Text = "Series / Parallel Cascaded 2.5-Way";
+                    typeConfigSelect.Text = "Series/Parallel Cascaded 2.5-Way";
                     break;
             }
 

@@ -6,25 +6,19 @@ using System.Security.Permissions;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using WinPCD.Electrical;
 
 using System.Xml.Serialization;
 
-using Meta.Numerics.Matrices;
 using WinPCDCore.Data;
-using WinPCDCore.Export;
 
 using ZedGraph;
 
 using Newtonsoft.Json;
 using System.Xml.Schema;
-using Meta.Numerics.Analysis;
-using Meta.Numerics;
 
 using System.Runtime.CompilerServices;
 using WinPCD.Graphing;
 
-using WinPCDCore.Optimization;
 using Timer = System.Threading.Timer;
 
 namespace WinPCD
@@ -713,7 +707,7 @@ namespace WinPCD
 						filenameMidrange2FRD.Text,
 						FrequencyRange.dynamicFreqs))
 					{
-					SetControlsForMidrange2(active: true);
+					SetControlsForMidrange2(isActive: true);
 					loadMidrange2FRDSys.BackColor = Color.LightGreen;
 					loadMidrange2FRDMid.BackColor = Color.LightGreen;
 					}
@@ -730,7 +724,7 @@ namespace WinPCD
 				// An empty second-midrange file name actively switches that driver's controls off
 				// and greys its buttons. Tweeter, midrange1 and woofer1 are left untouched when
 				// their name is empty.
-				SetControlsForMidrange2(active: false);
+				SetControlsForMidrange2(isActive: false);
 				loadMidrange2FRDSys.BackColor = Color.Silver;
 				loadMidrange2FRDMid.BackColor = Color.Silver;
 				}
@@ -788,7 +782,7 @@ namespace WinPCD
 						filenameWoofer2FRD.Text,
 						FrequencyRange.dynamicFreqs))
 					{
-					SetControlsForWoofer2(active: true);
+					SetControlsForWoofer2(isActive: true);
 					loadWoofer2FRDWfr.BackColor = Color.LightGreen;
 					loadWoofer2FRDSys.BackColor = Color.LightGreen;
 					}
@@ -803,7 +797,7 @@ namespace WinPCD
 			else
 				{
 				// Same as midrange2: an empty name switches woofer2 off and greys its buttons.
-				SetControlsForWoofer2(active: false);
+				SetControlsForWoofer2(isActive: false);
 				loadWoofer2FRDWfr.BackColor = Color.Silver;
 				loadWoofer2FRDSys.BackColor = Color.Silver;
 				}

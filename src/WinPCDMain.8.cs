@@ -1,4 +1,3 @@
-using FindMessageBox;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -8,20 +7,15 @@ using System.IO;
 using System.Linq;
 using System.Numerics;
 using System.Threading.Tasks;
-using System.Windows.Automation;
 using System.Windows.Forms;
-using WinPCD.CircuitParts;
 using WinPCD.Crossover_Values;
 using WinPCD.Forms;
 using WinPCD.Graphing;
-using WinPCD.Report;
-using WinPCDCore.Circuits;
 using WinPCDCore.Data;
 using ZedGraph;
 
 namespace WinPCD
 {
-    [Serializable]
     public partial class WinPCDMain : Form
     {
         /// <summary>
@@ -352,8 +346,8 @@ namespace WinPCD
             // built.
             Application.DoEvents();
 
-            // XZ goes to the horizontal plot and every other plane to the vertical plot.
-            if (plane == Plane.XZ)
+            // The horizontal sweep goes to the horizontal plot and the vertical one to the vertical plot.
+            if (plane == Plane.horizontal)
             {
                 Display2DPlotWindowHorizontal(surfaceSPLbyAngle);
             }
@@ -384,6 +378,9 @@ namespace WinPCD
             SingletonSpatials.Instance.eulerAngleXY = 0;    // Temporarily reset the offset so we get a true CalcSPLOverall
             WindowAverageSPL.Instance.offAxisSPL.Clear();
             Graphics gp = progressBar.CreateGraphics();
+            // av runs the sweep; aw then fills the bar, which the sweep leaves short of 100.
+            Task<bool> av() => AverageSPLbyAngles(progressBar, powerCalc);
+            void aw() => WinPCD.Update.ProgressBar(progressBar, 100);
 
             // During the average calculation, three things happen:
             //     1) The microphone (and associated values) is (are) rotated through all the angles
@@ -514,7 +511,7 @@ namespace WinPCD
             System.Deployment.Application.ApplicationDeployment ad = System.Deployment.Application.ApplicationDeployment.CurrentDeployment;
             try
             {
-                info = ad.CheckForUpdateDetailed();
+                info = ad.CheckForDetailedUpdate();
             }
             catch (System.Deployment.Application.DeploymentDownloadException dde)
             {
@@ -599,7 +596,9 @@ namespace WinPCD
                 // below.
                 e.Cancel = true;
             }
-            UnregisterHotKey(Handle, VK_ESCAPE);
+            // user32.dll exists only on Windows; under Mono elsewhere the call would throw.
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                UnregisterHotKey(Handle, VK_ESCAPE);
         }
 
         /// <summary>

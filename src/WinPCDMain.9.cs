@@ -10,17 +10,9 @@ using MathNet.Numerics.LinearAlgebra;
 
 using ZedGraph;
 using WinPCDCore;
-using WinPCDCore.Compensation;
 using WinPCDCore.Data;
-using WinPCDCore.Drivers;
-using WinPCDCore.Info;
 using WinPCDCore.Graphing;
-using WinPCDCore.Crossovers;
 using WinPCD.Graphing;
-using WinPCD.Crossovers;
-using WinPCD.Tweeters;
-using WinPCD.Midranges;
-using WinPCD.Woofers;
 
 namespace WinPCD
 {

@@ -6,7 +6,7 @@ using System.Numerics;
 using System.Xml.Serialization;
 using ZedGraph;
 using WinPCDCore;
-using TextBookBase;
+using static WinPCD.TextBookBase;
 
 namespace WinPCD
 {
@@ -66,10 +66,6 @@ namespace WinPCD
 		decimal lastValueHorizontalAngle;
 		Control[] upDown;
 		bool toggleDI = false;
-		bool polarInitialized = false;
-		bool lockPolar = false;
-		bool polarGenerated = false; // indicates whether Polar Spatial Average curves have been generated since last
-														// change to underlying data -- if false, we need to regenerate before save or export
 
 		// used when generating report
 		bool includeFilename = true;

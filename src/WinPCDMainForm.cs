@@ -5,30 +5,17 @@ using System.IO;
 using System.Linq;
 using System.Numerics;
 using System.Reflection;
-using System.Windows.Automation;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
-using WinPCD.DataFiles;
-using WinPCD.DataFiles.Settings;
-using WinPCD.DataFiles.Vituix;
-using WinPCD.DataFiles.WinISD;
 using WinPCD.Graphing;
 using WinPCD.Initialization;
 using WinPCD.Crossover_Values;
 
-using WinPCDCore.Automation;
 
-using WinPCDCore.Crossovers;
 using WinPCDCore.Data;
-using WinPCDCore.Data_Internal;
-using WinPCDCore.DataFiles.Settings;
-using WinPCDCore.Forms;
 using WinPCDCore.Graphing;
-using WinPCDCore.Reporting;
 using WinPCDCore.Targeting;
-using WinPCDCore.Timing;
-using WinPCDCore.Tools;
 
 using ZedGraph;
 
@@ -36,7 +23,6 @@ using BaseRange = WinPCDCore.Data.FrequencyRange;
 
 namespace WinPCD
 {
-    [Serializable]
     public partial class WinPCDMain : Form
     {
         #region Polar Controls / Data
@@ -50,82 +36,14 @@ namespace WinPCD
         private bool lockPolar = false;
         /// <summary>
         /// Every polar navigation handler refuses to run and shows a message until this is true.
+        /// It says whether the polar spatial average curves have been generated since the last
+        /// change to the underlying data; if false, they must be regenerated before save or export.
         /// </summary>
         private bool polarGenerated = false;
-        private bool includeFilename = false;
-        #endregion
-
-        /// <summary>
-        /// Needed for Form Designer
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-        private TextBox filenameWoofer2ZMA;
-        private Button loadWooferFRDWfr;
-        private Button loadWooferZMAWfr;
-        private Button loadWoofer2FRDWfr;
-        private Button loadWoofer2ZMAWfr;
-        private TextBox filenameWoofer1FRD;
-        private TextBox filenameWoofer1ZMA;
-        private TextBox filenameWoofer2FRD;
-        private ZedGraphControl zgcSPLWfr;
-        private ZedGraphControl zgcIMPWfr;
-        private Button loadMidrangeFRDMid;
-        private Button loadMidrangeZMAMid1;
-        private Button loadMidrange2FRDMid;
-        private Button loadMidrange2ZMAMid;
-        private TextBox filenameMidrange1FRD;
-        private TextBox filenameMidrange1ZMA;
-        private TextBox filenameMidrange2FRD;
-        private TextBox filenameMidrange2ZMA;
-        private ZedGraphControl zgcSPLMid;
-        private ZedGraphControl zgcIMPMid;
-        private Button loadTweeterFRDTwtr;
-        private Button loadTweeterZMATwtr;
-        private TextBox filenameTweeterFRD;
-        private TextBox filenameTweeterZMA;
-        private ZedGraphControl zgcSPLTwtr;
-        private ZedGraphControl zgcIMPTwtr;
-        private Button loadMidrange2FRDSys;
-        private Button loadMidrange2ZMASys;
-        private Button loadWoofer2FRDSys;
-        private Button loadWoofer2ZMASys;
-        private Button loadTweeterFRDSys;
-        private Button loadTweeterZMASys;
-        private Button loadMidrangeFRDSys;
-        private Button loadMidrangeZMASys;
-        private Button loadWooferFRDSys;
-        private Button loadWooferZMASys;
-        private Button PolarHelp;
-        private TextBox textBoxLastFilename;
-        private TabPage tabPolar;
-        private ZedGraphControl zedGraphPolarV;
-        private ZedGraphControl zedGraphPolarSaved;
-        private NumericUpDown polarNodeScroller;
-        private TextBox polarNodeFrequency;
-        private ZedGraphControl zgcSystem;
-
-        [XmlArray("Drivers")]
-        private Drivers drivers;
-
-        private DriversVALRITEC driversVALRITEC;
-        private Targets targets;
-        private Duelund duelund;
-        private Crossovers crossovers;
-
-        private Inductor inductors;
-
-        // Overlay Data
-        private Overlays overlaySPL;
-        private Overlays overlayIMP;
-
         Color nextColor = Color.Black;
         ColorSymbolRotator splColor = new ColorSymbolRotator();
+        #endregion
 
-        /// <summary>
-        /// This is static, so the flag is shared by every instance of the form. It must be cleared
-        /// again or all driver drops stay blocked.
-        /// </summary>
-        public static bool averageActive = false;
 
         /// <summary>
         /// While an average is in progress, every drop handler ignores the drop and leaves the
@@ -563,7 +481,7 @@ namespace WinPCD
                                     MessageBoxButtons.YesNoCancel))
                                 {
                                     case DialogResult.Yes:
-                                        Remove.Curve(zedGraphPolarSaved, tag, "");
+                                        ToggleBase.DeleteCurve(zedGraphPolarSaved, tag);
                                         // Once six or fewer curves remain after the removal,
                                         // colors restart from Black.
                                         if (pane.CurveList.Count <= 6)

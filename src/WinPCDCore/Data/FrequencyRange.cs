@@ -15,6 +15,14 @@ namespace WinPCDCore.Data
         public static double[] dynamicFreqs = LogSpaced(10, 20000, 512);
 
         /// <summary>
+        /// Makes the grid count log-spaced points from start to stop in Hz.
+        /// </summary>
+        public static void SetRange(double start, double stop, int count)
+        {
+            dynamicFreqs = LogSpaced(start, stop, count);
+        }
+
+        /// <summary>
         /// count points from start to stop, each a constant ratio above the one before.
         /// </summary>
         private static double[] LogSpaced(double start, double stop, int count)
