@@ -424,7 +424,7 @@ namespace WinPCD
                 double highPass = Convert.ToDouble(trgtXoverFreqHPTwtr.Value);
                 Filters.Calculate(drivers.tweeter.target, FrequencyRange.dynamicFreqs, lowPass, highPass);
                 Curves.AddTarget(zgcSPLTwtr, drivers.tweeter.target);
-                UpdateTargetSingletonData(drivers.tweeter, out HPFltrRspToFRDTwtr.Instance.Data);
+                UpdateTargetSingletonData(drivers.tweeter, out HPTgtRspToFRDTwtr.Instance.Data);
             }
         }
 
@@ -447,7 +447,7 @@ namespace WinPCD
                 double highPass = Convert.ToDouble(trgtXoverFreqHPMid.Value);
                 Filters.Calculate(drivers.midrange1.target, FrequencyRange.dynamicFreqs, lowPass, highPass);
                 Curves.AddTarget(zgcSPLMid, drivers.midrange1.target);
-                UpdateTargetSingletonData(drivers.midrange1, out BPFltrRspToFRDMid.Instance.Data);
+                UpdateTargetSingletonData(drivers.midrange1, out BPTgtRspToFRDMid.Instance.Data);
             }
         }
 
@@ -468,7 +468,7 @@ namespace WinPCD
                 double highPass = Convert.ToDouble(trgtXoverFreqHPMid.Value);
                 Filters.Calculate(drivers.midrange1.target, FrequencyRange.dynamicFreqs, lowPass, highPass);
                 Curves.AddTarget(zgcSPLMid, drivers.midrange1.target);
-                UpdateTargetSingletonData(drivers.midrange1, out BPFltrRspToFRDMid.Instance.Data);
+                UpdateTargetSingletonData(drivers.midrange1, out BPTgtRspToFRDMid.Instance.Data);
             }
         }
 
@@ -490,7 +490,7 @@ namespace WinPCD
                 double highPass = 0;
                 Filters.Calculate(drivers.woofer1.target, FrequencyRange.dynamicFreqs, lowPass, highPass);
                 Curves.AddTarget(zgcSPLWfr, drivers.woofer1.target);
-                UpdateTargetSingletonData(drivers.woofer1, out LPFltrRspToFRDWfr.Instance.Data);
+                UpdateTargetSingletonData(drivers.woofer1, out LPTgtRspToFRDWfr.Instance.Data);
             }
         }
 

@@ -248,12 +248,13 @@ namespace WinPCD
         }
 
         /// <summary>
-        /// The Tweeter tab back to an unloaded driver with no crossover.
+        /// The Tweeter tab back to an unloaded driver with no crossover, its target at 90 dB.
         /// </summary>
         private void InitFormTwtr()
         {
             ClearFiles(new[] { filenameTweeterFRD, filenameTweeterZMA }, new[] { loadTweeterFRDTwtr, loadTweeterZMATwtr });
             splAdjustTwtr.Value = 0;
+            trgtXoverLevelTwtr.Value = 90;
             selectHPXoverOrderTwtr.SelectedIndex = 0;
             selectTplgyInSerBeforeTwtr.SelectedIndex = 0;
             selectTplgyInSerAfterTwtr.SelectedIndex = 0;
@@ -272,6 +273,7 @@ namespace WinPCD
                 new[] { loadMidrangeFRDMid, loadMidrangeZMAMid1, loadMidrange2FRDMid, loadMidrange2ZMAMid });
             splAdjustMid1.Value = 0;
             splAdjustMid2.Value = 0;
+            trgtXoverLevelMid.Value = 90;
             selectHPXoverOrderMid.SelectedIndex = 0;
             selectLPXoverOrderMid.SelectedIndex = 0;
             selectTplgyInSerBeforeMid.SelectedIndex = 0;
@@ -292,6 +294,7 @@ namespace WinPCD
                 new[] { loadWooferFRDWfr, loadWooferZMAWfr, loadWoofer2FRDWfr, loadWoofer2ZMAWfr });
             splAdjustWfr1.Value = 0;
             splAdjustWfr2.Value = 0;
+            trgtXoverLevelWfr.Value = 90;
             selectLPXoverOrderWfr.SelectedIndex = 0;
             selectTplgyInSerBeforeWfr.SelectedIndex = 0;
             selectTplgyInSerAfterWfr.SelectedIndex = 0;

@@ -30,8 +30,11 @@ namespace WinPCD
 
                 // tmpDir is the parent of the stored project directory, and the existence check
                 // below tests that parent, not the stored folder. A stored value ending in
-                // Box\Design gives a tmpDir ending in Box.
-                string tmpDir = Path.GetDirectoryName(mySessionData.Data[(int)SessionDataForm.ProjectDirectory].ToString());
+                // Box\Design gives a tmpDir ending in Box. With no project directory stored it is
+                // the session file's folder.
+                string tmpDir = string.IsNullOrWhiteSpace(mySessionData.Data[(int)SessionDataForm.ProjectDirectory])
+                    ? Path.GetDirectoryName(path)
+                    : Path.GetDirectoryName(mySessionData.Data[(int)SessionDataForm.ProjectDirectory].ToString());
 
                 if (!mySessionData.Data[(int)SessionDataForm.ProjectDirectory].Equals(string.Empty)
                         && Directory.Exists(tmpDir))

@@ -378,8 +378,10 @@ namespace WinPCD
             SingletonSpatials.Instance.eulerAngleXY = 0;    // Temporarily reset the offset so we get a true CalcSPLOverall
             WindowAverageSPL.Instance.offAxisSPL.Clear();
             Graphics gp = progressBar.CreateGraphics();
-            // av runs the sweep; aw then fills the bar, which the sweep leaves short of 100.
-            Task<bool> av() => AverageSPLbyAngles(progressBar, powerCalc);
+            // av runs the sweep on the window's own thread, since every step draws on the graphs
+            // and GDI+ under Mono breaks when two threads draw at once; aw then fills the bar,
+            // which the sweep leaves short of 100.
+            Task<bool> av() => (Task<bool>)Invoke(new Func<Task<bool>>(() => AverageSPLbyAngles(progressBar, powerCalc)));
             void aw() => WinPCD.Update.ProgressBar(progressBar, 100);
 
             // During the average calculation, three things happen:

@@ -3180,11 +3180,6 @@ namespace WinPCD
             this.trgtXoverLevelTwtr.Name = "trgtXoverLevelTwtr";
             this.trgtXoverLevelTwtr.Size = new System.Drawing.Size(72, 20);
             this.trgtXoverLevelTwtr.TabIndex = 8;
-            this.trgtXoverLevelTwtr.Value = new decimal(new int[] {
-            90,
-            0,
-            0,
-            0});
             // 
             // groupBoxCircuitHPTweeter
             // 
@@ -4834,11 +4829,6 @@ namespace WinPCD
             this.trgtXoverLevelMid.Name = "trgtXoverLevelMid";
             this.trgtXoverLevelMid.Size = new System.Drawing.Size(72, 20);
             this.trgtXoverLevelMid.TabIndex = 3;
-            this.trgtXoverLevelMid.Value = new decimal(new int[] {
-            90,
-            0,
-            0,
-            0});
             // 
             // textBox86
             // 
@@ -7048,11 +7038,6 @@ namespace WinPCD
             this.trgtXoverLevelWfr.Name = "trgtXoverLevelWfr";
             this.trgtXoverLevelWfr.Size = new System.Drawing.Size(72, 20);
             this.trgtXoverLevelWfr.TabIndex = 8;
-            this.trgtXoverLevelWfr.Value = new decimal(new int[] {
-            90,
-            0,
-            0,
-            0});
             // 
             // groupBoxCircuitLPWoofer
             // 

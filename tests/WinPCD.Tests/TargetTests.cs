@@ -1,3 +1,7 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using WinPCDCore.Data;
 using WinPCDCore.Filtering;
 using WinPCDCore.Targeting;
 using Xunit;
@@ -55,6 +59,47 @@ namespace WinPCD.Tests
             for (int c = 0; c < curves.Length; c++)
                 for (int i = 0; i < freqs.Length; i++)
                     Assert.Equal(6, curves[c].splInterpolated[i, 1] - before[c][i, 1], 9);
+        }
+        /// <summary>
+        /// Answers the next file dialog with path, as a user typing it and pressing Open would.
+        /// </summary>
+        internal static void AnswerFileDialog(string path)
+        {
+            var timer = new Timer { Interval = 200 };
+            int ticks = 0;
+            timer.Tick += (s, e) =>
+            {
+                // The dialog takes a few ticks to be ready for input.
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().FullName.Contains("DialogForm"));
+                if (dialog == null || ++ticks < 3)
+                    return;
+                timer.Stop();
+                Control[] all = Descendants(dialog).ToArray();
+                all.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                all.OfType<Button>().First(b => b.Text.Contains("Open")).PerformClick();
+            };
+            timer.Start();
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Descendants(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
+        }
+
+        [Fact]
+        public void ATargetFileImportsOntoTheDriversTarget()
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, "* my target\n10 80 0\n20000 80 -90\n");
+            var driver = new Drivers().tweeter;
+            driver.target = new Targets().tweeter;
+            // Sized as the main window sizes it at start-up.
+            driver.target.splInterpolated = new double[FrequencyRange.dynamicFreqs.Length, 3];
+
+            AnswerFileDialog(path);
+            WinPCD.Targeting.TargetFile.Get(new ZedGraph.ZedGraphControl(), driver, new OpenFileDialog(), FrequencyRange.dynamicFreqs);
+
+            Assert.Equal(80, driver.target.splInterpolated[100, 1], 9);
         }
     }
 }

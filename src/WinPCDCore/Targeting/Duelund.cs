@@ -26,7 +26,7 @@ namespace WinPCDCore.Targeting
         /// <summary>
         /// The damping factor a, the crossover frequency in Hz and the pass-band level in dB.
         /// </summary>
-        public double a = 2.828, Fc = 1000, SPL = 85;
+        public double a = 2.828, Fc = 1000, SPL = 90;
 
         /// <summary>
         /// Computes the curves on FrequencyRange.dynamicFreqs, so they can be drawn at once.
