@@ -1,12 +1,8 @@
 namespace WinPCD
 {
     using System;
-    using System.ComponentModel;
-    using System.Drawing;
     using System.Text.RegularExpressions;
     using System.Windows.Forms;
-    using WinPCD.Graphing;
-    using WinPCDCore;
 
     public class Averages : Form
     {

@@ -1,6 +1,5 @@
 using MathNet.Numerics.LinearAlgebra.Complex;
 using System.Numerics;
-using WinPCDCore.Data;
 
 namespace WinPCD
 {

@@ -2,9 +2,7 @@ using System;
 using System.Linq;
 using System.Numerics;
 using System.Threading.Tasks;
-using MathNet.Numerics.LinearAlgebra;
 using ZedGraph;
-using WinPCDCore.Settings;
 using WinPCDCore.Data;
 
 namespace WinPCD

@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using Newtonsoft.Json;
 using System.Linq;
 using WinPCDCore.Acoustic;
 using System.Numerics;

@@ -1,7 +1,6 @@
 using System;
 using System.Numerics;
 using System.Windows.Forms;
-using System.Xml.Serialization;
 
 namespace WinPCD
 {

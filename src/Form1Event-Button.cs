@@ -1,12 +1,6 @@
-using System.CodeDom;
 using System.Collections.Generic;
-using System.Windows.Forms;
 using ZedGraph;
-using MathNet.Numerics.LinearAlgebra.Complex32;
 using System.Numerics;
-using System.Xml.Serialization;
-using Newtonsoft.Json;
-using WinPCDCore;
 
 namespace WinPCD
 {

@@ -1,9 +1,6 @@
-using System.Windows.Forms;
 using ZedGraph;
 
 using WinPCD.Graphing;
-using WinPCDCore;
-using WinPCDCore.Data;
 
 
 #pragma warning disable CS1591

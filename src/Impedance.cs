@@ -1,10 +1,5 @@
-using System;
 using System.Linq;
-using System.Windows.Forms;
-using ZedGraph;
 
-using WinPCD.Graphing;
-using WinPCDCore;
 using WinPCDCore.Data;
 using System.Numerics;
 

@@ -1,11 +1,4 @@
-using System;
-using System.Drawing;
-using System.Windows.Forms;
-using System.Xml.Serialization;
-using System.Runtime.Serialization.Formatters.Binary;
-using System.Numerics;
 using ZedGraph;
-using WinPCDCore.Data;
 
 namespace WinPCD
 {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using ZedGraph;
 using WinPCDCore.Data;
-using WinPCD.Initialization;
 
 namespace WinPCD
 {

@@ -1,6 +1,3 @@
-using System.Windows.Forms;
-using ZedGraph;
-using WinPCDCore;
 using System.Numerics;
 
 namespace WinPCD

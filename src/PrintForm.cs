@@ -1,11 +1,9 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
 using System.Drawing.Drawing2D;
-using System.Drawing.Imaging;
 
 namespace WinPCD
 {

@@ -1,11 +1,6 @@
-using ZedGraph;
 using System;
-using System.Collections.Generic;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.Drawing.Printing;
-using System.Linq;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using WinPCDCore.Settings;
 using static WinPCD.Crossover;

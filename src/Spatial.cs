@@ -1,4 +1,3 @@
-using WinPCDCore.SpatialCore;
 using WinPCDCore.Data;
 
 namespace WinPCD

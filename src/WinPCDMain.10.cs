@@ -1,11 +1,6 @@
-using MathNet.Numerics.LinearAlgebra.Double;
-using Newtonsoft.Json;
 using System;
-using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
-using System.IO.Ports;
-using System.Linq;
 using System.Numerics;
 using System.Threading;
 using System.Windows.Forms;

@@ -1,17 +1,5 @@
 using System;
-using System.Drawing.Imaging;
-using System.Media;
-using System.Numerics;
-using System.Runtime.Serialization.Formatters.Binary;
-using System.Runtime;
 using System.Windows.Forms;
-using MathNet.Numerics.LinearAlgebra;
-using Newtonsoft.Json;
-using WinPCD;
-using Graphing = WinPCD.Graphing;
-using Microsoft.Win32;
-using MathNet.Numerics;
-using WinPCDCore;
 using WinPCDCore.Settings;
 using WinPCDCore.Targeting;
 using ZedGraph;

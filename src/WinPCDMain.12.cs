@@ -1,19 +1,6 @@
 using System;
-using System.CodeDom.Compiler;
-using System.Drawing.Drawing2D;
-using System.Drawing.Printing;
-using System.IO.Compression;
-using System.IO.Ports;
-using System.Runtime.Versioning;
 using System.Windows.Forms;
-using MathNet.Numerics.Distributions;
-using MathNet.Numerics.LinearAlgebra.Double;
-using MathNet.Numerics.Optimization;
-using Newtonsoft.Json;
-using WinPCDCore;
 using WinPCDCore.Data;
-using WinPCDCore.Targeting;
-using ZedGraph;
 using FilterName = WinPCDCore.Targeting.AcousticTargets.FilterName;
 
 namespace WinPCD

@@ -1,12 +1,6 @@
 using System;
-using System.ComponentModel;
-using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using System.Xml.Serialization;
-using System.Linq;
-using System.Runtime.CompilerServices;
-using WinPCD;
 using WinPCDCore.Data;
 
 namespace WinPCD

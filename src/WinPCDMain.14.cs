@@ -3,18 +3,11 @@ using System.IO;
 using System.Drawing;
 using System.Windows.Forms;
 
-using System.Xml.Serialization;
 
 
-using WinPCDCore;
 using WinPCDCore.Data;
-using MathNet.Numerics;
-using MathNet.Numerics.Statistics;
-using MathNet.Numerics.LinearAlgebra.Double;
 
-using Newtonsoft.Json;
 
-using ZedGraph;
 
 namespace WinPCD
 {

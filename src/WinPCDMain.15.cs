@@ -1,20 +1,11 @@
 using System;
-using System.ComponentModel;
-using System.Data;
-using System.Data.SqlClient;
 using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.IO;
-using System.Linq;
-using System.Numerics;
 using System.Reflection;
 using System.Windows.Forms;
 using WinPCD.Graphing;
-using WinPCD.Targeting;
 using WinPCDCore.Data;
-using WinPCDCore.FileIO;
 using WinPCDCore.Targeting;
-using ZedGraph;
 
 namespace WinPCD
 {

@@ -1,7 +1,4 @@
 using System;
-using System.IO;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 using System.Numerics;
 using System.Xml.Serialization;
@@ -11,14 +8,8 @@ using WinPCDCore.Targeting;
 using static WinPCDCore.Targeting.AcousticTargets;
 using WinPCD.Graphing;
 using System.Collections.Generic;
-using WinPCD.Targeting;
 using System.Linq;
-using System.Threading;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Converters;
 using WinPCD.Initialization;
-using Zedcontrol = ZedGraph.ZedGraphControl;
-using WinPCDCore.Graphing;
 using WinPCDCore.Data;
 
 

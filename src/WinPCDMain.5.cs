@@ -1,8 +1,4 @@
 using System.Windows.Forms;
-using System.Drawing.Printing;
-using System.Runtime.Serialization.Formatters;
-using System.Runtime.Serialization.Formatters.Binary;
-using Newtonsoft.Json;
 
 namespace WinPCD
 {

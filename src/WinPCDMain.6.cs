@@ -1,9 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ZedGraph;
-using Microsoft.Win32;
-using Newtonsoft.Json;
 using WinPCD.Targeting;
 using WinPCDCore.Data;
 using static WinPCDCore.Targeting.AcousticTargets;

@@ -1,25 +1,14 @@
 using System;
 using System.Drawing;
-using System.Numerics;
-using System.Runtime.InteropServices;
-using System.Security.Permissions;
-using System.Threading;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 
-using System.Xml.Serialization;
 
 using WinPCDCore.Data;
 
-using ZedGraph;
 
-using Newtonsoft.Json;
-using System.Xml.Schema;
 
-using System.Runtime.CompilerServices;
 using WinPCD.Graphing;
 
-using Timer = System.Threading.Timer;
 
 namespace WinPCD
 	{

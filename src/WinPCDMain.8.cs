@@ -1,4 +1,3 @@
-using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -9,10 +8,8 @@ using System.Numerics;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using WinPCD.Crossover_Values;
-using WinPCD.Forms;
 using WinPCD.Graphing;
 using WinPCDCore.Data;
-using ZedGraph;
 
 namespace WinPCD
 {

@@ -1,15 +1,10 @@
 using System;
-using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 
-using MathNet.Numerics;
-using MathNet.Numerics.LinearAlgebra;
 
-using ZedGraph;
-using WinPCDCore;
 using WinPCDCore.Data;
 using WinPCDCore.Graphing;
 using WinPCD.Graphing;

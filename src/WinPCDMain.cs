@@ -2,10 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using System.Numerics;
-using System.Xml.Serialization;
 using ZedGraph;
-using WinPCDCore;
 using static WinPCD.TextBookBase;
 
 namespace WinPCD

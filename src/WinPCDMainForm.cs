@@ -1,19 +1,14 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Numerics;
 using System.Reflection;
 using System.Windows.Forms;
-using System.Xml.Serialization;
 
 using WinPCD.Graphing;
 using WinPCD.Initialization;
-using WinPCD.Crossover_Values;
 
 
-using WinPCDCore.Data;
 using WinPCDCore.Graphing;
 using WinPCDCore.Targeting;
 

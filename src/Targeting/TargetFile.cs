@@ -1,6 +1,4 @@
-using System.Linq;
 using System.Windows.Forms;
-using WinPCDCore;
 using WinPCDCore.FileIO;
 using WinPCDCore.Targeting;
 using ZedGraph;
