@@ -385,7 +385,7 @@ namespace WinPCD
 				paraWfrR2.Text = mySessionData.Data[106];
 
 				paraWfrL3.Text = mySessionData.Data[107];
-				paraTwtrDCR3.Text = mySessionData.Data[179];
+				paraWfrDCR3.Text = mySessionData.Data[179];
 				paraWfrC3.Text = mySessionData.Data[108];
 				paraWfrR3.Text = mySessionData.Data[109];
 

@@ -14,6 +14,20 @@ namespace WinPCD.Tests
     /// </summary>
     public class MainWindowTests
     {
+        /// <summary>
+        /// The layout, the circuit and the mic are process-wide; a new window starts, as the
+        /// program does, with none chosen and every part cleared.
+        /// </summary>
+        public MainWindowTests()
+        {
+            WinPCDCore.Settings.CrossoverSetting.Instance.setting = Crossover.Xover.NotSelected;
+            Elements.Instance.InitElementsTwtr();
+            Elements.Instance.InitElementsMidHP();
+            Elements.Instance.InitElementsMidLP();
+            Elements.Instance.InitElementsWfr();
+            SingletonSpatials.Initialize();
+        }
+
         static T Find<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();
@@ -67,6 +81,43 @@ namespace WinPCD.Tests
                 Assert.Contains("tweeterEqualizedSPLMag", systemCurves);
                 Assert.Contains("Sum SPL", systemCurves);
             }
+        }
+        [Fact]
+        public void ASessionSavedFromTheWindowLoadsBackIntoEveryBox()
+        {
+            string folder = Path.GetDirectoryName(Path.GetTempFileName());
+            string session = Path.Combine(folder, Guid.NewGuid() + ".csp");
+            string[] prefixes = { "twtrXover", "midHPXover", "midLPXover", "wfrXover", "beforeSeries", "afterSeries", "para", "xOffset", "yOffset", "zOffset" };
+            decimal[] saved;
+            using (var window = new WinPCDMain())
+            {
+                window.Show();
+                NumericUpDown[] boxes = Boxes(window, prefixes);
+                for (int i = 0; i < boxes.Length; i++)
+                    boxes[i].Value = Math.Min(boxes[i].Maximum, 0.1m * (i + 1));
+                saved = boxes.Select(b => b.Value).ToArray();
+                Find<TextBox>(window, "projectDirectory").Text = folder;
+                TargetTests.AnswerFileDialog(session);
+                Find<Button>(window, "saveSession").PerformClick();
+            }
+            using (var window = new WinPCDMain())
+            {
+                window.Show();
+                TargetTests.AnswerFileDialog(session);
+                Find<Button>(window, "importSession").PerformClick();
+
+                Assert.Equal(saved, Boxes(window, prefixes).Select(b => b.Value).ToArray());
+            }
+        }
+
+        static NumericUpDown[] Boxes(Form window, string[] prefixes)
+        {
+            return Descendants(window).OfType<NumericUpDown>().Where(b => prefixes.Any(p => b.Name.StartsWith(p))).OrderBy(b => b.Name).ToArray();
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Descendants(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
         }
     }
 }

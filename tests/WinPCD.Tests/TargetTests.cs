@@ -76,7 +76,7 @@ namespace WinPCD.Tests
                 timer.Stop();
                 Control[] all = Descendants(dialog).ToArray();
                 all.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                all.OfType<Button>().First(b => b.Text.Contains("Open")).PerformClick();
+                all.OfType<Button>().First(b => b.Text.Contains("Open") || b.Text.Contains("Save")).PerformClick();
             };
             timer.Start();
         }
