@@ -168,7 +168,7 @@ namespace WinPCD
         {
             foreach (Form child_mdi in Application.OpenForms)
             {
-                if (child_mdi.Name == "Form2")
+                if (child_mdi.Name == "Schematics")
                 {
                     child_mdi.Show();
                     child_mdi.BringToFront();
