@@ -387,7 +387,7 @@ namespace WinPCD
 
             if (SingletonSpatials.Instance.isActive)
             {
-                if (tweeter.distance > 0)
+                if (Math.Abs(tweeter.distance) > 0)
                 {
                     // Propagation delay as a phase, 2π·f·d/c with c = 344 m/s. Example: 1000 Hz at
                     // 0.1 m gives 2π·1000·0.1/344 ≈ 1.83 rad. It is subtracted from the driver

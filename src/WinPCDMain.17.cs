@@ -231,8 +231,8 @@ namespace WinPCD
         }
 
         /// <summary>
-        /// The System tab back to a new project: no project, no files, no system parallel parts.
-        /// The layout choice is left as it is.
+        /// The System tab back to a new project: no project, no files on any tab, no system
+        /// parallel parts. The layout choice is left as it is.
         /// </summary>
         private void InitFormSys()
         {
@@ -241,6 +241,11 @@ namespace WinPCD
             projectDirectory.Text = "";
             ClearFiles(new TextBox[0], new[] { loadTweeterFRDSys, loadTweeterZMASys, loadMidrangeFRDSys, loadMidrangeZMASys,
                 loadMidrange2FRDSys, loadMidrange2ZMASys, loadWooferFRDSys, loadWooferZMASys, loadWoofer2FRDSys, loadWoofer2ZMASys });
+            ClearFiles(new[] { filenameTweeterFRD, filenameTweeterZMA }, new[] { loadTweeterFRDTwtr, loadTweeterZMATwtr });
+            ClearFiles(new[] { filenameMidrange1FRD, filenameMidrange1ZMA, filenameMidrange2FRD, filenameMidrange2ZMA },
+                new[] { loadMidrangeFRDMid, loadMidrangeZMAMid1, loadMidrange2FRDMid, loadMidrange2ZMAMid });
+            ClearFiles(new[] { filenameWoofer1FRD, filenameWoofer1ZMA, filenameWoofer2FRD, filenameWoofer2ZMA },
+                new[] { loadWooferFRDWfr, loadWooferZMAWfr, loadWoofer2FRDWfr, loadWoofer2ZMAWfr });
             selectTplgyInPara1Sys.SelectedIndex = 0;
             selectTplgyInPara2Sys.SelectedIndex = 0;
             selectTplgyInPara3Sys.SelectedIndex = 0;
@@ -248,11 +253,10 @@ namespace WinPCD
         }
 
         /// <summary>
-        /// The Tweeter tab back to an unloaded driver with no crossover, its target at 90 dB.
+        /// The Tweeter tab back to no crossover, its target at 90 dB. The file names stay.
         /// </summary>
         private void InitFormTwtr()
         {
-            ClearFiles(new[] { filenameTweeterFRD, filenameTweeterZMA }, new[] { loadTweeterFRDTwtr, loadTweeterZMATwtr });
             splAdjustTwtr.Value = 0;
             trgtXoverLevelTwtr.Value = 90;
             selectHPXoverOrderTwtr.SelectedIndex = 0;
@@ -265,12 +269,10 @@ namespace WinPCD
         }
 
         /// <summary>
-        /// The Midrange tab back to unloaded drivers with no crossover.
+        /// The Midrange tab back to no crossover. The file names stay.
         /// </summary>
         private void InitFormMid()
         {
-            ClearFiles(new[] { filenameMidrange1FRD, filenameMidrange1ZMA, filenameMidrange2FRD, filenameMidrange2ZMA },
-                new[] { loadMidrangeFRDMid, loadMidrangeZMAMid1, loadMidrange2FRDMid, loadMidrange2ZMAMid });
             splAdjustMid1.Value = 0;
             splAdjustMid2.Value = 0;
             trgtXoverLevelMid.Value = 90;
@@ -286,12 +288,10 @@ namespace WinPCD
         }
 
         /// <summary>
-        /// The Woofer tab back to unloaded drivers with no crossover.
+        /// The Woofer tab back to no crossover. The file names stay.
         /// </summary>
         private void InitFormWfr()
         {
-            ClearFiles(new[] { filenameWoofer1FRD, filenameWoofer1ZMA, filenameWoofer2FRD, filenameWoofer2ZMA },
-                new[] { loadWooferFRDWfr, loadWooferZMAWfr, loadWoofer2FRDWfr, loadWoofer2ZMAWfr });
             splAdjustWfr1.Value = 0;
             splAdjustWfr2.Value = 0;
             trgtXoverLevelWfr.Value = 90;

@@ -466,7 +466,7 @@ namespace WinPCD
                 crossovers.recalcTweeter = true;
 
                 // Import crossover slope file if it exists
-                mySessionData.Data = mySessionData.ReadCrossoverFile(drivers.tweeter, importCrossover.FileName);
+                mySessionData.ReadCrossoverFile(drivers.tweeter, importCrossover.FileName);
 
                 // The crossover fields are filled before the session data; both happen while init
                 // mode is still on.

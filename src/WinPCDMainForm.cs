@@ -251,6 +251,8 @@ namespace WinPCD
             // and must be reloaded.
             NewRange.FormDialog();
             drivers = new Drivers();
+            // The new drivers take the layout still selected, as a layout choice would set them.
+            SetCircuitConfiguration(typeConfigSelect.Text);
             driversVALRITEC = new DriversVALRITEC();
             duelund = new Duelund();
             overlaySPL = new Overlays();
@@ -277,11 +279,13 @@ namespace WinPCD
 
         private void tabControlDesign_Selected(object sender, TabControlEventArgs e)
         {
-            // Axes are set up once, on the first visit to the polar tab, not when the form loads.
+            // Axes, and the saved graph's scaling, are set up once, on the first visit to the polar
+            // tab, not when the form loads.
             if (e.TabPage == tabPolar && polarInitialized == false)
             {
                 Polar.InitAxes(zedGraphPolarV, "Vertical Polar Nodes");
                 Polar.InitAxes(zedGraphPolarSaved, "Saved Vertical Polar Nodes");
+                Polar.InitGraphScaling(zedGraphPolarSaved, 120, 90, 6, 24);
                 polarInitialized = true;
             }
         }

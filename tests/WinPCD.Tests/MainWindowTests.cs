@@ -110,6 +110,114 @@ namespace WinPCD.Tests
             }
         }
 
+        static string[] DropTwoWay(Form window)
+        {
+            string frd = Write("Freq SPL Phase\n10 90 0\n20000 90 0\n");
+            string zma = Write("Freq Ohm Phase\n10 8 0\n20000 8 0\n");
+            Drop(window, "loadTweeterFRDTwtr", frd);
+            Drop(window, "loadTweeterZMATwtr", zma);
+            Drop(window, "loadWooferFRDWfr", frd);
+            Drop(window, "loadWooferZMAWfr", zma);
+            return new[] { frd, zma };
+        }
+
+        /// <summary>
+        /// Clicks the named button of the next message box once it shows.
+        /// </summary>
+        static void AnswerMessageBox(string answer)
+        {
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                if (box == null)
+                    return;
+                timer.Stop();
+                Descendants(box).OfType<Button>().First(b => b.Text == answer).PerformClick();
+            };
+            timer.Start();
+        }
+
+        [Fact]
+        public void AnotherDriversCrossoverFileIsRefusedAndTheWindowStillEdits()
+        {
+            string xo = Write("WinPCD v1.600\nWoofer\n0.9\n7.035\n");
+            using (var window = new WinPCDMain())
+            {
+                window.Show();
+                DropTwoWay(window);
+                Find<ComboBox>(window, "typeConfigSelect").SelectedItem = "Parallel Two-Way";
+                var tabs = Find<TabControl>(window, "tabControlDesign");
+                tabs.SelectedTab = tabs.TabPages["tabTweeter"];
+                AnswerMessageBox("OK");
+                TargetTests.AnswerFileDialog(xo);
+                Find<Button>(window, "importXoverTwtr").PerformClick();
+
+                Assert.False(InitMode.Instance.initMode);
+                Find<ComboBox>(window, "selectHPXoverOrderTwtr").SelectedItem = "First Order Electrical";
+                int fc = Array.FindIndex(FrequencyRange.dynamicFreqs, f => f >= 2000);
+                double before = SystemResponse.Instance.SPL[fc].Magnitude;
+                Find<NumericUpDown>(window, "twtrXover1mHuF").Value = 10m;
+                Assert.NotEqual(before, SystemResponse.Instance.SPL[fc].Magnitude);
+            }
+        }
+
+        [Fact]
+        public void ClearingAllCrossoverValuesKeepsTheLoadedFiles()
+        {
+            using (var window = new WinPCDMain())
+            {
+                window.Show();
+                string[] files = DropTwoWay(window);
+                Find<NumericUpDown>(window, "twtrXover1mHuF").Value = 7m;
+                AnswerMessageBox("Yes");
+                Find<Button>(window, "clearResetAllXoverSettings").PerformClick();
+
+                Assert.Equal(0, Find<NumericUpDown>(window, "twtrXover1mHuF").Value);
+                Assert.Equal(files[0], Find<TextBox>(window, "filenameTweeterFRD").Text);
+                Assert.Equal(files[1], Find<TextBox>(window, "filenameWoofer1ZMA").Text);
+            }
+        }
+
+        [Fact]
+        public void AfterANewFrequencyRangeReloadedFilesAreComputedOnTheNewGrid()
+        {
+            double[] grid = FrequencyRange.dynamicFreqs;
+            try
+            {
+                using (var window = new WinPCDMain())
+                {
+                    window.Show();
+                    DropTwoWay(window);
+                    Find<ComboBox>(window, "typeConfigSelect").SelectedItem = "Parallel Two-Way";
+                    var timer = new Timer { Interval = 200 };
+                    timer.Tick += (s, e) =>
+                    {
+                        Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Frequency Range");
+                        if (dialog == null)
+                            return;
+                        timer.Stop();
+                        NumericUpDown[] boxes = dialog.Controls.OfType<NumericUpDown>().ToArray();
+                        boxes[0].Value = 20;
+                        boxes[1].Value = 15000;
+                        boxes[2].Value = 300;
+                        dialog.AcceptButton.PerformClick();
+                    };
+                    timer.Start();
+                    Find<Button>(window, "setFrequencyRange").PerformClick();
+                    DropTwoWay(window);
+
+                    Assert.Equal(300, SystemResponse.Instance.SPL.Length);
+                    // Two 8 ohm drivers with no filter parts, in parallel.
+                    Assert.Equal(4, SystemResponse.Instance.impedance[100].Magnitude, 1);
+                }
+            }
+            finally
+            {
+                FrequencyRange.dynamicFreqs = grid;
+            }
+        }
+
         static NumericUpDown[] Boxes(Form window, string[] prefixes)
         {
             return Descendants(window).OfType<NumericUpDown>().Where(b => prefixes.Any(p => b.Name.StartsWith(p))).OrderBy(b => b.Name).ToArray();
