@@ -18,8 +18,9 @@ namespace WinPCD
             Image tempImageFile = null;
 
             string getDir = Directory.GetCurrentDirectory();
-            // No separator is added here, so target must start with a backslash.
-            string targetFile = Application.StartupPath + target;
+            // No separator is added here, so target must start with a backslash, which is turned
+            // into this system's separator.
+            string targetFile = Application.StartupPath + target.Replace('\\', Path.DirectorySeparatorChar);
 
             // A missing or unreadable file shows a message and returns null, so callers must check
             // before printing.

@@ -132,6 +132,8 @@ namespace WinPCD
             // nothing if that button cannot be selected, and then both labels just restate the
             // current polarity.
             toggleTwtr.PerformClick();
+            // The recalculated sum is in the shared pane; this window's control shows it now.
+            zgcTabbedSystem.Refresh();
             if (Polarity_Tweeter.Instance.normal)
             {
                 signToggleSysTweeter.Text = "Tweeter +";
@@ -147,6 +149,7 @@ namespace WinPCD
         private void signToggleMidrangeSys_Click(object sender, EventArgs e)
         {
             toggleMid.PerformClick();
+            zgcTabbedSystem.Refresh();
             if (Polarity_Midrange.Instance.normal)
             {
                 signToggleMidrangeSys.Text = "Midrange +";

@@ -516,11 +516,13 @@ namespace WinPCD
         {
             // Converts the target's interpolated magnitude (column 1) and phase in degrees (column
             // 2) into complex values, one per dynamic frequency. For example, magnitude 1 at 90°
-            // becomes 0 + 1i.
+            // becomes 0 + 1i. A level of 0 dB or below stays zero, which the export leaves out,
+            // since a negative magnitude would come back as a positive one.
             Complex[] values = new Complex[FrequencyRange.dynamicFreqs.Length];
-            for (int i = 0; i < FrequencyRange.dynamicFreqs.Length - 1; i++)
+            for (int i = 0; i < FrequencyRange.dynamicFreqs.Length; i++)
             {
-                values[i] = Complex.FromPolarCoordinates(driver.target.splInterpolated[i, 1], driver.target.splInterpolated[i, 2] * Math.PI / 180);
+                if (driver.target.splInterpolated[i, 1] > 0)
+                    values[i] = Complex.FromPolarCoordinates(driver.target.splInterpolated[i, 1], driver.target.splInterpolated[i, 2] * Math.PI / 180);
             }
             // A new array replaces the singleton's Data. Anything still holding the previous array
             // keeps the old values.

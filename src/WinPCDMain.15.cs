@@ -281,6 +281,7 @@ namespace WinPCD
       // changes do not reach this tab until CopyToTabs is clicked again.
       drivers.woofer1.target.splInterpolated = duelund.LP.splInterpolated;
       WinPCD.Graphing.Curves.AddTarget(zgcSPLWfr, drivers.woofer1.target);
+      UpdateTargetSingletonData(drivers.woofer1, out LPTgtRspToFRDWfr.Instance.Data);
       ToggleTargetControlsWfr(false);
       // The tooltip warns that choosing a standard filter in this box replaces the copied Duelund
       // target.
@@ -309,6 +310,7 @@ namespace WinPCD
       // from the same Fc.
       drivers.midrange1.target.splInterpolated = duelund.BP.splInterpolated;
       WinPCD.Graphing.Curves.AddTarget(zgcSPLMid, drivers.midrange1.target);
+      UpdateTargetSingletonData(drivers.midrange1, out BPTgtRspToFRDMid.Instance.Data);
       ToggleTargetControlsMid(false);
       toolTip1.SetToolTip(selectHPXoverTrgtMid,
         "If you select a standard filter here, it will override the Duelund and\n must be set in the Duelund tab and copied to this tab section from there.");
@@ -329,6 +331,7 @@ namespace WinPCD
       // The tweeter target takes the Duelund high-pass curve.
       drivers.tweeter.target.splInterpolated = duelund.HP.splInterpolated;
       WinPCD.Graphing.Curves.AddTarget(zgcSPLTwtr, drivers.tweeter.target);
+      UpdateTargetSingletonData(drivers.tweeter, out HPTgtRspToFRDTwtr.Instance.Data);
       ToggleTargetControlsTwtr(false);
       toolTip1.SetToolTip(selectHPXoverTrgtTwtr,
         "If you select a standard filter here, it will override the Duelund and\n must be set in the Duelund tab and copied to this tab section from there.");

@@ -507,9 +507,10 @@ namespace WinPCD
         private void UpdateCheck()
         {
             System.Deployment.Application.UpdateCheckInfo info = null;
-            System.Deployment.Application.ApplicationDeployment ad = System.Deployment.Application.ApplicationDeployment.CurrentDeployment;
+            System.Deployment.Application.ApplicationDeployment ad;
             try
             {
+                ad = System.Deployment.Application.ApplicationDeployment.CurrentDeployment;
                 info = ad.CheckForDetailedUpdate();
             }
             catch (System.Deployment.Application.DeploymentDownloadException dde)
