@@ -304,6 +304,7 @@ namespace WinPCD
             bool done = false;
             Thread.Sleep(1000);
             List<Complex[]> listeningWindowSPL = new List<Complex[]>();
+            List<Complex[]> ringAverages = new List<Complex[]>();
 
             foreach (int yAxisSPLSettingAngle in windowAngles)
             {
@@ -390,6 +391,7 @@ namespace WinPCD
                 List<Complex[]> copy = currentAverage.ToList();
                 List<Complex[]> discard = new List<Complex[]>(copy);
                 WindowAverageSPL.Instance.offAxisSPL.Add(yAxisSPLSettingAngle, discard);
+                ringAverages.Add(AverageRingSPL(currentAverage, frequencyCount));
             }
 
             if (done)
@@ -413,6 +415,12 @@ namespace WinPCD
             }
 
             splEvent?.OnSplDataReady(ss);
+
+            // The 5, 15, 30, 45, 60 and 90 degree rings go to the Averages window as Deg curves,
+            // after the hemisphere, whose angle 0 clears the graph.
+            WindowSplEventArgs ringEvent = null;
+            string ringTag = "";
+            localColor = PlotAverages(windowAngles, ringAverages, ref ringEvent, rotator, ref ringTag, ref done);
 
 
             CaptureListeningWindow(frequencyCount, listeningWindowSPL);

@@ -122,20 +122,19 @@ namespace WinPCD.Tests
         }
 
         /// <summary>
-        /// Clicks the named button of the next message box once it shows.
+        /// Clicks the named button of each message box that shows, until disposed.
         /// </summary>
-        static void AnswerMessageBox(string answer)
+        static Timer AnswerMessageBoxes(string answer)
         {
             var timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
                 Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                if (box == null)
-                    return;
-                timer.Stop();
-                Descendants(box).OfType<Button>().First(b => b.Text == answer).PerformClick();
+                if (box != null)
+                    Descendants(box).OfType<Button>().First(b => b.Text == answer).PerformClick();
             };
             timer.Start();
+            return timer;
         }
 
         [Fact]
@@ -149,9 +148,11 @@ namespace WinPCD.Tests
                 Find<ComboBox>(window, "typeConfigSelect").SelectedItem = "Parallel Two-Way";
                 var tabs = Find<TabControl>(window, "tabControlDesign");
                 tabs.SelectedTab = tabs.TabPages["tabTweeter"];
-                AnswerMessageBox("OK");
-                TargetTests.AnswerFileDialog(xo);
-                Find<Button>(window, "importXoverTwtr").PerformClick();
+                using (AnswerMessageBoxes("OK"))
+                {
+                    TargetTests.AnswerFileDialog(xo);
+                    Find<Button>(window, "importXoverTwtr").PerformClick();
+                }
 
                 Assert.False(InitMode.Instance.initMode);
                 Find<ComboBox>(window, "selectHPXoverOrderTwtr").SelectedItem = "First Order Electrical";
@@ -170,8 +171,8 @@ namespace WinPCD.Tests
                 window.Show();
                 string[] files = DropTwoWay(window);
                 Find<NumericUpDown>(window, "twtrXover1mHuF").Value = 7m;
-                AnswerMessageBox("Yes");
-                Find<Button>(window, "clearResetAllXoverSettings").PerformClick();
+                using (AnswerMessageBoxes("Yes"))
+                    Find<Button>(window, "clearResetAllXoverSettings").PerformClick();
 
                 Assert.Equal(0, Find<NumericUpDown>(window, "twtrXover1mHuF").Value);
                 Assert.Equal(files[0], Find<TextBox>(window, "filenameTweeterFRD").Text);
