@@ -191,20 +191,7 @@ namespace WinPCD.Tests
                     window.Show();
                     DropTwoWay(window);
                     Find<ComboBox>(window, "typeConfigSelect").SelectedItem = "Parallel Two-Way";
-                    var timer = new Timer { Interval = 200 };
-                    timer.Tick += (s, e) =>
-                    {
-                        Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Frequency Range");
-                        if (dialog == null)
-                            return;
-                        timer.Stop();
-                        NumericUpDown[] boxes = dialog.Controls.OfType<NumericUpDown>().ToArray();
-                        boxes[0].Value = 20;
-                        boxes[1].Value = 15000;
-                        boxes[2].Value = 300;
-                        dialog.AcceptButton.PerformClick();
-                    };
-                    timer.Start();
+                    SessionAndRangeTests.AnswerRangeDialog(20, 15000, 300);
                     Find<Button>(window, "setFrequencyRange").PerformClick();
                     DropTwoWay(window);
 

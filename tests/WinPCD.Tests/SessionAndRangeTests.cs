@@ -62,10 +62,11 @@ namespace WinPCD.Tests
             Assert.Equal(new[] { "* a sweep", "Frequency (Hz),-10,10", "100,81,80", "1000,86,85" }, File.ReadAllLines(path));
         }
 
-        [Fact]
-        public void NewRangeRebuildsTheWorkingGrid()
+        /// <summary>
+        /// Fills the next "Frequency Range" dialog with these values and accepts it.
+        /// </summary>
+        internal static void AnswerRangeDialog(decimal start, decimal stop, decimal points)
         {
-            double[] before = FrequencyRange.dynamicFreqs;
             var timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
@@ -74,14 +75,21 @@ namespace WinPCD.Tests
                     return;
                 timer.Stop();
                 NumericUpDown[] boxes = dialog.Controls.OfType<NumericUpDown>().ToArray();
-                boxes[0].Value = 20;
-                boxes[1].Value = 10000;
-                boxes[2].Value = 100;
+                boxes[0].Value = start;
+                boxes[1].Value = stop;
+                boxes[2].Value = points;
                 dialog.AcceptButton.PerformClick();
             };
+            timer.Start();
+        }
+
+        [Fact]
+        public void NewRangeRebuildsTheWorkingGrid()
+        {
+            double[] before = FrequencyRange.dynamicFreqs;
             try
             {
-                timer.Start();
+                AnswerRangeDialog(20, 10000, 100);
                 NewRange.FormDialog();
 
                 Assert.Equal(100, FrequencyRange.dynamicFreqs.Length);
