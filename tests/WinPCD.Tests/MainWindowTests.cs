@@ -12,7 +12,7 @@ namespace WinPCD.Tests
     /// <summary>
     /// The main window as the program starts it, driven through its controls.
     /// </summary>
-    public class MainWindowTests
+    public class MainWindowTests : IDisposable
     {
         /// <summary>
         /// The layout, the circuit and the mic are process-wide; a new window starts, as the
@@ -26,6 +26,16 @@ namespace WinPCD.Tests
             Elements.Instance.InitElementsMidLP();
             Elements.Instance.InitElementsWfr();
             SingletonSpatials.Initialize();
+        }
+
+        /// <summary>
+        /// libgdiplus is not thread-safe: the window's graphics objects are finalized here, while
+        /// nothing draws, rather than on the finalizer thread during the next test.
+        /// </summary>
+        public void Dispose()
+        {
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
         }
 
         static T Find<T>(Form form, string name) where T : Control
