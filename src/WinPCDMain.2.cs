@@ -420,8 +420,7 @@ namespace WinPCD
             // after the hemisphere, whose angle 0 clears the graph.
             WindowSplEventArgs ringEvent = null;
             string ringTag = "";
-            localColor = PlotAverages(windowAngles, ringAverages, ref ringEvent, rotator, ref ringTag, ref done);
-
+            PlotAverages(windowAngles, ringAverages, ref ringEvent, rotator, ref ringTag, ref done);
 
             CaptureListeningWindow(frequencyCount, listeningWindowSPL);
 

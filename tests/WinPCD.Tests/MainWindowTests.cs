@@ -141,7 +141,7 @@ namespace WinPCD.Tests
             {
                 Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
                 if (box != null)
-                    Descendants(box).OfType<Button>().First(b => b.Text == answer).PerformClick();
+                    TargetTests.Descendants(box).OfType<Button>().First(b => b.Text == answer).PerformClick();
             };
             timer.Start();
             return timer;
@@ -218,12 +218,7 @@ namespace WinPCD.Tests
 
         static NumericUpDown[] Boxes(Form window, string[] prefixes)
         {
-            return Descendants(window).OfType<NumericUpDown>().Where(b => prefixes.Any(p => b.Name.StartsWith(p))).OrderBy(b => b.Name).ToArray();
-        }
-
-        static System.Collections.Generic.IEnumerable<Control> Descendants(Control control)
-        {
-            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
+            return TargetTests.Descendants(window).OfType<NumericUpDown>().Where(b => prefixes.Any(p => b.Name.StartsWith(p))).OrderBy(b => b.Name).ToArray();
         }
     }
 }

@@ -81,7 +81,7 @@ namespace WinPCD.Tests
             timer.Start();
         }
 
-        static System.Collections.Generic.IEnumerable<Control> Descendants(Control control)
+        internal static System.Collections.Generic.IEnumerable<Control> Descendants(Control control)
         {
             return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
         }
