@@ -282,6 +282,23 @@ namespace WinPCD
         }
 
         /// <summary>
+        /// Collects every tab into mySessionData. The collectors' order decides the final value of
+        /// slot 213.
+        /// </summary>
+        private void CollectSessionData()
+        {
+            SaveFormTwtr();
+            SaveCrossoverTwtr();
+            SaveFormMid();
+            SaveCrossoverMidHP();
+            SaveCrossoverMidLP();
+            SaveFormWfr();
+            SaveCrossoverWfr();
+            SaveFormSys();
+            SaveFormDuelund();
+        }
+
+        /// <summary>
         /// Collects every tab into mySessionData, then writes it to the chosen file. Nothing is
         /// collected or written unless the dialog returns OK with a ".csp" name.
         /// </summary>
@@ -297,17 +314,8 @@ namespace WinPCD
                 if (Path.GetExtension(saveSessionFile.FileName) == ".csp")
                 {
                     // All Save* collectors must finish before Write, because Write stores only
-                    // what is in mySessionData at that moment. Their order also decides the final
-                    // value of slot 213.
-                    SaveFormTwtr();
-                    SaveCrossoverTwtr();
-                    SaveFormMid();
-                    SaveCrossoverMidHP();
-                    SaveCrossoverMidLP();
-                    SaveFormWfr();
-                    SaveCrossoverWfr();
-                    SaveFormSys();
-                    SaveFormDuelund();
+                    // what is in mySessionData at that moment.
+                    CollectSessionData();
                     mySessionData.Write(saveSessionFile.FileName);
                     // The last-directory fields, the button colour and currentSessionFile change
                     // only after Write returns. If Write throws, they keep their previous values.

@@ -465,6 +465,8 @@ namespace WinPCD
                 InitMode.Instance.initMode = true;
                 crossovers.recalcTweeter = true;
 
+                // The form is collected first, so the import changes only this driver's slots.
+                CollectSessionData();
                 // Import crossover slope file if it exists
                 mySessionData.ReadCrossoverFile(drivers.tweeter, importCrossover.FileName);
 
@@ -527,6 +529,7 @@ namespace WinPCD
                 InitMode.Instance.initMode = true;
                 crossovers.recalcMidrange = true;
 
+                CollectSessionData();
                 // Import crossover slope file if it exists
                 mySessionData.ReadCrossoverFile(drivers.midrange1, importCrossover.FileName);
 
@@ -579,6 +582,7 @@ namespace WinPCD
                 InitMode.Instance.initMode = true;
                 crossovers.recalcWoofer = true;
 
+                CollectSessionData();
                 // Import crossover slope file if it exists
                 mySessionData.ReadCrossoverFile(drivers.woofer1, importCrossover.FileName);
 

@@ -154,7 +154,7 @@ namespace WinPCD.Tests
             using (var window = new WinPCDMain())
             {
                 window.Show();
-                DropTwoWay(window);
+                string[] files = DropTwoWay(window);
                 Find<ComboBox>(window, "typeConfigSelect").SelectedItem = "Parallel Two-Way";
                 var tabs = Find<TabControl>(window, "tabControlDesign");
                 tabs.SelectedTab = tabs.TabPages["tabTweeter"];
@@ -165,6 +165,7 @@ namespace WinPCD.Tests
                 }
 
                 Assert.False(InitMode.Instance.initMode);
+                Assert.Equal(files[0], Find<TextBox>(window, "filenameTweeterFRD").Text);
                 Find<ComboBox>(window, "selectHPXoverOrderTwtr").SelectedItem = "First Order Electrical";
                 int fc = Array.FindIndex(FrequencyRange.dynamicFreqs, f => f >= 2000);
                 double before = SystemResponse.Instance.SPL[fc].Magnitude;
