@@ -684,8 +684,8 @@ namespace WinPCD
         }
 
         /// <summary>
-        /// Averages the complex values as stored, without the dB-to-absolute conversion the other
-        /// averages use. An empty list divides by a zero count.
+        /// Averages the ring's levels as absolute values converted from dB, phase dropped, and
+        /// returns the result as dB. An empty list divides by a zero count.
         /// </summary>
         private static Complex[] AverageRingSPL(List<Complex[]> ringSPL, int frequencyCount)
         {
@@ -696,14 +696,13 @@ namespace WinPCD
             {
                 for (int i = 0; i < frequencyCount; i++)
                 {
-                    sumSPL[i] += arc[i];
+                    sumSPL[i] += Acoustics.ConvertDBToAbsolute(arc[i].Magnitude);
                 }
             }
             
             for (int i = 0; i< frequencyCount; i++)
             {
-                avgSPL[i] = sumSPL[i];
-                avgSPL[i] /= ringSPL.Count();
+                avgSPL[i] = Acoustics.ConvertAbsoluteToDB(sumSPL[i].Magnitude / ringSPL.Count());
             }
 
             return avgSPL;
