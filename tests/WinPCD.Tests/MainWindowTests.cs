@@ -63,15 +63,10 @@ namespace WinPCD.Tests
         [Fact]
         public void ATwoWayDesignedThroughTheWindowComputesTheSystem()
         {
-            string frd = Write("Freq SPL Phase\n10 90 0\n20000 90 0\n");
-            string zma = Write("Freq Ohm Phase\n10 8 0\n20000 8 0\n");
             SystemResponse.Instance.Initialize();
             using (var window = new WinPCDMain())
             {
-                Drop(window, "loadTweeterFRDTwtr", frd);
-                Drop(window, "loadTweeterZMATwtr", zma);
-                Drop(window, "loadWooferFRDWfr", frd);
-                Drop(window, "loadWooferZMAWfr", zma);
+                DropTwoWay(window);
                 Find<ComboBox>(window, "typeConfigSelect").SelectedItem = "Parallel Two-Way";
                 Find<ComboBox>(window, "selectHPXoverOrderTwtr").SelectedItem = "Second Order Electrical";
                 Find<ComboBox>(window, "selectLPXoverOrderWfr").SelectedItem = "Second Order Electrical";
