@@ -66,14 +66,14 @@ namespace WinPCD
             else
             {
                 // The roles swap: even slots are coefficient/(qRef·Fc) × 1,000,000 and odd slots
-                // are coefficient·qRef/Fc × 1000. Order 2 reuses the low-pass coefficients, while
-                // order 4 has its own. For qRef 8, Fc 2000, order 2: slot 0 = 17.225 and slot 1 =
-                // 0.3648.
+                // are coefficient·qRef/Fc × 1000. Order 2 reuses the low-pass coefficients, each
+                // with its own part, while order 4 has its own. For qRef 8, Fc 2000, order 2:
+                // slot 0 = 5.7 and slot 1 = 1.1024.
                 switch (order)
                 {
                     case "2":
-                        parameters[0] = 0.2756 / (qRef * Fc);
-                        parameters[1] = 0.0912 * qRef / Fc;
+                        parameters[0] = 0.0912 / (qRef * Fc);
+                        parameters[1] = 0.2756 * qRef / Fc;
                         break;
                     case "4":
                         parameters[0] = 0.0694 / (qRef * Fc);

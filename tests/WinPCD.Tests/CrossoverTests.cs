@@ -108,6 +108,29 @@ namespace WinPCD.Tests
         }
 
         [Fact]
+        public void TextbookSecondOrderBesselHighPassIsTheDualOfTheLowPass()
+        {
+            // Answers the nominal impedance prompt with 8 ohms.
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                Form prompt = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text.StartsWith("Driver Nominal Impedance"));
+                if (prompt == null)
+                    return;
+                TargetTests.Descendants(prompt).OfType<TextBox>().Single().Text = "8";
+                TargetTests.Descendants(prompt).OfType<Button>().Single(b => b.Text == "Accept").PerformClick();
+            };
+            timer.Start();
+
+            double[] highPass = TextBook.Standard(TextBookBase.Type.Highpass, 2000, "BesselPhaseMatch", "2").Item2;
+            timer.Dispose();
+
+            // Series C = 0.0912/(R·Fc) in µF and shunt L = 0.2756·R/Fc in mH, the low-pass's parts.
+            Assert.Equal(5.7, highPass[0], 4);
+            Assert.Equal(1.1024, highPass[1], 4);
+        }
+
+        [Fact]
         public void ThreeWayComputesEverySectionAndTheSystemImpedance()
         {
             Assert.True(crossovers.SetupCrossoverSelection("Parallel Three-Way"));
