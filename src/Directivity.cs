@@ -16,7 +16,7 @@ namespace WinPCD {
         public static double BesselJ1(double diameter, double frequency, double angle)
         {
             double k = 2 * Math.Pow(Math.PI, 2) * frequency / 61920.0;
-            double radius = diameter;
+            double radius = diameter / 2;
             double result;
             double a = k * radius * Math.Sin(angle);
             // At a = 0 (on axis or zero frequency), 2·J1(a)/a is 0/0. Its limit is 1, hence the

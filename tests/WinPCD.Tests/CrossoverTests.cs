@@ -131,6 +131,28 @@ namespace WinPCD.Tests
         }
 
         [Fact]
+        public void AnOffAxisPistonHasItsFirstNullWhereItsRadiusPutsIt()
+        {
+            SetUpTwoWay();
+            SingletonSpatials.Instance.isActive = DI.Instance.active = true;
+            // The mic 30° to the side, where the horizontal angle control puts it.
+            SingletonSpatials.Instance.xAxis = 0.5;
+            SingletonSpatials.Instance.zAxis = Math.Sqrt(3) / 2;
+            // 2·J1(x)/x is 0 at x = k·a·sin 30° = 3.8317, a the radius, k = 2π²f/61920 as the program takes it.
+            drivers.tweeter.diameter = 2 * 3.8317 / (2 * Math.PI * Math.PI * fc / 61920 * 0.5);
+            try
+            {
+                Calculate();
+
+                Assert.Equal(0, drivers.tweeter.equalizedSPLResponse[fcIndex].Magnitude, 1);
+            }
+            finally
+            {
+                DI.Instance.active = false;
+            }
+        }
+
+        [Fact]
         public void ThreeWayComputesEverySectionAndTheSystemImpedance()
         {
             Assert.True(crossovers.SetupCrossoverSelection("Parallel Three-Way"));
