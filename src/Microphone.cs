@@ -128,7 +128,7 @@ namespace WinPCD
             }
             else
             {
-                yAxis = _radius * Sin_Theta * Cos_Phi;
+                yAxis = _radius * Sin_Theta;
             }
             {
                 zAxis = _radius * Cos_Theta * Cos_Phi;
@@ -137,8 +137,9 @@ namespace WinPCD
         
         /// <summary>
         /// With the default argument the stored radius is kept. Any other value recomputes it from
-        /// the coordinates. |x| or |y| greater than the radius, or a zero radius, makes Asin return
-        /// NaN. Example: x 0.5 with radius 1 gives phi 30.
+        /// the coordinates. |y| greater than the radius, or a zero radius, makes Asin return NaN.
+        /// Example: x 0.5, y 0, z 0.866 with radius 1 gives phi 30. ToCartesian gives the point
+        /// back from these angles.
         /// </summary>
         public void ToVector(double setRadius = 1)
         {
@@ -148,7 +149,7 @@ namespace WinPCD
             }
             // Rounding to 10 decimals removes floating-point noise, so angles like 30 come back as
             // exactly 30.
-            _phi = Math.Round(Math.Asin(xAxis / _radius) * 180 / Math.PI,10);
+            _phi = Math.Round(Math.Atan2(xAxis, zAxis) * 180 / Math.PI,10);
             _theta = Math.Round(Math.Asin(yAxis / _radius) * 180 / Math.PI, 10);
         }
 
