@@ -740,7 +740,7 @@ namespace WinPCD
                 }
 
                 double applyPhase = woofer1.RotatePhase(Dphase - DelayPhase);
-                
+                if (woofer1.isInverted) { applyPhase += Math.PI; }
                 pressureLowPassOut = Complex.FromPolarCoordinates(tempSPL, applyPhase); //IMPORTANT
 
                 woofer1.equalizedSPLResponse[count] = (Complex)pressureLowPassOut; // When active
@@ -758,8 +758,8 @@ namespace WinPCD
                 }
                 else
                 {
-                    // Woofer2 shares woofer1's network, so it takes the same filter gain and zMeas
-                    // phase.
+                    // Woofer2 shares woofer1's network, so it takes the same filter gain, zMeas
+                    // phase and polarity.
                     tempSPL = woofer2.splInterpolated[count, 1] + woofer2.splAdjust + tempTF;
 
                     if (tempSPL < 0)
@@ -776,7 +776,7 @@ namespace WinPCD
                     }
 
                     double applyPhase = woofer2.RotatePhase(Dphase - DelayPhase2);
-
+                    if (woofer1.isInverted) { applyPhase += Math.PI; }
                     pressureLowPassOut = Complex.FromPolarCoordinates(tempSPL, applyPhase);
 
                     woofer2.equalizedSPLResponse[count] = (Complex)pressureLowPassOut; // When active

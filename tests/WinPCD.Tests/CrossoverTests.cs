@@ -105,6 +105,12 @@ namespace WinPCD.Tests
             Assert.InRange(SumAt(Array.FindIndex(grid, f => f >= fc * 8)), 89.5, 90.5);
             Assert.All(UncorrelatedPower.Instance.Data.Take(grid.Length - 1), p => Assert.Equal(90, p.Real, 1));
             Assert.Equal(8, SystemResponse.Instance.impedance[Array.FindIndex(grid, f => f >= 20)].Magnitude, 1);
+
+            // Inverting the woofer instead meets the tweeter in phase just the same.
+            drivers.tweeter.isInverted = false;
+            drivers.woofer1.isInverted = true;
+            Calculate();
+            Assert.Equal(93.01, SumAt(fcIndex), 1);
         }
 
         [Fact]
