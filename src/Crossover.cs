@@ -296,11 +296,11 @@ namespace WinPCD
 
             if (SingletonSpatials.Instance.isActive)
             {
-                cPower += Complex.FromPolarCoordinates(sumAbsMagW, tweet);
-                cPower += Complex.FromPolarCoordinates(sumAbsMagT, woofer);
+                cPower += Complex.FromPolarCoordinates(sumAbsMagW, woofer * Math.PI / 180);
+                cPower += Complex.FromPolarCoordinates(sumAbsMagT, tweet * Math.PI / 180);
                 if (sumAbsMagM != double.NegativeInfinity)
                 {
-                    cPower += Complex.FromPolarCoordinates(sumAbsMagM, mid);
+                    cPower += Complex.FromPolarCoordinates(sumAbsMagM, mid * Math.PI / 180);
                 }
             }
 
