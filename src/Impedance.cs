@@ -49,7 +49,10 @@ namespace WinPCD
                 {
                     // Two impedances in parallel combine as product over sum. For example, 8 Ω and
                     // 8 Ω give 64 / 16 = 4 Ω.
-                    y[y1Freqs] = zDriverT * zDriver / (zDriverT + zDriver);
+                    if ((zDriverT + zDriver) == 0)
+                        y[y1Freqs] = 0;
+                    else
+                        y[y1Freqs] = zDriverT * zDriver / (zDriverT + zDriver);
                 }
                 else
                 { y[y1Freqs] = zDriver; } // tweeter inactive
@@ -147,7 +150,10 @@ namespace WinPCD
                     {
                         // With the tweeter inactive, only the midrange and woofer admittances are
                         // summed.
-                        y[y1Freqs] = 1 / (yDriverM + yDriverW); // tweeter inactive
+                        if ((yDriverM + yDriverW) == 0)
+                            y[y1Freqs] = 0;
+                        else
+                            y[y1Freqs] = 1 / (yDriverM + yDriverW); // tweeter inactive
                     }
                 }
 
