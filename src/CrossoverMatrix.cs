@@ -238,6 +238,11 @@ namespace WinPCD
 
             impedOut = determinantOut / determinant * compWoofer;
 
+            if (impedOut.Phase.Equals(double.NaN))
+            {
+                impedOut = Complex.Zero;
+            }
+
             return new Complex[] { tempIn, impedOut, impedIn };
         }
     }
