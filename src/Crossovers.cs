@@ -837,7 +837,7 @@ namespace WinPCD
         private void UpdateFilterSingletonData(Driver driver, out Complex[] singleton)
         {
             var temp = new Complex[FrequencyRange.dynamicFreqs.Length];
-            for (int count = 0; count < FrequencyRange.dynamicFreqs.Length - 1; count++)
+            for (int count = 0; count < FrequencyRange.dynamicFreqs.Length; count++)
             {
                 temp[count] = driver.circuitTransferFunction[count];
             }
