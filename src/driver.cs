@@ -175,6 +175,7 @@ namespace WinPCD
             base.Initialize();
             isActive = false;
             circuitTransferFunction = null;
+            circuitImpedanceOnly = null;
             driverCompensatedImpedance = null;
             equalizedCircuitImpedance = null;
             equalizedSPLResponse = null;
