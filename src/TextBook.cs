@@ -153,7 +153,9 @@ namespace WinPCD
                 prompt.AcceptButton = confirmation;
                 prompt.CancelButton = cancelbox;
 
-                prompt.ShowDialog();
+                // Closing by the title bar cancels as well, whatever was typed.
+                if (prompt.ShowDialog() != System.Windows.Forms.DialogResult.Yes)
+                    textBox.Text = "0";
             }
             finally
             {
