@@ -115,7 +115,7 @@ namespace WinPCD
             string Relabel = "Enter Driver Re";
             string Fclabel = "Enter System Fc";
             string posLabel = "Select which parallel circuit position to populate (Leg 1, 2 or 3)";
-            Form prompt = new Form()
+            using Form prompt = new Form()
             {
                 Width = 450,
                 Height = 290,
@@ -271,7 +271,7 @@ namespace WinPCD
             string text = "Results may require tweaking afterwards.\nThey should be considered as a starting point.";
             string Relabel = "Enter driver Re";
             string Fclabel = "Enter desired center frequency";
-            Form prompt = new Form()
+            using Form prompt = new Form()
             {
                 Width = 450,
                 Height = 230,

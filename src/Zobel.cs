@@ -77,7 +77,7 @@ namespace WinPCD
             string Relabel = "Enter Driver Re";
             string Lelabel = "Enter Driver Le";
             string posLabel = "Select which parallel circuit position to populate (Leg 1, 2 or 3)";
-            Form prompt = new Form()
+            using Form prompt = new Form()
             {
                 Width = 450,
                 Height = 310,
