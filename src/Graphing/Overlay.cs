@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -145,16 +146,16 @@ namespace WinPCD.Graphing
                 }
                 // A negative magnitude rejects the line before any value is stored, and it is
                 // counted with the failed conversions.
-                if (Convert.ToDouble(splitStrings[1]) < 0)
+                if (Convert.ToDouble(splitStrings[1], CultureInfo.InvariantCulture) < 0)
                 {
                     linesFailedToConvert++;
                     continue;
                 }
                 try
                 {
-                    theFrequency = Convert.ToDouble(splitStrings[0]);
-                    theMagnitude = Convert.ToDouble(splitStrings[1]);
-                    thePhase = Convert.ToDouble(splitStrings[2]);
+                    theFrequency = Convert.ToDouble(splitStrings[0], CultureInfo.InvariantCulture);
+                    theMagnitude = Convert.ToDouble(splitStrings[1], CultureInfo.InvariantCulture);
+                    thePhase = Convert.ToDouble(splitStrings[2], CultureInfo.InvariantCulture);
                     magData.Add(theFrequency, theMagnitude);
                     phaseData.Add(theFrequency, thePhase);
                     magFreq.Add(theMagnitude);
@@ -233,15 +234,15 @@ namespace WinPCD.Graphing
                         splitStrings[2] = splitStrings[3];
                     }
                 }
-                if (Convert.ToDouble(splitStrings[1]) < 0)
+                if (Convert.ToDouble(splitStrings[1], CultureInfo.InvariantCulture) < 0)
                 {
                     linesFailedToConvert++;
                     continue;
                 }
                 try
                 {
-                    magData.Add(Convert.ToDouble(splitStrings[0]), Convert.ToDouble(splitStrings[1]));
-                    phaseData.Add(Convert.ToDouble(splitStrings[0]), Convert.ToDouble(splitStrings[2]));
+                    magData.Add(Convert.ToDouble(splitStrings[0], CultureInfo.InvariantCulture), Convert.ToDouble(splitStrings[1], CultureInfo.InvariantCulture));
+                    phaseData.Add(Convert.ToDouble(splitStrings[0], CultureInfo.InvariantCulture), Convert.ToDouble(splitStrings[2], CultureInfo.InvariantCulture));
                 }
                 catch (System.OverflowException)
                 {

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -209,6 +210,42 @@ namespace WinPCD.Tests
             finally
             {
                 FrequencyRange.dynamicFreqs = grid;
+            }
+        }
+
+        [Fact]
+        public void AnOverlayFileImportsThroughTheSystemWindow()
+        {
+            using (var window = new WinPCDMain())
+            {
+                window.Show();
+                Find<Button>(window, "openSystemTabWindow").PerformClick();
+                using (Form system = Application.OpenForms.Cast<Form>().Single(f => f.Name == "SystemGraphs"))
+                {
+                    // The first overlay point, at the first grid frequency, after importing text.
+                    double Import(string text)
+                    {
+                        using (AnswerMessageBoxes("OK"))
+                        {
+                            TargetTests.AnswerFileDialog(Write(text));
+                            Find<Button>(system, "importOverlaySys").PerformClick();
+                        }
+                        GraphPane pane = Find<ZedGraphControl>(system, "zgcTabbedSystem").GraphPane;
+                        return pane.CurveList[pane.CurveList.IndexOfTag("Overlay")].Points[0].Y;
+                    }
+
+                    CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                    try
+                    {
+                        // A comma-decimal culture reads the file's dots as group separators.
+                        System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                        Assert.Equal(85.5, Import("10 85.5 0\n20000 85.5 0\n"));
+                    }
+                    finally
+                    {
+                        System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                    }
+                }
             }
         }
 
