@@ -84,9 +84,10 @@ namespace WinPCD.Graphing
     {
         /// <summary>
         /// Line rules: blank lines are skipped, lines with letters count as comments, and lines
-        /// with fewer than 3 fields count as short. Only OverflowException is caught; it ends the
-        /// loop, and the rows read so far are still interpolated. A duplicate frequency makes
-        /// Hashtable.Add throw ArgumentException, which propagates to the caller.
+        /// with fewer than 3 fields count as short. A number that does not convert (OverflowException
+        /// or FormatException) ends the loop, and the rows read so far are still interpolated. A
+        /// duplicate frequency makes Hashtable.Add throw ArgumentException, which propagates to the
+        /// caller.
         /// </summary>
         public void ImportSPLData(string filename, double[] frequencies)
         {
@@ -144,15 +145,15 @@ namespace WinPCD.Graphing
                         splitStrings[2] = splitStrings[3];
                     }
                 }
-                // A negative magnitude rejects the line before any value is stored, and it is
-                // counted with the failed conversions.
-                if (Convert.ToDouble(splitStrings[1], CultureInfo.InvariantCulture) < 0)
-                {
-                    linesFailedToConvert++;
-                    continue;
-                }
                 try
                 {
+                    // A negative magnitude rejects the line before any value is stored, and it is
+                    // counted with the failed conversions.
+                    if (Convert.ToDouble(splitStrings[1], CultureInfo.InvariantCulture) < 0)
+                    {
+                        linesFailedToConvert++;
+                        continue;
+                    }
                     theFrequency = Convert.ToDouble(splitStrings[0], CultureInfo.InvariantCulture);
                     theMagnitude = Convert.ToDouble(splitStrings[1], CultureInfo.InvariantCulture);
                     thePhase = Convert.ToDouble(splitStrings[2], CultureInfo.InvariantCulture);
@@ -161,7 +162,7 @@ namespace WinPCD.Graphing
                     magFreq.Add(theMagnitude);
                     phaseFreq.Add(thePhase);
                 }
-                catch (System.OverflowException)
+                catch (System.SystemException e) when (e is System.OverflowException || e is System.FormatException)
                 {
                     MessageBox.Show("Failure of conversion from string to double. Cancelling file import.\nTry another file or correct this one.");
                     break;
@@ -234,17 +235,17 @@ namespace WinPCD.Graphing
                         splitStrings[2] = splitStrings[3];
                     }
                 }
-                if (Convert.ToDouble(splitStrings[1], CultureInfo.InvariantCulture) < 0)
-                {
-                    linesFailedToConvert++;
-                    continue;
-                }
                 try
                 {
+                    if (Convert.ToDouble(splitStrings[1], CultureInfo.InvariantCulture) < 0)
+                    {
+                        linesFailedToConvert++;
+                        continue;
+                    }
                     magData.Add(Convert.ToDouble(splitStrings[0], CultureInfo.InvariantCulture), Convert.ToDouble(splitStrings[1], CultureInfo.InvariantCulture));
                     phaseData.Add(Convert.ToDouble(splitStrings[0], CultureInfo.InvariantCulture), Convert.ToDouble(splitStrings[2], CultureInfo.InvariantCulture));
                 }
-                catch (System.OverflowException)
+                catch (System.SystemException e) when (e is System.OverflowException || e is System.FormatException)
                 {
                     MessageBox.Show("Failure of conversion from string to double. Cancelling file import.\nTry another file or correct this one.");
                     break;

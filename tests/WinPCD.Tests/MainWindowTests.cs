@@ -245,6 +245,8 @@ namespace WinPCD.Tests
                     {
                         System.Threading.Thread.CurrentThread.CurrentCulture = culture;
                     }
+                    // A short line with leading white space ends the import; the rows before it stay.
+                    Assert.Equal(85, Import("10 85 0\n20000 85 0\n  20 85\n"));
                 }
             }
         }
