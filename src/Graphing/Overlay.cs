@@ -86,8 +86,7 @@ namespace WinPCD.Graphing
         /// Line rules: blank lines are skipped, lines with letters count as comments, and lines
         /// with fewer than 3 fields count as short. A number that does not convert (OverflowException
         /// or FormatException) ends the loop, and the rows read so far are still interpolated. A
-        /// duplicate frequency makes Hashtable.Add throw ArgumentException, which propagates to the
-        /// caller.
+        /// repeated frequency keeps its first row.
         /// </summary>
         public void ImportSPLData(string filename, double[] frequencies)
         {
@@ -157,6 +156,11 @@ namespace WinPCD.Graphing
                     theFrequency = Convert.ToDouble(splitStrings[0], CultureInfo.InvariantCulture);
                     theMagnitude = Convert.ToDouble(splitStrings[1], CultureInfo.InvariantCulture);
                     thePhase = Convert.ToDouble(splitStrings[2], CultureInfo.InvariantCulture);
+                    // A repeated frequency keeps its first row, as the driver import does.
+                    if (magData.ContainsKey(theFrequency))
+                    {
+                        continue;
+                    }
                     magData.Add(theFrequency, theMagnitude);
                     phaseData.Add(theFrequency, thePhase);
                     magFreq.Add(theMagnitude);
@@ -240,6 +244,10 @@ namespace WinPCD.Graphing
                     if (Convert.ToDouble(splitStrings[1], CultureInfo.InvariantCulture) < 0)
                     {
                         linesFailedToConvert++;
+                        continue;
+                    }
+                    if (magData.ContainsKey(Convert.ToDouble(splitStrings[0], CultureInfo.InvariantCulture)))
+                    {
                         continue;
                     }
                     magData.Add(Convert.ToDouble(splitStrings[0], CultureInfo.InvariantCulture), Convert.ToDouble(splitStrings[1], CultureInfo.InvariantCulture));

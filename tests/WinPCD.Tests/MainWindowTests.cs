@@ -247,6 +247,8 @@ namespace WinPCD.Tests
                     }
                     // A short line with leading white space ends the import; the rows before it stay.
                     Assert.Equal(85, Import("10 85 0\n20000 85 0\n  20 85\n"));
+                    // A repeated frequency keeps its first row.
+                    Assert.Equal(85, Import("10 85 0\n10 80 0\n20000 85 0\n"));
                 }
             }
         }
