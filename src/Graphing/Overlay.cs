@@ -101,15 +101,14 @@ namespace WinPCD.Graphing
             var magFreq = new List<double>();
             var phaseFreq = new List<double>();
 
-            StreamReader reader;
-            reader = new StreamReader(filename);
+            using var reader = new StreamReader(filename);
             var linesConverted = 0;
             var theString = "";
             var splitStrings = new string[3];
             do
             {
                 theString = reader.ReadLine();
-                if (theString == "")
+                if (string.IsNullOrEmpty(theString))
                 {
                     continue;
                 }
@@ -200,14 +199,13 @@ namespace WinPCD.Graphing
             var magData = new Hashtable();
             var phaseData = new Hashtable();
             var theString = "";
-            StreamReader reader;
-            reader = new StreamReader(filename);
+            using var reader = new StreamReader(filename);
             var linesConverted = 0;
             var splitStrings = new string[3];
             do
             {
                 theString = reader.ReadLine();
-                if (theString == "")
+                if (string.IsNullOrEmpty(theString))
                 {
                     reader.Close();
                     break;
