@@ -718,10 +718,10 @@ namespace WinPCD.Graphing
         double _originFreq = FrequencyRange.dynamicFreqs[0];
         if (_xAxis >= _originFreq)
         {
-          // A zero magnitude becomes double.MinValue instead of being dropped. Both lists then
-          // keep one point per grid frequency at or above the first, and stay index-aligned. The
-          // phase at such points is 0.
-          double _normalizedMag = data[i, 1] != 0 ? data[i, 1] : double.MinValue;
+          // A zero magnitude becomes PointPair.Missing, which ZedGraph leaves out of the line and
+          // the scale, instead of being dropped. Both lists then keep one point per grid frequency
+          // at or above the first, and stay index-aligned. The phase at such points is 0.
+          double _normalizedMag = data[i, 1] != 0 ? data[i, 1] : PointPair.Missing;
           double _normalizedPhase = data[i, 1] != 0 ? data[i, 2] : 0;
           _spl.Add(_xAxis, _normalizedMag);
           _phase.Add(_xAxis, _normalizedPhase);

@@ -60,6 +60,19 @@ namespace WinPCD.Tests
                 for (int i = 0; i < freqs.Length; i++)
                     Assert.Equal(6, curves[c].splInterpolated[i, 1] - before[c][i, 1], 9);
         }
+        [Fact]
+        public void ADuelundSetAtZeroDecibelsKeepsItsGraphOnAPlainScale()
+        {
+            var duelund = new Duelund();
+            var graph = new ZedGraph.ZedGraphControl();
+
+            // As the level box of the Duelund tab does; the sum then lies at 0 dB.
+            duelund.UpdateSPL(0, FrequencyRange.dynamicFreqs);
+            WinPCD.Targeting.TargetFile.UpdateGraph(graph, duelund);
+
+            Assert.InRange(graph.GraphPane.YAxis.Scale.Min, -500, 0);
+        }
+
         /// <summary>
         /// Answers the next file dialog with path, as a user typing it and pressing Open would.
         /// </summary>
