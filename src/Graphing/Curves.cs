@@ -31,7 +31,7 @@ namespace WinPCD.Graphing
     {
       bool _isCurveVisible = false;
       _isCurveVisible = RemoveCurve(myZGC, target.splMagTag, _isCurveVisible);
-      RemoveCurve(myZGC, target.splPhaseTag);
+      bool _isPhaseCurveVisible = RemoveCurve(myZGC, target.splPhaseTag, false);
 
       double[,] _data = new double[FrequencyRange.dynamicFreqs.Count(), 3];
       // The last row stays all zero and is skipped by the builder because its magnitude is not
@@ -47,7 +47,7 @@ namespace WinPCD.Graphing
       (PointPairList _magData, PointPairList _phaseData) = BuildSplListTwoCurves(_data);
 
       AddPPList(myZGC, _magData, target.splMagTag, target.splMagColor,_isCurveVisible,_isCurveVisible,false,target.title1,1.6f,true,true,1,DashStyle.Solid,9,default,false);
-      AddPPList(myZGC, _phaseData, target.splPhaseTag, target.splPhaseColor,false,false,true,target.title2,1.6f,true,true,0,DashStyle.Dash,9,default,false);
+      AddPPList(myZGC, _phaseData, target.splPhaseTag, target.splPhaseColor,_isPhaseCurveVisible,_isPhaseCurveVisible,true,target.title2,1.6f,true,true,0,DashStyle.Dash,9,default,false);
 
       myZGC.AxisChange();
       myZGC.Refresh();
@@ -318,7 +318,7 @@ namespace WinPCD.Graphing
       _isCurveVisible = RemoveCurve(myZGC, driver.tagCircuitTransferFunctionMag, _isCurveVisible);
       // On zgcFilterXferSys the curve's tag is the Sys title, so it has to be removed by that
       // title.
-      RemoveCurve(myZGC, driver.titleCircuitTransferFunctionMagSys);
+      _isCurveVisible = RemoveCurve(myZGC, driver.titleCircuitTransferFunctionMagSys, _isCurveVisible);
 
       (PointPairList _noEQData, PointPairList _eqData) = BuildTransferFunctionListTwoCurves(driver, driver.circuitTransferFunction);
 
