@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -83,9 +84,9 @@ namespace WinPCD.Graphing
     {
         /// <summary>
         /// Line rules: blank lines are skipped, lines with letters count as comments, and lines
-        /// with fewer than 3 fields count as short. Only OverflowException is caught; it ends the
-        /// loop, and the rows read so far are still interpolated. A duplicate frequency makes
-        /// Hashtable.Add throw ArgumentException, which propagates to the caller.
+        /// with fewer than 3 fields count as short. A number that does not convert (OverflowException
+        /// or FormatException) ends the loop, and the rows read so far are still interpolated. A
+        /// repeated frequency keeps its first row.
         /// </summary>
         public void ImportSPLData(string filename, double[] frequencies)
         {
@@ -100,15 +101,14 @@ namespace WinPCD.Graphing
             var magFreq = new List<double>();
             var phaseFreq = new List<double>();
 
-            StreamReader reader;
-            reader = new StreamReader(filename);
+            using var reader = new StreamReader(filename);
             var linesConverted = 0;
             var theString = "";
             var splitStrings = new string[3];
             do
             {
                 theString = reader.ReadLine();
-                if (theString == "")
+                if (string.IsNullOrEmpty(theString))
                 {
                     continue;
                 }
@@ -143,24 +143,29 @@ namespace WinPCD.Graphing
                         splitStrings[2] = splitStrings[3];
                     }
                 }
-                // A negative magnitude rejects the line before any value is stored, and it is
-                // counted with the failed conversions.
-                if (Convert.ToDouble(splitStrings[1]) < 0)
-                {
-                    linesFailedToConvert++;
-                    continue;
-                }
                 try
                 {
-                    theFrequency = Convert.ToDouble(splitStrings[0]);
-                    theMagnitude = Convert.ToDouble(splitStrings[1]);
-                    thePhase = Convert.ToDouble(splitStrings[2]);
+                    // A negative magnitude rejects the line before any value is stored, and it is
+                    // counted with the failed conversions.
+                    if (Convert.ToDouble(splitStrings[1], CultureInfo.InvariantCulture) < 0)
+                    {
+                        linesFailedToConvert++;
+                        continue;
+                    }
+                    theFrequency = Convert.ToDouble(splitStrings[0], CultureInfo.InvariantCulture);
+                    theMagnitude = Convert.ToDouble(splitStrings[1], CultureInfo.InvariantCulture);
+                    thePhase = Convert.ToDouble(splitStrings[2], CultureInfo.InvariantCulture);
+                    // A repeated frequency keeps its first row, as the driver import does.
+                    if (magData.ContainsKey(theFrequency))
+                    {
+                        continue;
+                    }
                     magData.Add(theFrequency, theMagnitude);
                     phaseData.Add(theFrequency, thePhase);
                     magFreq.Add(theMagnitude);
                     phaseFreq.Add(thePhase);
                 }
-                catch (System.OverflowException)
+                catch (System.SystemException e) when (e is System.OverflowException || e is System.FormatException)
                 {
                     MessageBox.Show("Failure of conversion from string to double. Cancelling file import.\nTry another file or correct this one.");
                     break;
@@ -194,14 +199,13 @@ namespace WinPCD.Graphing
             var magData = new Hashtable();
             var phaseData = new Hashtable();
             var theString = "";
-            StreamReader reader;
-            reader = new StreamReader(filename);
+            using var reader = new StreamReader(filename);
             var linesConverted = 0;
             var splitStrings = new string[3];
             do
             {
                 theString = reader.ReadLine();
-                if (theString == "")
+                if (string.IsNullOrEmpty(theString))
                 {
                     reader.Close();
                     break;
@@ -233,17 +237,21 @@ namespace WinPCD.Graphing
                         splitStrings[2] = splitStrings[3];
                     }
                 }
-                if (Convert.ToDouble(splitStrings[1]) < 0)
-                {
-                    linesFailedToConvert++;
-                    continue;
-                }
                 try
                 {
-                    magData.Add(Convert.ToDouble(splitStrings[0]), Convert.ToDouble(splitStrings[1]));
-                    phaseData.Add(Convert.ToDouble(splitStrings[0]), Convert.ToDouble(splitStrings[2]));
+                    if (Convert.ToDouble(splitStrings[1], CultureInfo.InvariantCulture) < 0)
+                    {
+                        linesFailedToConvert++;
+                        continue;
+                    }
+                    if (magData.ContainsKey(Convert.ToDouble(splitStrings[0], CultureInfo.InvariantCulture)))
+                    {
+                        continue;
+                    }
+                    magData.Add(Convert.ToDouble(splitStrings[0], CultureInfo.InvariantCulture), Convert.ToDouble(splitStrings[1], CultureInfo.InvariantCulture));
+                    phaseData.Add(Convert.ToDouble(splitStrings[0], CultureInfo.InvariantCulture), Convert.ToDouble(splitStrings[2], CultureInfo.InvariantCulture));
                 }
-                catch (System.OverflowException)
+                catch (System.SystemException e) when (e is System.OverflowException || e is System.FormatException)
                 {
                     MessageBox.Show("Failure of conversion from string to double. Cancelling file import.\nTry another file or correct this one.");
                     break;
