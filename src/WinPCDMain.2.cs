@@ -28,16 +28,12 @@ namespace WinPCD
                 textBoxLastDirectory.Text = Path.GetDirectoryName(path);
                 textBoxLastFilename.Text = Path.GetFileName(path);
 
-                // tmpDir is the parent of the stored project directory, and the existence check
-                // below tests that parent, not the stored folder. A stored value ending in
-                // Box\Design gives a tmpDir ending in Box. With no project directory stored it is
-                // the session file's folder.
-                string tmpDir = string.IsNullOrWhiteSpace(mySessionData.Data[(int)SessionDataForm.ProjectDirectory])
-                    ? Path.GetDirectoryName(path)
-                    : Path.GetDirectoryName(mySessionData.Data[(int)SessionDataForm.ProjectDirectory].ToString());
+                // The stored project directory is used when it exists. Otherwise tmpDir, the
+                // session file's folder, takes its place.
+                string tmpDir = Path.GetDirectoryName(path);
 
                 if (!mySessionData.Data[(int)SessionDataForm.ProjectDirectory].Equals(string.Empty)
-                        && Directory.Exists(tmpDir))
+                        && Directory.Exists(mySessionData.Data[(int)SessionDataForm.ProjectDirectory]))
                 {
                     importSessionFile.InitialDirectory = mySessionData.Data[(int)SessionDataForm.ProjectDirectory];
                     saveSessionFile.InitialDirectory = mySessionData.Data[(int)SessionDataForm.ProjectDirectory];

@@ -54,9 +54,9 @@ namespace WinPCD
             mySessionData.Data[121] = paraMidR3.Value.ToString();
             mySessionData.Data[180] = paraMidDCR3.Value.ToString();
 
-            // Slot 213 is also written by SaveFormWfr and SaveCrossoverWfr. Whichever of these
-            // runs last decides what the file holds, so the call order in SaveSession matters.
-            mySessionData.Data[213] = toggleMidrangesSeriesParallel.Text;
+            // Slot 212 is the midrange series/parallel choice, as in SaveFormMid; the woofers'
+            // choice is slot 213.
+            mySessionData.Data[212] = toggleMidrangesSeriesParallel.Text;
         }
 
         /// <summary>
@@ -187,8 +187,6 @@ namespace WinPCD
                     mySessionData.Data[137] = "5";
                     break;
             }
-            // This overwrites slot 213, which SaveCrossoverMidLP may already have written in the
-            // same save.
             mySessionData.Data[213] = toggleWoofersSeriesParallel.Text;
             // bool.ToString gives "True" or "False", so any code reading slots 215 and 216 must
             // parse that exact form.
@@ -240,8 +238,6 @@ namespace WinPCD
             mySessionData.Data[109] = paraWfrR3.Value.ToString();
             mySessionData.Data[179] = paraWfrDCR3.Value.ToString();
 
-            // In SaveSession this runs after SaveCrossoverMidLP and SaveFormWfr, so this value is
-            // the one that reaches slot 213 in the file.
             mySessionData.Data[213] = toggleWoofersSeriesParallel.Text;
         }
         /// <summary>

@@ -271,8 +271,10 @@ namespace WinPCD
             }
 
             // The series/parallel choice is restored even when the second midrange turns out
-            // inactive and the button is hidden.
+            // inactive and the button is hidden. As with the button, only "Series" wires them in
+            // series.
             toggleMidrangesSeriesParallel.Text = mySessionData.Data[212];
+            Elements.Instance.midranges = toggleMidrangesSeriesParallel.Text == Connection.Driver.Series.ToString() ? Connection.Driver.Series : Connection.Driver.Parallel;
 
             // Equals(object, object) compares the strings by value and is case-sensitive. Only
             // exact "True" activates the second midrange, so an empty slot leaves it inactive. The
@@ -340,6 +342,7 @@ namespace WinPCD
             xoverFreqLPWfr.Text = mySessionData.Data[18];
 
             toggleWoofersSeriesParallel.Text = mySessionData.Data[213];
+            Elements.Instance.woofers = toggleWoofersSeriesParallel.Text == Connection.Driver.Series.ToString() ? Connection.Driver.Series : Connection.Driver.Parallel;
 
             // Same rule as the second midrange, using slot 215. Only exact "True" activates the
             // second woofer, and its three flags are set together.

@@ -253,6 +253,41 @@ namespace WinPCD.Tests
             }
         }
 
+        [Fact]
+        public void ASessionReloadKeepsTheMidrangeWiringAndFallsBackToItsOwnFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(folder);
+            string session = Path.Combine(folder, "design.csp");
+            using (var window = new WinPCDMain())
+            {
+                window.Show();
+                var tabs = Find<TabControl>(window, "tabControlDesign");
+                tabs.SelectedTab = tabs.TabPages["tabMidrange"];
+                Find<Button>(window, "toggleMid2Mid").PerformClick();
+                Find<Button>(window, "toggleMidrangesSeriesParallel").PerformClick();
+                tabs.SelectedTab = tabs.TabPages["tabSystem"];
+                // A project folder that is gone by the time the session is loaded again.
+                Find<TextBox>(window, "projectDirectory").Text = Path.Combine(folder, "gone");
+                TargetTests.AnswerFileDialog(session);
+                Find<Button>(window, "saveSession").PerformClick();
+            }
+            // As at a new start.
+            Elements.Instance.midranges = Connection.Driver.Parallel;
+            using (var window = new WinPCDMain())
+            {
+                window.Show();
+                using (AnswerMessageBoxes("OK"))
+                {
+                    TargetTests.AnswerFileDialog(session);
+                    Find<Button>(window, "importSession").PerformClick();
+                }
+
+                Assert.Equal(Connection.Driver.Series, Elements.Instance.midranges);
+                Assert.Equal(folder, Find<TextBox>(window, "projectDirectory").Text);
+            }
+        }
+
         static NumericUpDown[] Boxes(Form window, string[] prefixes)
         {
             return TargetTests.Descendants(window).OfType<NumericUpDown>().Where(b => prefixes.Any(p => b.Name.StartsWith(p))).OrderBy(b => b.Name).ToArray();
