@@ -322,6 +322,7 @@ namespace WinPCD
             UpdateFilterComboBoxList(selectLPXoverTrgtWfr, Target.orders[AcousticTargets.Order.fourth]);
             targets.tweeter.nameHP = AcousticTargets.FilterName.LinkwitzRiley;
             targets.midrange1.nameHP = AcousticTargets.FilterName.LinkwitzRiley;
+            targets.midrange1.nameLP = AcousticTargets.FilterName.LinkwitzRiley;
             targets.woofer1.nameLP = AcousticTargets.FilterName.LinkwitzRiley;
             targets.tweeter.orderHP = 4;
             targets.midrange1.orderHP = 4;

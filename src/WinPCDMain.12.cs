@@ -64,10 +64,10 @@ namespace WinPCD
 						midHPXover1Res.Value = 0m;
 						midHPXover2mHuF.Value = Convert.ToDecimal(array[1]);
 						midHPXover2Res.Value = 0m;
-						midLPXover3mHuF.Enabled = false;
-						midLPXover3Res.Enabled = false;
-						midLPXover4mHuF.Enabled = false;
-						midLPXover4Res.Enabled = false;
+						midHPXover3mHuF.Enabled = false;
+						midHPXover3Res.Enabled = false;
+						midHPXover4mHuF.Enabled = false;
+						midHPXover4Res.Enabled = false;
 					}
 					else {
 						tuple_bool_double = TextBook.Standard(
@@ -126,7 +126,7 @@ namespace WinPCD
 			{
 				double[] array = new double[4];
 				Tuple<bool, double[]> tuple_bool_double;
-				if (drivers.midrange1.target.nameHP == FilterName.Duelund) {
+				if (drivers.midrange1.target.nameLP == FilterName.Duelund) {
 					tuple_bool_double = TextBook.Duelund4(TextBookBase.Type.Bandpass, duelund.a, Convert.ToDouble(xoverFreqHPMid.Text));
 					if(!tuple_bool_double.Item1) {
 						return;

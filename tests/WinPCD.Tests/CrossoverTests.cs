@@ -116,20 +116,9 @@ namespace WinPCD.Tests
         [Fact]
         public void TextbookSecondOrderBesselHighPassIsTheDualOfTheLowPass()
         {
-            // Answers the nominal impedance prompt with 8 ohms.
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                Form prompt = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text.StartsWith("Driver Nominal Impedance"));
-                if (prompt == null)
-                    return;
-                TargetTests.Descendants(prompt).OfType<TextBox>().Single().Text = "8";
-                TargetTests.Descendants(prompt).OfType<Button>().Single(b => b.Text == "Accept").PerformClick();
-            };
-            timer.Start();
-
-            double[] highPass = TextBook.Standard(TextBookBase.Type.Highpass, 2000, "BesselPhaseMatch", "2").Item2;
-            timer.Dispose();
+            double[] highPass;
+            using (MainWindowTests.AnswerImpedancePrompts("8"))
+                highPass = TextBook.Standard(TextBookBase.Type.Highpass, 2000, "BesselPhaseMatch", "2").Item2;
 
             // Series C = 0.0912/(R·Fc) in µF and shunt L = 0.2756·R/Fc in mH, the low-pass's parts.
             Assert.Equal(5.7, highPass[0], 4);

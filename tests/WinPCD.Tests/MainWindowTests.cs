@@ -143,6 +143,24 @@ namespace WinPCD.Tests
             return timer;
         }
 
+        /// <summary>
+        /// Types ohms into each nominal impedance prompt that shows and accepts it, until disposed.
+        /// </summary>
+        internal static Timer AnswerImpedancePrompts(string ohms)
+        {
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                Form prompt = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text.StartsWith("Driver Nominal Impedance"));
+                if (prompt == null)
+                    return;
+                TargetTests.Descendants(prompt).OfType<TextBox>().Single().Text = ohms;
+                TargetTests.Descendants(prompt).OfType<Button>().Single(b => b.Text == "Accept").PerformClick();
+            };
+            timer.Start();
+            return timer;
+        }
+
         [Fact]
         public void AnotherDriversCrossoverFileIsRefusedAndTheWindowStillEdits()
         {
@@ -285,6 +303,36 @@ namespace WinPCD.Tests
 
                 Assert.Equal(Connection.Driver.Series, Elements.Instance.midranges);
                 Assert.Equal(folder, Find<TextBox>(window, "projectDirectory").Text);
+            }
+        }
+
+        [Fact]
+        public void MidrangeDuelundTextbookValuesFillOnlyTheirOwnSection()
+        {
+            using (var window = new WinPCDMain())
+            {
+                window.Show();
+                string[] files = DropTwoWay(window);
+                Drop(window, "loadMidrangeFRDMid", files[0]);
+                Drop(window, "loadMidrangeZMAMid1", files[1]);
+                Find<ComboBox>(window, "typeConfigSelect").SelectedItem = "Parallel Three-Way";
+                var tabs = Find<TabControl>(window, "tabControlDesign");
+                tabs.SelectedTab = tabs.TabPages["tabDuelund"];
+                Find<Button>(window, "copyToTabs").PerformClick();
+                tabs.SelectedTab = tabs.TabPages["tabMidrange"];
+                Find<ComboBox>(window, "selectLPXoverOrderMid").SelectedItem = "Fourth Order Electrical";
+                using (AnswerImpedancePrompts("8"))
+                {
+                    Find<Button>(window, "initTxtBkValuesMidHp").PerformClick();
+                    Assert.True(Find<NumericUpDown>(window, "midLPXover3mHuF").Enabled);
+
+                    // A standard fourth-order low-pass target beside the Duelund high-pass.
+                    Find<ComboBox>(window, "targetOrderMidrangeLP").Text = "4";
+                    Find<ComboBox>(window, "selectLPXoverTrgtMid").SelectedItem = "Butterworth";
+                    Find<Button>(window, "initTxtBkValuesMidLP").PerformClick();
+                }
+
+                Assert.NotEqual(0, Find<NumericUpDown>(window, "midLPXover4mHuF").Value);
             }
         }
 
