@@ -79,8 +79,10 @@ namespace WinPCD
                 }
                 else if (result == DialogResult.No)
                 {
-                    // Cancelling the close keeps the window open and subscribed.
+                    // Cancelling the close keeps the window open and subscribed, and the
+                    // average calculation running.
                     e.Cancel = true;
+                    return;
                 }
             }
             WinPCDMain.EndWindowAverageCalculation = true;     // Needed when closing the program

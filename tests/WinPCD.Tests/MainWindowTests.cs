@@ -336,6 +336,26 @@ namespace WinPCD.Tests
             }
         }
 
+        [Fact]
+        public void AnsweringNoWhenClosingTheAveragesWindowKeepsTheAverageRunning()
+        {
+            using (var window = new WinPCDMain())
+            using (var averages = new Averages(window))
+            {
+                averages.Show();
+                WinPCDMain.EndWindowAverageCalculation = false;
+                using (AnswerMessageBoxes("No"))
+                    averages.Close();
+
+                Assert.True(averages.Visible);
+                Assert.False(WinPCDMain.EndWindowAverageCalculation);
+                WinPCDMain.userClose = false;
+                averages.Close();
+                WinPCDMain.userClose = true;
+                WinPCDMain.EndWindowAverageCalculation = false;
+            }
+        }
+
         static NumericUpDown[] Boxes(Form window, string[] prefixes)
         {
             return TargetTests.Descendants(window).OfType<NumericUpDown>().Where(b => prefixes.Any(p => b.Name.StartsWith(p))).OrderBy(b => b.Name).ToArray();
