@@ -878,18 +878,24 @@ namespace WinPCD
                 // Reads indexes 0 to 3, so the result array must hold at least four values.
                 // Convert.ToDecimal throws an OverflowException for NaN, infinity or values beyond
                 // the decimal range, and NumericUpDown.Value throws if the value lies outside the
-                // control's Minimum and Maximum.
-                twtrXover1mHuF.Value = Convert.ToDecimal(values[0]);
-                // Every series resistance slot is set to zero, so textbook values always start
-                // from a filter with no extra resistance.
-                twtrXover1Res.Value = 0;
-                twtrXover2mHuF.Value = Convert.ToDecimal(values[1]);
-                twtrXover2Res.Value = 0;
-                twtrXover3mHuF.Value = Convert.ToDecimal(values[2]);
-                twtrXover3Res.Value = 0;
-                twtrXover4mHuF.Value = Convert.ToDecimal(values[3]);
-                twtrXover4Res.Value = 0;
-                InitMode.Instance.initMode = false;
+                // control's Minimum and Maximum; the flag is cleared on that way out too.
+                try
+                {
+                    twtrXover1mHuF.Value = Convert.ToDecimal(values[0]);
+                    // Every series resistance slot is set to zero, so textbook values always start
+                    // from a filter with no extra resistance.
+                    twtrXover1Res.Value = 0;
+                    twtrXover2mHuF.Value = Convert.ToDecimal(values[1]);
+                    twtrXover2Res.Value = 0;
+                    twtrXover3mHuF.Value = Convert.ToDecimal(values[2]);
+                    twtrXover3Res.Value = 0;
+                    twtrXover4mHuF.Value = Convert.ToDecimal(values[3]);
+                    twtrXover4Res.Value = 0;
+                }
+                finally
+                {
+                    InitMode.Instance.initMode = false;
+                }
 
                 if (drivers.tweeter.target.nameHP == AcousticTargets.FilterName.FirwDuelund)
                 {

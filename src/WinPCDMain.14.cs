@@ -194,38 +194,46 @@ namespace WinPCD
             ComboBox noTopologyChange = new ComboBox();
 
             LCRNotch.CalculateParallelTrap(out inductance, out reactance, out capacitance, out numToUpdate);
-            switch (numToUpdate)
+            // A value outside a control's range throws from its Value; the flag is cleared on
+            // that way out too.
+            try
             {
-                case 1:
-                    paraTwtrL1.Value = Convert.ToDecimal(inductance);
-                    paraTwtrDCR1.Value = Convert.ToDecimal(0);       // lx R always zero
+                switch (numToUpdate)
+                {
+                    case 1:
+                        paraTwtrL1.Value = Convert.ToDecimal(inductance);
+                        paraTwtrDCR1.Value = Convert.ToDecimal(0);       // lx R always zero
 
-                    // The value named reactance goes into the leg's R control.
-                    paraTwtrR1.Value = Convert.ToDecimal(reactance);
-                    paraTwtrC1.Value = Convert.ToDecimal(capacitance);
-                    noTopologyChange = selectTplgyInPara1Twtr;
-                    break;
-                case 2:
-                    paraTwtrL2.Value = Convert.ToDecimal(inductance);
-                    paraTwtrDCR2.Value = Convert.ToDecimal(0);       // lx R always zero
+                        // The value named reactance goes into the leg's R control.
+                        paraTwtrR1.Value = Convert.ToDecimal(reactance);
+                        paraTwtrC1.Value = Convert.ToDecimal(capacitance);
+                        noTopologyChange = selectTplgyInPara1Twtr;
+                        break;
+                    case 2:
+                        paraTwtrL2.Value = Convert.ToDecimal(inductance);
+                        paraTwtrDCR2.Value = Convert.ToDecimal(0);       // lx R always zero
 
-                    paraTwtrR2.Value = Convert.ToDecimal(reactance);
-                    paraTwtrC2.Value = Convert.ToDecimal(capacitance);
-                    noTopologyChange = selectTplgyInPara2Twtr;
-                    break;
-                case 3:
-                    paraTwtrL3.Value = Convert.ToDecimal(inductance);
-                    paraTwtrDCR3.Value = Convert.ToDecimal(0);       // lx R always zero
+                        paraTwtrR2.Value = Convert.ToDecimal(reactance);
+                        paraTwtrC2.Value = Convert.ToDecimal(capacitance);
+                        noTopologyChange = selectTplgyInPara2Twtr;
+                        break;
+                    case 3:
+                        paraTwtrL3.Value = Convert.ToDecimal(inductance);
+                        paraTwtrDCR3.Value = Convert.ToDecimal(0);       // lx R always zero
 
-                    paraTwtrR3.Value = Convert.ToDecimal(reactance);
-                    paraTwtrC3.Value = Convert.ToDecimal(capacitance);
-                    noTopologyChange = selectTplgyInPara3Twtr;
-                    break;
-                default:
-                    numToUpdate = 0;
-                    break; // shouldn't happen, but just in case
+                        paraTwtrR3.Value = Convert.ToDecimal(reactance);
+                        paraTwtrC3.Value = Convert.ToDecimal(capacitance);
+                        noTopologyChange = selectTplgyInPara3Twtr;
+                        break;
+                    default:
+                        numToUpdate = 0;
+                        break; // shouldn't happen, but just in case
+                }
             }
-            InitMode.Instance.initMode = false;
+            finally
+            {
+                InitMode.Instance.initMode = false;
+            }
 
             if (numToUpdate != 0)
             {
