@@ -33,7 +33,9 @@ namespace WinPCD
                 // With AcceptButton set, pressing Enter confirms the same way as clicking Ok.
                 prompt.AcceptButton = confirmation;
 
-                return prompt.ShowDialog() == DialogResult.OK ? textBox.Text : "";
+                string result = prompt.ShowDialog() == DialogResult.OK ? textBox.Text : "";
+                prompt.Dispose();
+                return result;
             }
         }
         private static bool toggleTwtrControls = false;

@@ -357,6 +357,7 @@ namespace WinPCD
             Application.DoEvents();
             progressBar.Visible = false;
             progressBar.SendToBack();
+            gr.Dispose();
         }
 
         /// <summary>
@@ -414,6 +415,7 @@ namespace WinPCD
             // averageActive stay blocked until the view has been fully restored.
             averageActive = false;
             EndWindowAverageCalculation = false;
+            gp.Dispose();
         }
 
         /// <summary>
@@ -592,9 +594,9 @@ namespace WinPCD
             if (MessageBox.Show("Are you sure that you want to exit the program?", "Close Program",
                  MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
             {
-                // Cancelling keeps the form open, but the Escape hot key is still unregistered
-                // below.
+                // Cancelling keeps the form open, and the Escape hot key stays registered.
                 e.Cancel = true;
+                return;
             }
             // user32.dll exists only on Windows; under Mono elsewhere the call would throw.
             if (Environment.OSVersion.Platform == PlatformID.Win32NT)
