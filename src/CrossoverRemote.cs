@@ -30,12 +30,12 @@ namespace WinPCD
     sealed class RemoteControlSurfacePlot
     {
         public event SurfacePlotUpdateEventHandler SurfacePlotUpdateEvent;
-        void SurfacePlotUpdateTrigger(SurfacePlotData surfacePlotUpdateEventArgs)
+        public void SurfacePlotUpdateTrigger(SurfacePlotData surfacePlotUpdateEventArgs)
         {
             if (InitMode.Instance.initMode) return;
             SurfacePlotUpdateEvent?.Invoke(surfacePlotUpdateEventArgs);
         }
-        bool EventExists()
+        public bool EventExists()
         {
             return SurfacePlotUpdateEvent != null;
         }

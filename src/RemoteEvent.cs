@@ -20,7 +20,7 @@ namespace WinPCD
                 return;
             }
             // Safely raise the event for all subscribers
-            FormUpdateEvent?.Invoke(this, e);
+            FormUpdateEvent?.Invoke(sender, e);
         }
 
         /// <summary> Checks for a formupdateevent </summary>
