@@ -109,7 +109,7 @@ namespace WinPCD
 
         /// <summary>
         /// Overwrites only this driver's slots, so other drivers' settings stay intact. Returns
-        /// null when either header line does not match.
+        /// null when either header line does not match or the values cannot be read.
         /// </summary>
         public string[] ReadCrossoverFile(Driver driver, string filename)
         {
@@ -156,7 +156,7 @@ namespace WinPCD
 
                 int i = 0;
                 // Values are placed in table order. A file with more values than the table has
-                // entries raises an exception, which the catch below shows.
+                // entries raises an exception, which the catch below shows before returning null.
                 do
                 {
                     line2 = sr.ReadLine();
@@ -169,11 +169,13 @@ namespace WinPCD
             {
                 MessageBox.Show("IOException occurred trying to read the file. Cannot continue.\nMessage: \nFile " + filename +
                     "\nMessage: " + ioe.Message + "\n" + ioe.StackTrace);
+                return null;
             }
             catch (Exception e)
             {
                 MessageBox.Show("Exception occurred during the file read. Cannot continue.\nMessage: \nFile " + filename +
                     "\nMessage: " + e.Message + "\n" + e.StackTrace);
+                return null;
             }
             finally
             {
@@ -273,7 +275,7 @@ namespace WinPCD
 
         public void Initialize()
         {
-            for (int i = 0; i < sessionSize - 1; i++)
+            for (int i = 0; i < sessionSize; i++)
             {
                 _sessionData[i] = " ";
             }
