@@ -301,8 +301,8 @@ namespace WinPCD
             this.updateTabs();
         }
         /// <summary>
-        /// Captures the form and draws the capture onto the form's own Graphics at its top-left
-        /// corner. The PrintPageEventArgs rectangles are empty.
+        /// Captures the form, draws the capture onto the form's own Graphics at its top-left
+        /// corner, and previews it as a printed page. The PrintPageEventArgs rectangles are empty.
         /// </summary>
         public void PreviewBtn_Click(Object sender, System.EventArgs e)
         {
@@ -318,8 +318,10 @@ namespace WinPCD
                 CaptureScreen();//capture the image displayed on the form we want to print.
                 e1.Graphics.DrawImage(memoryImage, 0, 0);
 
-                // create a new PrintPreviewDialog object.
+                // create a new PrintPreviewDialog object, whose document prints the capture.
                 PrintPreviewDialog printPreviewDialog1 = new PrintPreviewDialog();
+                printPreviewDialog1.Document = new PrintDocument();
+                printPreviewDialog1.Document.PrintPage += printDocument1_PrintPage;
                 // display the PrintPreviewDialog object.
 
                 printPreviewDialog1.ShowDialog();
@@ -385,7 +387,9 @@ namespace WinPCD
                     }
 
                     // A copy is kept because bm is disposed when its using block ends, and
-                    // memoryImage has to outlive it for later printing.
+                    // memoryImage has to outlive it for later printing. The previous capture is
+                    // released first.
+                    memoryImage?.Dispose();
                     memoryImage = new System.Drawing.Bitmap(bm);
                 }
                 memoryGraphics.Dispose();
