@@ -19,12 +19,14 @@ namespace WinPCD
                 Assembly.GetExecutingAssembly().GetManifestResourceNames();
                 Assembly exe = Assembly.GetExecutingAssembly();
                 string aboutname = exe.GetName().Name;
-                Stream AboutRTFStream = exe.GetManifestResourceStream(aboutname + ".About.About_WinPCD.rtf");
-                // GetManifestResourceStream returns null when no resource has that name.
-                if (AboutRTFStream != null)
-                    box.LoadFile(AboutRTFStream, RichTextBoxStreamType.RichText);
-                else
-                    MessageBox.Show("Cannot open the About_WinPCD.rtf file");
+                using (Stream AboutRTFStream = exe.GetManifestResourceStream(aboutname + ".About.About_WinPCD.rtf"))
+                {
+                    // GetManifestResourceStream returns null when no resource has that name.
+                    if (AboutRTFStream != null)
+                        box.LoadFile(AboutRTFStream, RichTextBoxStreamType.RichText);
+                    else
+                        MessageBox.Show("Cannot open the About_WinPCD.rtf file");
+                }
             }
             catch (Exception)
             {

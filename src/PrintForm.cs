@@ -28,9 +28,11 @@ namespace WinPCD
             {
                 try
                 {
-                    StreamReader sr = new StreamReader(targetFile);
-                    // Image.FromFile keeps the file locked until the returned image is disposed.
-                    tempImageFile = Image.FromFile(targetFile);
+                    using (StreamReader sr = new StreamReader(targetFile))
+                    {
+                        // Image.FromFile keeps the file locked until the returned image is disposed.
+                        tempImageFile = Image.FromFile(targetFile);
+                    }
                 }
                 catch (IOException e)
                 {
@@ -175,8 +177,12 @@ namespace WinPCD
                 }
 
                 printPreviewDialog.ShowDialog();
+                // A resized copy belongs to this method; the caller's image stays with the caller.
+                if (workingImage != image)
+                    workingImage.Dispose();
             }
-
+            printPreviewDialog.Dispose();
+            printDialog1.Dispose();
         }
 
 

@@ -19,7 +19,9 @@ namespace WinPCD
         private void Form2_Load(object sender, EventArgs e)
         {
             // 'Help Tips
-            System.Windows.Forms.ToolTip ToolTip1 = new System.Windows.Forms.ToolTip();
+            // The tool tip sits in components, which Dispose releases with the form.
+            components = new Container();
+            System.Windows.Forms.ToolTip ToolTip1 = new System.Windows.Forms.ToolTip(components);
             // Tool tips are set up on Load, after InitializeComponent has created the picture
             // boxes they attach to.
             InitToolTips(ToolTip1);
@@ -120,8 +122,8 @@ namespace WinPCD
         // ' Form overrides dispose to clean up the component list.
         protected override void Dispose(bool disposing)
         {
-            // components is never assigned in InitializeComponent, so it stays null and this check
-            // keeps Dispose from throwing.
+            // components is assigned on Load, not in InitializeComponent, so it is null for a form
+            // that was never shown, and this check keeps Dispose from throwing.
             if (disposing && (components != null))
             {
                 components.Dispose();

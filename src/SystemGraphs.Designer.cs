@@ -17,6 +17,11 @@ namespace WinPCD
             {
                 components.Dispose();
             }
+            // The pane belongs to the main window, which outlives this one.
+            if (disposing)
+            {
+                zgcTabbedSystem.GraphPane.AxisChangeEvent -= GraphPane_AxisChangeEvent;
+            }
             base.Dispose(disposing);
         }
 

@@ -26,15 +26,17 @@ namespace WinPCD
 				string myAssemblyName = myAssembly.GetName().Name;
 				// The resource name is prefixed with the executing assembly's name, so it matches
 				// only if the embedded name uses that prefix.
-				Stream myStream = myAssembly.GetManifestResourceStream(myAssemblyName + "." + "VALRITEC.VALRITEC_Acoustic_Offset_Instructions.rtf");
-				if (null != myStream)
+				using (Stream myStream = myAssembly.GetManifestResourceStream(myAssemblyName + "." + "VALRITEC.VALRITEC_Acoustic_Offset_Instructions.rtf"))
 				{
-					box.LoadFile(myStream, RichTextBoxStreamType.RichText);
-                }
-				else
-				{
-					MessageBox.Show("Cannot open the Instructions.rtf file");
-                }
+					if (null != myStream)
+					{
+						box.LoadFile(myStream, RichTextBoxStreamType.RichText);
+					}
+					else
+					{
+						MessageBox.Show("Cannot open the Instructions.rtf file");
+					}
+				}
 			}
 			
 			catch (Exception)
