@@ -278,8 +278,7 @@ namespace WinPCD
         }
 
         /// <summary>
-        /// Collects every tab into mySessionData. The collectors' order decides the final value of
-        /// slot 213.
+        /// Collects every tab into mySessionData.
         /// </summary>
         private void CollectSessionData()
         {

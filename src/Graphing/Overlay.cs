@@ -244,12 +244,14 @@ namespace WinPCD.Graphing
                         linesFailedToConvert++;
                         continue;
                     }
-                    if (magData.ContainsKey(Convert.ToDouble(splitStrings[0], CultureInfo.InvariantCulture)))
+                    double frequency = Convert.ToDouble(splitStrings[0], CultureInfo.InvariantCulture);
+                    // A repeated frequency keeps its first row, as the driver import does.
+                    if (magData.ContainsKey(frequency))
                     {
                         continue;
                     }
-                    magData.Add(Convert.ToDouble(splitStrings[0], CultureInfo.InvariantCulture), Convert.ToDouble(splitStrings[1], CultureInfo.InvariantCulture));
-                    phaseData.Add(Convert.ToDouble(splitStrings[0], CultureInfo.InvariantCulture), Convert.ToDouble(splitStrings[2], CultureInfo.InvariantCulture));
+                    magData.Add(frequency, Convert.ToDouble(splitStrings[1], CultureInfo.InvariantCulture));
+                    phaseData.Add(frequency, Convert.ToDouble(splitStrings[2], CultureInfo.InvariantCulture));
                 }
                 catch (System.SystemException e) when (e is System.OverflowException || e is System.FormatException)
                 {
