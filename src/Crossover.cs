@@ -48,18 +48,18 @@ namespace WinPCD
             // Every driver's equalizedSPLResponse must have at least n points, aligned with
             // dynamicFreqs, or the indexing below throws.
             int n = FrequencyRange.dynamicFreqs.Count();
-            double radiation = 0.0;
-            double acousticMagnitude = 0.0;
+            double levelDB = 0.0;
+            double acousticPhase = 0.0;
 
             var sumComplexResponse = new Complex[n];
             Complex cPower = 0.0;
-            var cW1 = new Complex[n];
+            var cWooferSection = new Complex[n];
             var cPowerSpectrum = new Complex[n];
 
             for (int i = 0; i < n; i++)
             {
-                Complex cW1400 = 0.0;
-                Complex cW2 = 0.0;
+                Complex cWoofers = 0.0;
+                Complex cSum = 0.0;
                 cPower = 0.0;
                 // Get complex woofer response
                 double dW1 = Acoustics.ConvertDBToAbsolute(woofer1.equalizedSPLResponse[i].Magnitude);
@@ -77,16 +77,16 @@ namespace WinPCD
                     // With NumDrivers.Single the two woofers are summed; otherwise they are
                     // averaged. For two in-phase responses of 1.0, Single gives 2.0 (about +6 dB),
                     // otherwise 1.0.
-                    cW1400 = (Elements.Instance.woofers == Connection.Driver.Parallel) ? w + w2 : (w + w2) / 2;
+                    cWoofers = (Elements.Instance.woofers == Connection.Driver.Parallel) ? w + w2 : (w + w2) / 2;
                     pW1 = (Elements.Instance.woofers == Connection.Driver.Parallel) ? pW1 + dW2 : (pW1 + dW2) / 2;
                 }
                 else
                 {
-                    cW1400 = w;
+                    cWoofers = w;
                 }
 
-                cW2 += cW1400;
-                // The spatial adjustment changes only the power magnitude pW1. The phasor cW1400
+                cSum += cWoofers;
+                // The spatial adjustment changes only the power magnitude pW1. The phasor cWoofers
                 // was taken before it, so the summed response is unaffected.
                 if (SingletonSpatials.Instance.isActive)
                 {
@@ -94,10 +94,10 @@ namespace WinPCD
                 }
 
                 cPower += Math.Pow((pW1 / 1.0E-12), 2);
-                radiation = Acoustics.ConvertAbsoluteToDB(cW1400.Magnitude);
-                acousticMagnitude = cW1400.Phase;
-                // The woofer-only curve is stored before the tweeter is added to cW2.
-                cW1[i] = Complex.FromPolarCoordinates(radiation, acousticMagnitude);
+                levelDB = Acoustics.ConvertAbsoluteToDB(cWoofers.Magnitude);
+                acousticPhase = cWoofers.Phase;
+                // The woofer-only curve is stored before the tweeter is added to cSum.
+                cWooferSection[i] = Complex.FromPolarCoordinates(levelDB, acousticPhase);
 
                 double pT = 0;
                 // The tweeter is left out at any frequency where its stored dB magnitude is zero
@@ -106,7 +106,7 @@ namespace WinPCD
                 {
                     pT = Acoustics.ConvertDBToAbsolute(tweeter.equalizedSPLResponse[i].Magnitude);
                     var tw = Complex.FromPolarCoordinates(pT, tweeter.equalizedSPLResponse[i].Phase);
-                    cW2 += tw;
+                    cSum += tw;
                     if (SingletonSpatials.Instance.isActive)
                     {
                         pT = Bessel(tweeter, i, pT);
@@ -115,18 +115,18 @@ namespace WinPCD
                     cPower += Math.Pow((pW1 / 1.0E-12), 2d);
                 }
 
-                radiation = Acoustics.ConvertAbsoluteToDB(cW2.Magnitude);
-                acousticMagnitude = cW2.Phase;
-                sumComplexResponse[i] = Complex.FromPolarCoordinates(radiation, acousticMagnitude);
+                levelDB = Acoustics.ConvertAbsoluteToDB(cSum.Magnitude);
+                acousticPhase = cSum.Phase;
+                sumComplexResponse[i] = Complex.FromPolarCoordinates(levelDB, acousticPhase);
 
                 // The returned power curve comes from Power(), which depends only on pW1 and pT.
                 cPower = Power(pW1, pT);
-                radiation = Acoustics.ConvertAbsoluteToDB(cPower.Magnitude);
-                acousticMagnitude = cPower.Phase;
-                cPowerSpectrum[i] = Complex.FromPolarCoordinates(radiation, acousticMagnitude);
+                levelDB = Acoustics.ConvertAbsoluteToDB(cPower.Magnitude);
+                acousticPhase = cPower.Phase;
+                cPowerSpectrum[i] = Complex.FromPolarCoordinates(levelDB, acousticPhase);
             }
 
-            return new Complex[][] { sumComplexResponse, cW1, cPowerSpectrum };
+            return new Complex[][] { sumComplexResponse, cWooferSection, cPowerSpectrum };
         }
 
 
@@ -155,20 +155,20 @@ namespace WinPCD
             Driver tweeter, bool powerCalc = false)
         {
             int n = FrequencyRange.dynamicFreqs.Count();
-            double radiation;
-            double acousticMagnitude = 0.0;
+            double levelDB;
+            double acousticPhase = 0.0;
 
             var sumComplexResponse = new Complex[n];
             Complex cPower = 0.0;
-            var cW1 = new Complex[n];
-            var cM2 = new Complex[n];
+            var cWooferSection = new Complex[n];
+            var cMidrangeSection = new Complex[n];
             var cPowerSpectrum = new Complex[n];
 
             for (int i = 0; i < n; i++)
             {
-                Complex cW1400 = 0.0;
-                Complex cM1400 = 0.0;
-                Complex cW2 = 0.0;
+                Complex cWoofers = 0.0;
+                Complex cMidranges = 0.0;
+                Complex cSum = 0.0;
                 cPower = 0.0;
                 // Get complex Woofer1 response (polar)
                 double pW1 = Acoustics.ConvertDBToAbsolute(woofer1.equalizedSPLResponse[i].Magnitude);
@@ -184,15 +184,15 @@ namespace WinPCD
                     var w2 = Complex.FromPolarCoordinates(dW2, woofer2.equalizedSPLResponse[i].Phase);
 
 
-                    cW1400 = (Elements.Instance.woofers == Connection.Driver.Parallel) ? w1 + w2 : (w1 + w2) / 2;
+                    cWoofers = (Elements.Instance.woofers == Connection.Driver.Parallel) ? w1 + w2 : (w1 + w2) / 2;
                     pW2 = (Elements.Instance.woofers == Connection.Driver.Parallel) ? pW1 + dW2 : (pW1 + dW2) / 2;
                 }
                 else
                 {
-                    cW1400 = w1;
+                    cWoofers = w1;
                 }
 
-                cW2 += cW1400;
+                cSum += cWoofers;
 
                 // The spatial adjustment for the woofer pair uses woofer1's parameters even when
                 // woofer2 is summed in.
@@ -203,9 +203,9 @@ namespace WinPCD
 
                 cPower += Math.Pow((pW2 / 1.0E-12), 2);
 
-                radiation = Acoustics.ConvertAbsoluteToDB(cW1400.Magnitude);
-                acousticMagnitude = cW1400.Phase;
-                cW1[i] = Complex.FromPolarCoordinates(radiation, acousticMagnitude);
+                levelDB = Acoustics.ConvertAbsoluteToDB(cWoofers.Magnitude);
+                acousticPhase = cWoofers.Phase;
+                cWooferSection[i] = Complex.FromPolarCoordinates(levelDB, acousticPhase);
 
                 double pT = 0;
                 if (tweeter.isActive)
@@ -213,7 +213,7 @@ namespace WinPCD
                     pT = Acoustics.ConvertDBToAbsolute(tweeter.equalizedSPLResponse[i].Magnitude);
                     var tw = Complex.FromPolarCoordinates(pT, tweeter.equalizedSPLResponse[i].Phase);
 
-                    cW2 += tw;
+                    cSum += tw;
                     if (SingletonSpatials.Instance.isActive)
                     {
                         pT = Bessel(tweeter, i, pT);
@@ -240,15 +240,15 @@ namespace WinPCD
 
                         // Same rule as the woofers: Single sums the pair, anything else averages
                         // it.
-                        cM1400 = (Elements.Instance.midranges == Connection.Driver.Parallel) ? m + m2 : (m + m2) / 2;
+                        cMidranges = (Elements.Instance.midranges == Connection.Driver.Parallel) ? m + m2 : (m + m2) / 2;
                         pM = (Elements.Instance.midranges == Connection.Driver.Parallel) ? pM + pM2 : (pM + pM2) / 2;
                     }
                     else
                     {
-                        cM1400 = m;
+                        cMidranges = m;
                     }
 
-                    cW2 += cM1400;
+                    cSum += cMidranges;
 
                     if (SingletonSpatials.Instance.isActive)
                     {
@@ -256,23 +256,23 @@ namespace WinPCD
                     }
 
                     cPower += Math.Pow((pM / 1.0E-12), 2);
-                    radiation = Acoustics.ConvertAbsoluteToDB(cM1400.Magnitude);
-                    acousticMagnitude = cM1400.Phase;
-                    cM2[i] = Complex.FromPolarCoordinates(radiation, acousticMagnitude);
+                    levelDB = Acoustics.ConvertAbsoluteToDB(cMidranges.Magnitude);
+                    acousticPhase = cMidranges.Phase;
+                    cMidrangeSection[i] = Complex.FromPolarCoordinates(levelDB, acousticPhase);
                 }
 
-                radiation = Acoustics.ConvertAbsoluteToDB(cW2.Magnitude);
-                acousticMagnitude = cW2.Phase;
-                sumComplexResponse[i] = Complex.FromPolarCoordinates(radiation, acousticMagnitude);
+                levelDB = Acoustics.ConvertAbsoluteToDB(cSum.Magnitude);
+                acousticPhase = cSum.Phase;
+                sumComplexResponse[i] = Complex.FromPolarCoordinates(levelDB, acousticPhase);
 
                 cPower = Power(pW2, pT, pM);
-                radiation = Acoustics.ConvertAbsoluteToDB(cPower.Magnitude);
+                levelDB = Acoustics.ConvertAbsoluteToDB(cPower.Magnitude);
                 // Unlike the two-way version, the power curve is given zero phase here.
-                acousticMagnitude = 0.0;
-                cPowerSpectrum[i] = Complex.FromPolarCoordinates(radiation, acousticMagnitude);
+                acousticPhase = 0.0;
+                cPowerSpectrum[i] = Complex.FromPolarCoordinates(levelDB, acousticPhase);
             }
 
-            return new Complex[][] { sumComplexResponse, cW1, cM2, cPowerSpectrum };
+            return new Complex[][] { sumComplexResponse, cWooferSection, cMidrangeSection, cPowerSpectrum };
         }
 
         /// <summary>
@@ -315,22 +315,22 @@ namespace WinPCD
             Driver midrange2, Driver tweeter, bool powerCalc = false)
         {
             int n = FrequencyRange.dynamicFreqs.Count();
-            double radiation;
-            double acousticMagnitude = 0.0;
+            double levelDB;
+            double acousticPhase = 0.0;
 
             var sumComplexResponse = new Complex[n];
             Complex cPower = 0.0;
-            var cW1 = new Complex[n];
-            var cM2 = new Complex[n];
+            var cWooferSection = new Complex[n];
+            var cMidrangeSection = new Complex[n];
             var cPowerSpectrum = new Complex[n];
 
             for (int index = 0; index < n; index++)
             {
                 var v = new double[n];
 
-                Complex cW1400 = 0.0;
-                Complex cM1400 = 0.0;
-                Complex cW2 = 0.0;
+                Complex cWoofers = 0.0;
+                Complex cMidranges = 0.0;
+                Complex cSum = 0.0;
                 cPower = 0.0;
                 // Get complex Woofer1 response (polar)
                 double pW1 = Acoustics.ConvertDBToAbsolute(woofer1.equalizedSPLResponse[index].Magnitude);
@@ -346,15 +346,15 @@ namespace WinPCD
                     var w2 = Complex.FromPolarCoordinates(dW2, woofer2.equalizedSPLResponse[index].Phase);
 
 
-                    cW1400 = (Elements.Instance.woofers == Connection.Driver.Parallel) ? w1 + w2 : (w1 + w2) / 2;
+                    cWoofers = (Elements.Instance.woofers == Connection.Driver.Parallel) ? w1 + w2 : (w1 + w2) / 2;
                     pW2 = (Elements.Instance.woofers == Connection.Driver.Parallel) ? pW1 + dW2 : (pW1 + dW2) / 2;
                 }
                 else
                 {
-                    cW1400 = w1;
+                    cWoofers = w1;
                 }
 
-                cW2 += cW1400;
+                cSum += cWoofers;
 
                 if (SingletonSpatials.Instance.isActive)
                 {
@@ -366,9 +366,9 @@ namespace WinPCD
                 cPower += Math.Pow((pW2 / 1.0E-12), 2);
 
 
-                radiation = Acoustics.ConvertAbsoluteToDB(cW1400.Magnitude);
-                acousticMagnitude = cW1400.Phase;
-                cW1[index] = Complex.FromPolarCoordinates(radiation, acousticMagnitude);
+                levelDB = Acoustics.ConvertAbsoluteToDB(cWoofers.Magnitude);
+                acousticPhase = cWoofers.Phase;
+                cWooferSection[index] = Complex.FromPolarCoordinates(levelDB, acousticPhase);
 
                 double pT = 0;
                 if (tweeter.isActive)
@@ -376,7 +376,7 @@ namespace WinPCD
                     pT = Acoustics.ConvertDBToAbsolute(tweeter.equalizedSPLResponse[index].Magnitude);
                     var tw = Complex.FromPolarCoordinates(pT, tweeter.equalizedSPLResponse[index].Phase);
 
-                    cW2 += tw;
+                    cSum += tw;
                     if (SingletonSpatials.Instance.isActive)
                     {
                         pT = Bessel(tweeter, index, pT);
@@ -399,15 +399,15 @@ namespace WinPCD
                     {
                         double pM2 = Acoustics.ConvertDBToAbsolute(midrange2.equalizedSPLResponse[index].Magnitude);
                         var m2 = Complex.FromPolarCoordinates(pM2, midrange2.equalizedSPLResponse[index].Phase);
-                        cM1400 = (Elements.Instance.midranges == Connection.Driver.Parallel) ? m + m2 : (m + m2) / 2;
+                        cMidranges = (Elements.Instance.midranges == Connection.Driver.Parallel) ? m + m2 : (m + m2) / 2;
                         pM = (Elements.Instance.midranges == Connection.Driver.Parallel) ? pM + pM2 : (pM + pM2) / 2;
                     }
                     else
                     {
-                        cM1400 = m;
+                        cMidranges = m;
                     }
 
-                    cW2 += cM1400;
+                    cSum += cMidranges;
 
                     if (SingletonSpatials.Instance.isActive)
                     {
@@ -415,14 +415,14 @@ namespace WinPCD
                     }
 
                     cPower += Math.Pow((pM / 1.0E-12), 2d);
-                    radiation = Acoustics.ConvertAbsoluteToDB(cM1400.Magnitude);
-                    acousticMagnitude = cM1400.Phase;
-                    cM2[index] = Complex.FromPolarCoordinates(radiation, acousticMagnitude);
+                    levelDB = Acoustics.ConvertAbsoluteToDB(cMidranges.Magnitude);
+                    acousticPhase = cMidranges.Phase;
+                    cMidrangeSection[index] = Complex.FromPolarCoordinates(levelDB, acousticPhase);
                 }
 
-                radiation = Acoustics.ConvertAbsoluteToDB(cW2.Magnitude);
-                acousticMagnitude = cW2.Phase;
-                sumComplexResponse[index] = Complex.FromPolarCoordinates(radiation, acousticMagnitude);
+                levelDB = Acoustics.ConvertAbsoluteToDB(cSum.Magnitude);
+                acousticPhase = cSum.Phase;
+                sumComplexResponse[index] = Complex.FromPolarCoordinates(levelDB, acousticPhase);
 
                 // 10·log10 suits a quantity that is already squared. If every magnitude is zero,
                 // cPower is zero and this yields negative infinity.
@@ -432,7 +432,7 @@ namespace WinPCD
                 cPowerSpectrum[index] = pow;
             }
 
-            return new Complex[][] { sumComplexResponse, cW1, cM2, cPowerSpectrum };
+            return new Complex[][] { sumComplexResponse, cWooferSection, cMidrangeSection, cPowerSpectrum };
         }
 
 
