@@ -74,8 +74,8 @@ namespace WinPCD
                     var w2 = Complex.FromPolarCoordinates(dW2, woofer2.equalizedSPLResponse[i].Phase);
 
 
-                    // With NumDrivers.Single the two woofers are summed; otherwise they are
-                    // averaged. For two in-phase responses of 1.0, Single gives 2.0 (about +6 dB),
+                    // With Connection.Driver.Parallel the two woofers are summed; otherwise they are
+                    // averaged. For two in-phase responses of 1.0, Parallel gives 2.0 (about +6 dB),
                     // otherwise 1.0.
                     cWoofers = (Elements.Instance.woofers == Connection.Driver.Parallel) ? w + w2 : (w + w2) / 2;
                     pW1 = (Elements.Instance.woofers == Connection.Driver.Parallel) ? pW1 + dW2 : (pW1 + dW2) / 2;
@@ -238,7 +238,7 @@ namespace WinPCD
                         var m2 = Complex.FromPolarCoordinates(pM2, midrange2.equalizedSPLResponse[i].Phase);
 
 
-                        // Same rule as the woofers: Single sums the pair, anything else averages
+                        // Same rule as the woofers: Parallel sums the pair, anything else averages
                         // it.
                         cMidranges = (Elements.Instance.midranges == Connection.Driver.Parallel) ? m + m2 : (m + m2) / 2;
                         pM = (Elements.Instance.midranges == Connection.Driver.Parallel) ? pM + pM2 : (pM + pM2) / 2;
