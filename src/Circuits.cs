@@ -726,7 +726,7 @@ namespace WinPCD
             // admittance 1 / (1/C + R). A zero C adds no reactance, which leaves R alone. When C +
             // R is zero, or the total is zero, the result is zero admittance. Example: 10 µF at
             // 1000 Hz with R = 2 Ω gives 15.9 + 2 = 17.9 Ω, returned as about 0.0559.
-            Complex INL = Complex.Zero;
+            Complex seriesImped = Complex.Zero;
             Complex tempMHO = Complex.Zero;
 
             // Both values zero means the part has nothing to contribute, so zero admittance is
@@ -735,13 +735,13 @@ namespace WinPCD
             {
                 if (C != 0)
                 {
-                    INL = 1 / C;
+                    seriesImped = 1 / C;
                 }
                 // R is added even when C was zero, so the part reduces to the resistor alone.
-                INL += R;
-                if (INL != 0)
+                seriesImped += R;
+                if (seriesImped != 0)
                 {
-                    tempMHO = 1 / INL;
+                    tempMHO = 1 / seriesImped;
                 }
             }
             return tempMHO;
@@ -793,7 +793,7 @@ namespace WinPCD
             Complex tempMidZ2 = elements.cM2.complexZ;
             Complex tempMidZ3 = elements.cM3.complexZ;
             Complex tempMidZ4 = elements.cM4.complexZ;
-            Complex tempMid5 = elements.cM5.complexZ;
+            Complex tempMidZ5 = elements.cM5.complexZ;
             Complex tempMidZ6 = elements.cM6.complexZ;
             Complex tempMidZ7 = elements.cM7.complexZ;
             Complex tempMidZ8 = elements.cM8.complexZ;
@@ -887,13 +887,13 @@ namespace WinPCD
                 // A zero inductance leaves only the resistor, so the DCR is dropped as well.
                 if (elements.midLPXover1mHuF.complexZ != Complex.Zero)
                 {
-                    tempMid5 = elements.midLPXover1mHuF.complexZ * Kmh + elements.midLPXover1Res.complexZ + elements.midLPXover1DCR.complexZ;
+                    tempMidZ5 = elements.midLPXover1mHuF.complexZ * Kmh + elements.midLPXover1Res.complexZ + elements.midLPXover1DCR.complexZ;
                 }
-                else tempMid5 = elements.midLPXover1Res.complexZ;
+                else tempMidZ5 = elements.midLPXover1Res.complexZ;
             }
             else
             {
-                tempMid5 = 0;
+                tempMidZ5 = 0;
             }
 
             // Step 7. Calculate the impedance of the circuit C series.
@@ -1116,11 +1116,11 @@ namespace WinPCD
             {
                 elements.cM4.complexZ = elements.safeZero;
             }
-            if (tempMid5 == 0)
+            if (tempMidZ5 == 0)
             {
                 elements.cM5.complexZ = elements.safeZero;  // Line A5
             }
-            else elements.cM5.complexZ = tempMid5;
+            else elements.cM5.complexZ = tempMidZ5;
             // The infinity test comes before the zero test so that an exact zero is replaced by
             // safeZero.
             if (tempMidZ6 != elements.infinity)
@@ -1185,19 +1185,19 @@ namespace WinPCD
         {
             // Identical to the tweeter helper: returns 1 / (1/C + R), or zero when nothing
             // contributes.
-            Complex INL = Complex.Zero;
+            Complex seriesImped = Complex.Zero;
             Complex tempMHO = Complex.Zero;
 
             if ((C + R) != 0)
             {
                 if (C != 0)
                 {
-                    INL = 1 / C;
+                    seriesImped = 1 / C;
                 }
-                INL += R;
-                if (INL != 0)
+                seriesImped += R;
+                if (seriesImped != 0)
                 {
-                    tempMHO = 1 / INL;
+                    tempMHO = 1 / seriesImped;
                 }
             }
             return tempMHO;
@@ -1557,19 +1557,19 @@ namespace WinPCD
         private static Complex CalculateCapResSeriesWfrMHO(Complex C, Complex R)
         {
             // Identical to the tweeter and midrange helpers.
-            Complex INL = Complex.Zero;
+            Complex seriesImped = Complex.Zero;
             Complex tempMHO = Complex.Zero;
 
             if ((C + R) != 0)
             {
                 if (C != 0)
                 {
-                    INL = 1 / C;
+                    seriesImped = 1 / C;
                 }
-                INL += R;
-                if (INL != 0)
+                seriesImped += R;
+                if (seriesImped != 0)
                 {
-                    tempMHO = 1 / INL;
+                    tempMHO = 1 / seriesImped;
                 }
             }
             return tempMHO;
