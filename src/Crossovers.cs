@@ -312,7 +312,6 @@ namespace WinPCD
 
         private void UpdateFullCircuitLayoutParaTwtr(int count, Driver tweeter)
         {
-            var xOver = this;
             Complex zEst, zMeas, zComp, zDriver;
             Complex pressureLowPassOut;
             double degreeToRadians;
@@ -344,7 +343,7 @@ namespace WinPCD
                 tweeter.equalizedCircuitImpedance[count] = elem.infinity;
             }
 
-            CompImpedance = xOver.CalculateCompCircuitTwtr(zDriver, elem.cTP1.complexZ, elem.cTP1.isActive, elem.cTP2.complexZ, elem.cTP2.isActive, elem.cTP3.complexZ, elem.cTP3.isActive);
+            CompImpedance = CalculateCompCircuitTwtr(zDriver, elem.cTP1.complexZ, elem.cTP1.isActive, elem.cTP2.complexZ, elem.cTP2.isActive, elem.cTP3.complexZ, elem.cTP3.isActive);
 
             // MeshParaTweeter takes no arguments, so whatever it uses comes from shared state.
             // This write must stay ahead of that call.
@@ -443,7 +442,6 @@ namespace WinPCD
 
         private void UpdateFullCircuitLayoutParaMid(int count, Driver midrange1, Driver midrange2)
         {
-            var xOver = this;
             Complex zEst, zMeas, zComp, zDriver;
             Complex z;
             Complex pressureLowPassOut;
@@ -506,7 +504,7 @@ namespace WinPCD
                 midrange1.equalizedCircuitImpedance[count] = elem.infinity;
             }
 
-            CompImpedance = xOver.CalculateCompCircuitMid(z, elem.cMP1.complexZ, elem.cMP1.isActive, elem.cMP2.complexZ, elem.cMP2.isActive, elem.cMP3.complexZ, elem.cMP3.isActive);
+            CompImpedance = CalculateCompCircuitMid(z, elem.cMP1.complexZ, elem.cMP1.isActive, elem.cMP2.complexZ, elem.cMP2.isActive, elem.cMP3.complexZ, elem.cMP3.isActive);
             elem.compMidrange.complexZ = CompImpedance;
 
             var crossoverMeasurements = crossoverMatrix.MeshParaMidrange();
@@ -580,7 +578,7 @@ namespace WinPCD
                 if (midrange1.isInverted) { applyPhase += Math.PI; }
                 pressureLowPassOut = Complex.FromPolarCoordinates(tempSPL, applyPhase);
 
-                midrange1.equalizedSPLResponse[count] = (Complex)pressureLowPassOut; // When active
+                midrange1.equalizedSPLResponse[count] = pressureLowPassOut; // When active
 
                 if (SingletonSpatials.Instance.isActive) { midrange1.BesselFactor(count, Freq); }
             }
@@ -615,7 +613,7 @@ namespace WinPCD
                     if (midrange1.isInverted) { applyPhase += Math.PI; }
                     pressureLowPassOut = Complex.FromPolarCoordinates(tempSPL, applyPhase);
 
-                    midrange2.equalizedSPLResponse[count] = (Complex)pressureLowPassOut; // When active
+                    midrange2.equalizedSPLResponse[count] = pressureLowPassOut; // When active
 
                     if (SingletonSpatials.Instance.isActive) { midrange2.BesselFactor(count, Freq); }
                 }
@@ -624,7 +622,6 @@ namespace WinPCD
 
         private void UpdateFullCircuitLayoutParaWfr(int count, Driver woofer1, Driver woofer2, double besselOverride = 1)
         {
-            var xOver = this;
             Complex zEst, zMeas, zComp, zDriver, zDriver2;
             Complex z;
             Complex pressureLowPassOut;
@@ -671,7 +668,7 @@ namespace WinPCD
                 woofer1.equalizedCircuitImpedance[count] = elem.infinity;
             }
 
-            CompImpedance = xOver.CalculateCompCircuitWfr(z, elem.cWP1.complexZ, elem.cWP1.isActive, elem.cWP2.complexZ, elem.cWP2.isActive, elem.cWP3.complexZ, elem.cWP3.isActive);
+            CompImpedance = CalculateCompCircuitWfr(z, elem.cWP1.complexZ, elem.cWP1.isActive, elem.cWP2.complexZ, elem.cWP2.isActive, elem.cWP3.complexZ, elem.cWP3.isActive);
             elem.compWoofer.complexZ = CompImpedance;
 
             var crossoverMeasurements = crossoverMatrix.MeshParaWoofer();
@@ -743,7 +740,7 @@ namespace WinPCD
                 if (woofer1.isInverted) { applyPhase += Math.PI; }
                 pressureLowPassOut = Complex.FromPolarCoordinates(tempSPL, applyPhase); //IMPORTANT
 
-                woofer1.equalizedSPLResponse[count] = (Complex)pressureLowPassOut; // When active
+                woofer1.equalizedSPLResponse[count] = pressureLowPassOut; // When active
 
                 if (SingletonSpatials.Instance.isActive) { woofer1.BesselFactor(count, Freq); }
             }
@@ -779,7 +776,7 @@ namespace WinPCD
                     if (woofer1.isInverted) { applyPhase += Math.PI; }
                     pressureLowPassOut = Complex.FromPolarCoordinates(tempSPL, applyPhase);
 
-                    woofer2.equalizedSPLResponse[count] = (Complex)pressureLowPassOut; // When active
+                    woofer2.equalizedSPLResponse[count] = pressureLowPassOut; // When active
 
                     if (SingletonSpatials.Instance.isActive) { woofer2.BesselFactor(count, Freq); }
                 }
