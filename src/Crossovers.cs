@@ -313,10 +313,10 @@ namespace WinPCD
         private void UpdateFullCircuitLayoutParaTwtr(int count, Driver tweeter)
         {
             Complex zEst, zMeas, zComp, zDriver;
-            Complex pressureLowPassOut;
+            Complex pressureOut;
             double degreeToRadians;
             double Tphase, Dphase, Yphase;
-            double tempSPL, tempTF, signFactor;
+            double tempSPL, tempTF, gainRatio;
             double Freq = FrequencyRange.dynamicFreqs[count];
             CrossoverMatrix crossoverMatrix = new CrossoverMatrix();
             Elements elem = Elements.Instance;
@@ -353,17 +353,17 @@ namespace WinPCD
             zEst = crossoverMeasurements[0];
             zMeas = crossoverMeasurements[1];
             zComp = crossoverMeasurements[2];
-            signFactor = zMeas.Magnitude / zEst.Magnitude;
+            gainRatio = zMeas.Magnitude / zEst.Magnitude;
 
-            // signFactor is a ratio of two magnitudes, so it is never negative. The test still
+            // gainRatio is a ratio of two magnitudes, so it is never negative. The test still
             // rejects NaN from 0/0, because NaN fails every comparison. Column 1 of
             // impInterpolated must also be positive here, otherwise the filter gain is forced to 0
             // dB.
-            if (signFactor >= 0 && tweeter.impInterpolated[count, 1] > 0)
+            if (gainRatio >= 0 && tweeter.impInterpolated[count, 1] > 0)
             {
                 // Filter gain in dB from the ratio of the two mesh magnitudes. Example:
                 // |zMeas|/|zEst| = 0.5 gives about −6.02 dB, and a ratio of 1 gives 0 dB.
-                tempTF = 20 * Math.Log10(signFactor);
+                tempTF = 20 * Math.Log10(gainRatio);
                 Tphase = zMeas.Phase;
                 Yphase = zEst.Phase;
                 tweeter.circuitTransferFunction[count] = (Complex)tempTF;
@@ -382,7 +382,7 @@ namespace WinPCD
             }
 
             double DelayPhase = 0;
-            double distanceInSpeedOfSoundInMeters = 344;
+            double speedOfSound = 344;
 
             if (SingletonSpatials.Instance.isActive)
             {
@@ -391,7 +391,7 @@ namespace WinPCD
                     // Propagation delay as a phase, 2π·f·d/c with c = 344 m/s. Example: 1000 Hz at
                     // 0.1 m gives 2π·1000·0.1/344 ≈ 1.83 rad. It is subtracted from the driver
                     // phase below, so a larger distance makes the response lag more.
-                    DelayPhase = 2 * Math.PI * Freq * (tweeter.distance / distanceInSpeedOfSoundInMeters);
+                    DelayPhase = 2 * Math.PI * Freq * (tweeter.distance / speedOfSound);
                 }
             }
 
@@ -432,9 +432,9 @@ namespace WinPCD
                 // negative, which keeps FromPolarCoordinates from turning a negative magnitude
                 // into a half-turn phase flip. Example: 85 dB measured, +2 dB splAdjust and −6 dB
                 // filter gain give a magnitude of 81.
-                pressureLowPassOut = Complex.FromPolarCoordinates(tempSPL, applyPhase); //IMPORTANT
+                pressureOut = Complex.FromPolarCoordinates(tempSPL, applyPhase); //IMPORTANT
 
-                tweeter.equalizedSPLResponse[count] = pressureLowPassOut; // When active
+                tweeter.equalizedSPLResponse[count] = pressureOut; // When active
 
                 if (SingletonSpatials.Instance.isActive) { tweeter.BesselFactor(count, Freq); }
             }
@@ -444,10 +444,10 @@ namespace WinPCD
         {
             Complex zEst, zMeas, zComp, zDriver;
             Complex z;
-            Complex pressureLowPassOut;
+            Complex pressureOut;
             double degreeToRadians;
             double Tphase, Dphase, Yphase;
-            double tempSPL, tempTF, signFactor;
+            double tempSPL, tempTF, gainRatio;
             double Freq = FrequencyRange.dynamicFreqs[count];
             CrossoverMatrix crossoverMatrix = new CrossoverMatrix();
             Elements elem = Elements.Instance;
@@ -511,11 +511,11 @@ namespace WinPCD
             zEst = crossoverMeasurements[0];
             zMeas = crossoverMeasurements[1];
             zComp = crossoverMeasurements[2];
-            signFactor = zMeas.Magnitude / zEst.Magnitude;
+            gainRatio = zMeas.Magnitude / zEst.Magnitude;
 
-            if (signFactor >= 0 && midrange1.impInterpolated[count, 1] > 0)
+            if (gainRatio >= 0 && midrange1.impInterpolated[count, 1] > 0)
             {
-                tempTF = 20 * Math.Log10(signFactor);
+                tempTF = 20 * Math.Log10(gainRatio);
                 Tphase = zMeas.Phase;
                 Yphase = zEst.Phase;
                 midrange1.circuitTransferFunction[count] = (Complex)tempTF;
@@ -535,7 +535,7 @@ namespace WinPCD
 
             double DelayPhase = 0;
             double DelayPhase2 = 0;
-            double distanceInSpeedOfSoundInMeters = 344;
+            double speedOfSound = 344;
 
             if (SingletonSpatials.Instance.isActive)
             {
@@ -543,12 +543,12 @@ namespace WinPCD
                 // is, a phase lead.
                 if (Math.Abs(midrange1.distance) > 0)
                 {
-                    DelayPhase = 2 * Math.PI * Freq * (midrange1.distance / distanceInSpeedOfSoundInMeters);
+                    DelayPhase = 2 * Math.PI * Freq * (midrange1.distance / speedOfSound);
                 }
 
                 if (midrange2.isActive && Math.Abs(midrange2.distance) > 0)
                 {
-                    DelayPhase2 = 2 * Math.PI * Freq * (midrange2.distance / distanceInSpeedOfSoundInMeters);
+                    DelayPhase2 = 2 * Math.PI * Freq * (midrange2.distance / speedOfSound);
                 }
             }
 
@@ -576,9 +576,9 @@ namespace WinPCD
 
                 double applyPhase = midrange1.RotatePhase(Dphase - DelayPhase);
                 if (midrange1.isInverted) { applyPhase += Math.PI; }
-                pressureLowPassOut = Complex.FromPolarCoordinates(tempSPL, applyPhase);
+                pressureOut = Complex.FromPolarCoordinates(tempSPL, applyPhase);
 
-                midrange1.equalizedSPLResponse[count] = pressureLowPassOut; // When active
+                midrange1.equalizedSPLResponse[count] = pressureOut; // When active
 
                 if (SingletonSpatials.Instance.isActive) { midrange1.BesselFactor(count, Freq); }
             }
@@ -611,9 +611,9 @@ namespace WinPCD
 
                     double applyPhase = midrange2.RotatePhase(Dphase - DelayPhase2);
                     if (midrange1.isInverted) { applyPhase += Math.PI; }
-                    pressureLowPassOut = Complex.FromPolarCoordinates(tempSPL, applyPhase);
+                    pressureOut = Complex.FromPolarCoordinates(tempSPL, applyPhase);
 
-                    midrange2.equalizedSPLResponse[count] = pressureLowPassOut; // When active
+                    midrange2.equalizedSPLResponse[count] = pressureOut; // When active
 
                     if (SingletonSpatials.Instance.isActive) { midrange2.BesselFactor(count, Freq); }
                 }
@@ -624,10 +624,10 @@ namespace WinPCD
         {
             Complex zEst, zMeas, zComp, zDriver, zDriver2;
             Complex z;
-            Complex pressureLowPassOut;
+            Complex pressureOut;
             double degreeToRadians;
             double Tphase, Dphase, Yphase;
-            double tempSPL, tempTF, signFactor;
+            double tempSPL, tempTF, gainRatio;
             double Freq = FrequencyRange.dynamicFreqs[count];
             CrossoverMatrix crossoverMatrix = new CrossoverMatrix();
             Elements elem = Elements.Instance;
@@ -675,11 +675,11 @@ namespace WinPCD
             zEst = crossoverMeasurements[0];
             zMeas = crossoverMeasurements[1];
             zComp = crossoverMeasurements[2];
-            signFactor = zMeas.Magnitude / zEst.Magnitude;
+            gainRatio = zMeas.Magnitude / zEst.Magnitude;
 
-            if (signFactor >= 0 && woofer1.impInterpolated[count, 1] > 0)
+            if (gainRatio >= 0 && woofer1.impInterpolated[count, 1] > 0)
             {
-                tempTF = 20 * Math.Log10(signFactor);
+                tempTF = 20 * Math.Log10(gainRatio);
                 Tphase = zMeas.Phase;
                 Yphase = zEst.Phase;
                 woofer1.circuitTransferFunction[count] = (Complex)tempTF;
@@ -699,18 +699,18 @@ namespace WinPCD
 
             double DelayPhase = 0;
             double DelayPhase2 = 0;
-            double distanceInSpeedOfSoundInMeters = 344;
+            double speedOfSound = 344;
 
             if (SingletonSpatials.Instance.isActive)
             {
                 if (Math.Abs(woofer1.distance) > 0)
                 {
-                    DelayPhase = 2 * Math.PI * Freq * (woofer1.distance / distanceInSpeedOfSoundInMeters);
+                    DelayPhase = 2 * Math.PI * Freq * (woofer1.distance / speedOfSound);
                 }
 
                 if (woofer2.isActive && Math.Abs(woofer2.distance) > 0)
                 {
-                    DelayPhase2 = 2 * Math.PI * Freq * (woofer2.distance / distanceInSpeedOfSoundInMeters);
+                    DelayPhase2 = 2 * Math.PI * Freq * (woofer2.distance / speedOfSound);
                 }
             }
 
@@ -738,9 +738,9 @@ namespace WinPCD
 
                 double applyPhase = woofer1.RotatePhase(Dphase - DelayPhase);
                 if (woofer1.isInverted) { applyPhase += Math.PI; }
-                pressureLowPassOut = Complex.FromPolarCoordinates(tempSPL, applyPhase); //IMPORTANT
+                pressureOut = Complex.FromPolarCoordinates(tempSPL, applyPhase); //IMPORTANT
 
-                woofer1.equalizedSPLResponse[count] = pressureLowPassOut; // When active
+                woofer1.equalizedSPLResponse[count] = pressureOut; // When active
 
                 if (SingletonSpatials.Instance.isActive) { woofer1.BesselFactor(count, Freq); }
             }
@@ -774,9 +774,9 @@ namespace WinPCD
 
                     double applyPhase = woofer2.RotatePhase(Dphase - DelayPhase2);
                     if (woofer1.isInverted) { applyPhase += Math.PI; }
-                    pressureLowPassOut = Complex.FromPolarCoordinates(tempSPL, applyPhase);
+                    pressureOut = Complex.FromPolarCoordinates(tempSPL, applyPhase);
 
-                    woofer2.equalizedSPLResponse[count] = pressureLowPassOut; // When active
+                    woofer2.equalizedSPLResponse[count] = pressureOut; // When active
 
                     if (SingletonSpatials.Instance.isActive) { woofer2.BesselFactor(count, Freq); }
                 }
@@ -1032,8 +1032,8 @@ namespace WinPCD
                 {
                     // An inactive tweeter is drawn as an all-zero curve, so the system graph does
                     // not keep its last shape.
-                    var temp3 = new Complex[FrequencyRange.dynamicFreqs.Length];
-                    Graphing.Curves.AddEqSPL(myZeds[ConstantsWinPCDForm.SYS_GRAPH_INDEX_SPL], temp3, tweeter, drivingFunctionCurve: true);
+                    var zeroCurve = new Complex[FrequencyRange.dynamicFreqs.Length];
+                    Graphing.Curves.AddEqSPL(myZeds[ConstantsWinPCDForm.SYS_GRAPH_INDEX_SPL], zeroCurve, tweeter, drivingFunctionCurve: true);
                 }
 
                 if (doWoofer)
@@ -1149,8 +1149,8 @@ namespace WinPCD
                 }
                 else
                 {
-                    var temp3 = new Complex[FrequencyRange.dynamicFreqs.Length];
-                    Graphing.Curves.AddEqSPL(myZeds[ConstantsWinPCDForm.SYS_GRAPH_INDEX_SPL], temp3, tweeter, drivingFunctionCurve: true);
+                    var zeroCurve = new Complex[FrequencyRange.dynamicFreqs.Length];
+                    Graphing.Curves.AddEqSPL(myZeds[ConstantsWinPCDForm.SYS_GRAPH_INDEX_SPL], zeroCurve, tweeter, drivingFunctionCurve: true);
                 }
 
                 if (midrange1.isActive)
