@@ -27,12 +27,12 @@ namespace WinPCD
         public Complex[] MeshParaTweeter()
         {
             Complex impedIn;
-            Complex impedOut;
+            Complex voltageOut;
             Complex current;
-            Complex tempIn = new Complex(1.0, 0.0);
+            Complex voltageIn = new Complex(1.0, 0.0);
 
             // Only the input mesh is driven, and its equation sits in row 0.
-            Complex[] vec = { tempIn, Complex.Zero, Complex.Zero };
+            Complex[] vec = { voltageIn, Complex.Zero, Complex.Zero };
 
             DenseMatrix zMatrix = new DenseMatrix(3, 3);
             DenseMatrix zMatrixOut = new DenseMatrix(3, 3);
@@ -82,19 +82,19 @@ namespace WinPCD
             current = determinantIn / determinant;
 
             // With 1 V applied, an input current of 0.125 gives 8 ohms.
-            impedIn = tempIn / current;
+            impedIn = voltageIn / current;
 
             // Tweeter current times its impedance is the voltage across it. For example, 0.1 A
             // into 8 ohms gives 0.8.
-            impedOut = determinantOut / determinant * compTweeter;
+            voltageOut = determinantOut / determinant * compTweeter;
 
             // Equals, unlike ==, returns true for NaN, so this test can succeed.
-            if (impedOut.Phase.Equals(double.NaN))
+            if (voltageOut.Phase.Equals(double.NaN))
             {
-                impedOut = Complex.Zero;
+                voltageOut = Complex.Zero;
             }
 
-            return new Complex[] { tempIn, impedOut, impedIn };
+            return new Complex[] { voltageIn, voltageOut, impedIn };
         }
 
         /// <summary>
@@ -104,11 +104,11 @@ namespace WinPCD
         public Complex[] MeshParaMidrange()
         {
             Complex impedIn;
-            Complex impedOut;
+            Complex voltageOut;
             Complex current;
-            Complex tempIn = new Complex(1.0, 0.0);
+            Complex voltageIn = new Complex(1.0, 0.0);
 
-            Complex[] vec = { tempIn, Complex.Zero, Complex.Zero, Complex.Zero, Complex.Zero };
+            Complex[] vec = { voltageIn, Complex.Zero, Complex.Zero, Complex.Zero, Complex.Zero };
 
             DenseMatrix zMatrix = new DenseMatrix(5, 5);
             DenseMatrix zMatrixOut = new DenseMatrix(5, 5);
@@ -169,16 +169,16 @@ namespace WinPCD
 
             current = determinantIn / determinant;
 
-            impedIn = tempIn / current;
+            impedIn = voltageIn / current;
 
-            impedOut = determinantOut / determinant * compMidrange;
+            voltageOut = determinantOut / determinant * compMidrange;
 
-            if (impedOut.Phase.Equals(double.NaN))
+            if (voltageOut.Phase.Equals(double.NaN))
             {
-                impedOut = Complex.Zero;
+                voltageOut = Complex.Zero;
             }
 
-            return new Complex[] { tempIn, impedOut, impedIn };
+            return new Complex[] { voltageIn, voltageOut, impedIn };
         }
 
         /// <summary>
@@ -187,11 +187,11 @@ namespace WinPCD
         public Complex[] MeshParaWoofer()
         {
             Complex impedIn;
-            Complex impedOut;
+            Complex voltageOut;
             Complex current;
-            Complex tempIn = new Complex(1.0, 0.0);
+            Complex voltageIn = new Complex(1.0, 0.0);
 
-            Complex[] vec = { tempIn, Complex.Zero, Complex.Zero };
+            Complex[] vec = { voltageIn, Complex.Zero, Complex.Zero };
 
             DenseMatrix zMatrix = new DenseMatrix(3, 3);
             DenseMatrix zMatrixOut = new DenseMatrix(3, 3);
@@ -234,16 +234,16 @@ namespace WinPCD
 
             current = determinantIn / determinant;
 
-            impedIn = tempIn / current;
+            impedIn = voltageIn / current;
 
-            impedOut = determinantOut / determinant * compWoofer;
+            voltageOut = determinantOut / determinant * compWoofer;
 
-            if (impedOut.Phase.Equals(double.NaN))
+            if (voltageOut.Phase.Equals(double.NaN))
             {
-                impedOut = Complex.Zero;
+                voltageOut = Complex.Zero;
             }
 
-            return new Complex[] { tempIn, impedOut, impedIn };
+            return new Complex[] { voltageIn, voltageOut, impedIn };
         }
     }
 }

@@ -312,7 +312,7 @@ namespace WinPCD
 
         private void UpdateFullCircuitLayoutParaTwtr(int count, Driver tweeter)
         {
-            Complex zEst, zMeas, zComp, zDriver;
+            Complex voltageIn, voltageOut, zComp, zDriver;
             Complex pressureOut;
             double degreeToRadians;
             double Tphase, Dphase, Yphase;
@@ -350,10 +350,10 @@ namespace WinPCD
             elem.compTweeter.complexZ = CompImpedance;
 
             var crossoverMeasurements = crossoverMatrix.MeshParaTweeter();
-            zEst = crossoverMeasurements[0];
-            zMeas = crossoverMeasurements[1];
+            voltageIn = crossoverMeasurements[0];
+            voltageOut = crossoverMeasurements[1];
             zComp = crossoverMeasurements[2];
-            gainRatio = zMeas.Magnitude / zEst.Magnitude;
+            gainRatio = voltageOut.Magnitude / voltageIn.Magnitude;
 
             // gainRatio is a ratio of two magnitudes, so it is never negative. The test still
             // rejects NaN from 0/0, because NaN fails every comparison. Column 1 of
@@ -362,10 +362,10 @@ namespace WinPCD
             if (gainRatio >= 0 && tweeter.impInterpolated[count, 1] > 0)
             {
                 // Filter gain in dB from the ratio of the two mesh magnitudes. Example:
-                // |zMeas|/|zEst| = 0.5 gives about −6.02 dB, and a ratio of 1 gives 0 dB.
+                // |voltageOut|/|voltageIn| = 0.5 gives about −6.02 dB, and a ratio of 1 gives 0 dB.
                 tempTF = 20 * Math.Log10(gainRatio);
-                Tphase = zMeas.Phase;
-                Yphase = zEst.Phase;
+                Tphase = voltageOut.Phase;
+                Yphase = voltageIn.Phase;
                 tweeter.circuitTransferFunction[count] = (Complex)tempTF;
             }
             else
@@ -414,7 +414,7 @@ namespace WinPCD
                 }
 
                 degreeToRadians = (Math.PI / 180);
-                Dphase = tweeter.splInterpolated[count, 2] * degreeToRadians + zMeas.Phase;
+                Dphase = tweeter.splInterpolated[count, 2] * degreeToRadians + voltageOut.Phase;
 
                 // Double.Equals treats NaN as equal to NaN, unlike ==, so this test does catch a
                 // NaN phase. The phase is then reset to zero rather than letting NaN spread into
@@ -442,7 +442,7 @@ namespace WinPCD
 
         private void UpdateFullCircuitLayoutParaMid(int count, Driver midrange1, Driver midrange2)
         {
-            Complex zEst, zMeas, zComp, zDriver;
+            Complex voltageIn, voltageOut, zComp, zDriver;
             Complex z;
             Complex pressureOut;
             double degreeToRadians;
@@ -508,16 +508,16 @@ namespace WinPCD
             elem.compMidrange.complexZ = CompImpedance;
 
             var crossoverMeasurements = crossoverMatrix.MeshParaMidrange();
-            zEst = crossoverMeasurements[0];
-            zMeas = crossoverMeasurements[1];
+            voltageIn = crossoverMeasurements[0];
+            voltageOut = crossoverMeasurements[1];
             zComp = crossoverMeasurements[2];
-            gainRatio = zMeas.Magnitude / zEst.Magnitude;
+            gainRatio = voltageOut.Magnitude / voltageIn.Magnitude;
 
             if (gainRatio >= 0 && midrange1.impInterpolated[count, 1] > 0)
             {
                 tempTF = 20 * Math.Log10(gainRatio);
-                Tphase = zMeas.Phase;
-                Yphase = zEst.Phase;
+                Tphase = voltageOut.Phase;
+                Yphase = voltageIn.Phase;
                 midrange1.circuitTransferFunction[count] = (Complex)tempTF;
             }
             else
@@ -567,7 +567,7 @@ namespace WinPCD
                 }
 
                 degreeToRadians = (Math.PI / 180);
-                Dphase = midrange1.splInterpolated[count, 2] * degreeToRadians + zMeas.Phase;
+                Dphase = midrange1.splInterpolated[count, 2] * degreeToRadians + voltageOut.Phase;
 
                 if (Dphase.Equals(double.NaN))
                 {
@@ -593,7 +593,7 @@ namespace WinPCD
                 else
                 {
                     // Midrange2 sits behind the same network, so it reuses midrange1's filter gain
-                    // tempTF and the zMeas phase. Only its own level, phase data and delay differ.
+                    // tempTF and the voltageOut phase. Only its own level, phase data and delay differ.
                     tempSPL = midrange2.splInterpolated[count, 1] + midrange2.splAdjust + tempTF;
 
                     if (tempSPL < 0)
@@ -602,7 +602,7 @@ namespace WinPCD
                     }
 
                     degreeToRadians = (Math.PI / 180);
-                    Dphase = midrange2.splInterpolated[count, 2] * degreeToRadians + zMeas.Phase;
+                    Dphase = midrange2.splInterpolated[count, 2] * degreeToRadians + voltageOut.Phase;
 
                     if (Dphase.Equals(double.NaN))
                     {
@@ -622,7 +622,7 @@ namespace WinPCD
 
         private void UpdateFullCircuitLayoutParaWfr(int count, Driver woofer1, Driver woofer2, double besselOverride = 1)
         {
-            Complex zEst, zMeas, zComp, zDriver, zDriver2;
+            Complex voltageIn, voltageOut, zComp, zDriver, zDriver2;
             Complex z;
             Complex pressureOut;
             double degreeToRadians;
@@ -672,16 +672,16 @@ namespace WinPCD
             elem.compWoofer.complexZ = CompImpedance;
 
             var crossoverMeasurements = crossoverMatrix.MeshParaWoofer();
-            zEst = crossoverMeasurements[0];
-            zMeas = crossoverMeasurements[1];
+            voltageIn = crossoverMeasurements[0];
+            voltageOut = crossoverMeasurements[1];
             zComp = crossoverMeasurements[2];
-            gainRatio = zMeas.Magnitude / zEst.Magnitude;
+            gainRatio = voltageOut.Magnitude / voltageIn.Magnitude;
 
             if (gainRatio >= 0 && woofer1.impInterpolated[count, 1] > 0)
             {
                 tempTF = 20 * Math.Log10(gainRatio);
-                Tphase = zMeas.Phase;
-                Yphase = zEst.Phase;
+                Tphase = voltageOut.Phase;
+                Yphase = voltageIn.Phase;
                 woofer1.circuitTransferFunction[count] = (Complex)tempTF;
             }
             else
@@ -729,7 +729,7 @@ namespace WinPCD
                 }
 
                 degreeToRadians = (Math.PI / 180);
-                Dphase = woofer1.splInterpolated[count, 2] * degreeToRadians + zMeas.Phase;
+                Dphase = woofer1.splInterpolated[count, 2] * degreeToRadians + voltageOut.Phase;
 
                 if (Dphase.Equals(double.NaN))
                 {
@@ -755,7 +755,7 @@ namespace WinPCD
                 }
                 else
                 {
-                    // Woofer2 shares woofer1's network, so it takes the same filter gain, zMeas
+                    // Woofer2 shares woofer1's network, so it takes the same filter gain, voltageOut
                     // phase and polarity.
                     tempSPL = woofer2.splInterpolated[count, 1] + woofer2.splAdjust + tempTF;
 
@@ -765,7 +765,7 @@ namespace WinPCD
                     }
 
                     degreeToRadians = (Math.PI / 180);
-                    Dphase = woofer2.splInterpolated[count, 2] * degreeToRadians + zMeas.Phase;
+                    Dphase = woofer2.splInterpolated[count, 2] * degreeToRadians + voltageOut.Phase;
 
                     if (Dphase.Equals(double.NaN))
                     {
