@@ -136,7 +136,7 @@ namespace WinPCD
                 TextAlign = System.Drawing.ContentAlignment.MiddleCenter
             };
             // This box is read as Re; it sits beside the Re label.
-            TextBox valueISKHz = new TextBox()
+            TextBox valueRe = new TextBox()
             {
                 Left = entryLeft,
                 Top = 90,
@@ -154,7 +154,7 @@ namespace WinPCD
                 TextAlign = System.Drawing.ContentAlignment.TopLeft
             };
             // This box is read as Fc; it sits beside the Fc label.
-            TextBox valueISOhms = new TextBox()
+            TextBox valueFc = new TextBox()
             {
                 Left = entryLeft,
                 Top = 90 + noticeGap,
@@ -195,10 +195,10 @@ namespace WinPCD
             confirmation.Click += (sender, e) => { prompt.Close(); };
             prompt.Controls.Add(textLabel);
             prompt.Controls.Add(unitLabel);
-            prompt.Controls.Add(valueISKHz);
+            prompt.Controls.Add(valueRe);
 
             prompt.Controls.Add(unitLabel_2);
-            prompt.Controls.Add(valueISOhms);
+            prompt.Controls.Add(valueFc);
 
             prompt.Controls.Add(unitLabel_3);
             prompt.Controls.Add(valuePosition);
@@ -210,8 +210,8 @@ namespace WinPCD
             prompt.ShowDialog();
 
             // Any empty box counts as a cancel and returns false without a message.
-            if (valueISKHz.Text.Equals(string.Empty) ||
-                valueISOhms.Text.Equals(string.Empty) ||
+            if (valueRe.Text.Equals(string.Empty) ||
+                valueFc.Text.Equals(string.Empty) ||
                 valuePosition.Text.Equals(string.Empty))
             {
                 return false;
@@ -219,7 +219,7 @@ namespace WinPCD
 
             try
             {
-                double valueInSIUnits = Convert.ToDouble(valueISKHz.Text);
+                double valueInSIUnits = Convert.ToDouble(valueRe.Text);
                 // Re must be strictly greater than minRes, so 1 itself is rejected. Each failed
                 // check shows its own message and carries on, so one entry can raise several
                 // messages.
@@ -231,7 +231,7 @@ namespace WinPCD
                     success = false;
                 }
 
-                valueInSIUnits = Convert.ToDouble(valueISOhms.Text); // desired filter frequency (Fc)
+                valueInSIUnits = Convert.ToDouble(valueFc.Text); // desired filter frequency (Fc)
                 // The accepted range runs from 10 Hz inclusive up to, but not including, 10001 Hz.
                 if (valueInSIUnits >= minFreq && valueInSIUnits < maxFreq)
                     Fc = Convert.ToDouble(valueInSIUnits);
@@ -243,9 +243,9 @@ namespace WinPCD
 
                 // Position must be 1, 2 or 3. A decimal or non-number throws and goes to the
                 // catch.
-                int valuePositionSILUnits = Convert.ToInt32(valuePosition.Text); // desired filter position
-                if (valuePositionSILUnits.Equals(1) || valuePositionSILUnits.Equals(2) || valuePositionSILUnits.Equals(3))
-                    position = valuePositionSILUnits;
+                int enteredPosition = Convert.ToInt32(valuePosition.Text); // desired filter position
+                if (enteredPosition.Equals(1) || enteredPosition.Equals(2) || enteredPosition.Equals(3))
+                    position = enteredPosition;
                 else
                 {
                     MessageBox.Show("Invalid value for position");
@@ -291,7 +291,7 @@ namespace WinPCD
                 BorderStyle = BorderStyle.Fixed3D,
                 TextAlign = System.Drawing.ContentAlignment.MiddleCenter
             };
-            TextBox valueISKHz = new TextBox()
+            TextBox valueRe = new TextBox()
             {
                 Left = entryLeft,
                 Top = 90,
@@ -308,7 +308,7 @@ namespace WinPCD
                 Text = Relabel,
                 TextAlign = System.Drawing.ContentAlignment.TopLeft
             };
-            TextBox valueISOhms = new TextBox()
+            TextBox valueFc = new TextBox()
             {
                 Left = entryLeft,
                 Top = 90 + noticeGap,
@@ -329,25 +329,25 @@ namespace WinPCD
             confirmation.Click += (sender, e) => { prompt.Close(); };
             prompt.Controls.Add(textLabel);
             prompt.Controls.Add(unitLabel);
-            prompt.Controls.Add(valueISKHz);
+            prompt.Controls.Add(valueRe);
 
             prompt.Controls.Add(unitLabel_2);
-            prompt.Controls.Add(valueISOhms);
+            prompt.Controls.Add(valueFc);
 
 
             prompt.Controls.Add(confirmation);
             prompt.AcceptButton = confirmation;
             prompt.ShowDialog();
 
-            if (valueISKHz.Text.Equals(string.Empty) ||
-                valueISOhms.Text.Equals(string.Empty))
+            if (valueRe.Text.Equals(string.Empty) ||
+                valueFc.Text.Equals(string.Empty))
             {
                 return false;
             }  // the user cancelled an accept the settings
 
             try
             {
-                double valueInSIUnits = Convert.ToDouble(valueISKHz.Text);
+                double valueInSIUnits = Convert.ToDouble(valueRe.Text);
                 // Re must be strictly greater than minRes; 1 itself is rejected.
                 if (valueInSIUnits > minRes)
                     Re = Convert.ToDouble(valueInSIUnits);
@@ -357,7 +357,7 @@ namespace WinPCD
                     success = false;
                 }
 
-                valueInSIUnits = Convert.ToDouble(valueISOhms.Text);
+                valueInSIUnits = Convert.ToDouble(valueFc.Text);
                 // The accepted range runs from 10 Hz inclusive up to, but not including, 10001 Hz.
                 if (valueInSIUnits >= minFreq && valueInSIUnits < maxFreq)
                     Fc = Convert.ToDouble(valueInSIUnits);

@@ -97,7 +97,7 @@ namespace WinPCD
                 BorderStyle = BorderStyle.Fixed3D,
                 TextAlign = System.Drawing.ContentAlignment.MiddleCenter
             };
-            TextBox valueISOhms = new TextBox()
+            TextBox valueRe = new TextBox()
             {
                 Left = entryLeft,
                 Top = 90,
@@ -115,7 +115,7 @@ namespace WinPCD
                 TextAlign = System.Drawing.ContentAlignment.TopLeft
             };
             // This box is read as Le; it sits beside the Le label.
-            TextBox valueInSIouHRY = new TextBox()
+            TextBox valueLe = new TextBox()
             {
                 Left = entryLeft,
                 Top = 90 + noticeGap,
@@ -133,7 +133,7 @@ namespace WinPCD
                 TextAlign = System.Drawing.ContentAlignment.TopLeft
             };
             // This box is read as the leg position.
-            TextBox valueInSILUnits = new TextBox()
+            TextBox valuePosition = new TextBox()
             {
                 Left = entryLeft,
                 Top = 90 + (2 * noticeGap),
@@ -155,23 +155,23 @@ namespace WinPCD
             confirmation.Click += (sender, e) => { prompt.Close(); };
             prompt.Controls.Add(textLabel);
             prompt.Controls.Add(unitLabel);
-            prompt.Controls.Add(valueISOhms);
+            prompt.Controls.Add(valueRe);
 
             prompt.Controls.Add(confirmation);
 
-            prompt.Controls.Add(valueInSIouHRY);
+            prompt.Controls.Add(valueLe);
             prompt.Controls.Add(unitLabel_2);
 
             prompt.Controls.Add(unitLabel_3);
-            prompt.Controls.Add(valueInSILUnits);
+            prompt.Controls.Add(valuePosition);
 
             prompt.AcceptButton = confirmation;
             prompt.ShowDialog();
 
             // Only Re and Le are tested for empty. An empty position box fails in Convert.ToInt32
             // and returns false through the catch.
-            if (valueISOhms.Text.Equals(string.Empty) ||
-                valueInSIouHRY.Text.Equals(string.Empty))
+            if (valueRe.Text.Equals(string.Empty) ||
+                valueLe.Text.Equals(string.Empty))
 
             {
                 return false;
@@ -180,7 +180,7 @@ namespace WinPCD
 
             try
             {
-                double valueInSIUnits = Convert.ToDouble(valueISOhms.Text);
+                double valueInSIUnits = Convert.ToDouble(valueRe.Text);
                 // Re must be strictly greater than minRes, so 1 itself is rejected.
                 if (valueInSIUnits > minRes)
                     Re = Convert.ToDouble(valueInSIUnits);
@@ -190,7 +190,7 @@ namespace WinPCD
                     success = false;
                 }
 
-                valueInSIUnits = Convert.ToDouble(valueInSIouHRY.Text);
+                valueInSIUnits = Convert.ToDouble(valueLe.Text);
                 // Le only has to be positive; there is no upper bound.
                 if (valueInSIUnits > 0)
                     Le = Convert.ToDouble(valueInSIUnits);
@@ -200,9 +200,9 @@ namespace WinPCD
                     success = false;
                 }
                 // Only 1, 2 or 3 pass; the value selects which parallel leg to populate.
-                int valueInSILUnits2 = Convert.ToInt32(valueInSILUnits.Text);
-                if (valueInSILUnits2.Equals(1) || valueInSILUnits2.Equals(2) || valueInSILUnits2.Equals(3))
-                    position = valueInSILUnits2;
+                int enteredPosition = Convert.ToInt32(valuePosition.Text);
+                if (enteredPosition.Equals(1) || enteredPosition.Equals(2) || enteredPosition.Equals(3))
+                    position = enteredPosition;
                 else
                 {
                     MessageBox.Show("Invalid value for position");
