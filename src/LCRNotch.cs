@@ -224,7 +224,7 @@ namespace WinPCD
                 // check shows its own message and carries on, so one entry can raise several
                 // messages.
                 if (valueInSIUnits > minRes)
-                    Re = Convert.ToDouble(valueInSIUnits);
+                    Re = valueInSIUnits;
                 else
                 {
                     MessageBox.Show("Invalid value for Re");
@@ -234,7 +234,7 @@ namespace WinPCD
                 valueInSIUnits = Convert.ToDouble(valueFc.Text); // desired filter frequency (Fc)
                 // The accepted range runs from 10 Hz inclusive up to, but not including, 10001 Hz.
                 if (valueInSIUnits >= minFreq && valueInSIUnits < maxFreq)
-                    Fc = Convert.ToDouble(valueInSIUnits);
+                    Fc = valueInSIUnits;
                 else
                 {
                     MessageBox.Show("Invalid value for frequency");
@@ -350,7 +350,7 @@ namespace WinPCD
                 double valueInSIUnits = Convert.ToDouble(valueRe.Text);
                 // Re must be strictly greater than minRes; 1 itself is rejected.
                 if (valueInSIUnits > minRes)
-                    Re = Convert.ToDouble(valueInSIUnits);
+                    Re = valueInSIUnits;
                 else
                 {
                     MessageBox.Show("Invalid value for Re");
@@ -360,7 +360,7 @@ namespace WinPCD
                 valueInSIUnits = Convert.ToDouble(valueFc.Text);
                 // The accepted range runs from 10 Hz inclusive up to, but not including, 10001 Hz.
                 if (valueInSIUnits >= minFreq && valueInSIUnits < maxFreq)
-                    Fc = Convert.ToDouble(valueInSIUnits);
+                    Fc = valueInSIUnits;
                 else
                 {
                     MessageBox.Show("Invalid value for frequency");

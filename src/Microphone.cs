@@ -182,9 +182,9 @@ namespace WinPCD
 
           var initialPosition = new DenseVector(new[] { startSpacial.xAxis, startSpacial.yAxis, startSpacial.zAxis });
           Vector<double> rotatedPosition = rotationMatrix.Multiply(initialPosition);
-          xAxis = (double)rotatedPosition[0];
-          yAxis = (double)rotatedPosition[1];
-          zAxis = (double)rotatedPosition[2];
+          xAxis = rotatedPosition[0];
+          yAxis = rotatedPosition[1];
+          zAxis = rotatedPosition[2];
           this.ToVector();
         }
 

@@ -172,7 +172,7 @@ namespace WinPCD
             {
                 var u = Convert.ToDouble(textBox.Text);
                 if (u > 0)
-                    return Convert.ToDouble(u);
+                    return u;
             }
             catch (Exception ex)
             {

@@ -183,7 +183,7 @@ namespace WinPCD
                 double valueInSIUnits = Convert.ToDouble(valueRe.Text);
                 // Re must be strictly greater than minRes, so 1 itself is rejected.
                 if (valueInSIUnits > minRes)
-                    Re = Convert.ToDouble(valueInSIUnits);
+                    Re = valueInSIUnits;
                 else
                 {
                     MessageBox.Show("Invalid value for Re");
@@ -193,7 +193,7 @@ namespace WinPCD
                 valueInSIUnits = Convert.ToDouble(valueLe.Text);
                 // Le only has to be positive; there is no upper bound.
                 if (valueInSIUnits > 0)
-                    Le = Convert.ToDouble(valueInSIUnits);
+                    Le = valueInSIUnits;
                 else
                 {
                     MessageBox.Show("Invalid value for Le");
