@@ -156,7 +156,7 @@ namespace WinPCD
             driver2.CheckMicDistance();
             int FrequencyDataSize = FrequencyRange.dynamicFreqs.Count();
             Complex[] summedDownloadData = new Complex[FrequencyDataSize];
-            double x;
+            double phase;
             if (driver1.splInterpolated == null || driver2.splInterpolated == null)
                 return null;
             for (int i = 0; i < FrequencyDataSize; i++)
@@ -165,17 +165,17 @@ namespace WinPCD
                 Complex t2 = PhaseRotation(driver2, i);
                 Complex sumDrivers = t1 + t2;
 
-                double b = Acoustics.ConvertAbsoluteToDB(sumDrivers.Magnitude);
-                x = sumDrivers.Phase;
+                double levelDB = Acoustics.ConvertAbsoluteToDB(sumDrivers.Magnitude);
+                phase = sumDrivers.Phase;
                 // A sum whose dB value is infinite is stored as zero, so one bad bin does not
                 // carry infinity into the result.
-                if (double.IsPositiveInfinity(b) || double.IsNegativeInfinity(b))
+                if (double.IsPositiveInfinity(levelDB) || double.IsNegativeInfinity(levelDB))
                 {
                     summedDownloadData[i] = Complex.Zero;
                 }
                 else
                 {
-                    summedDownloadData[i] = Complex.FromPolarCoordinates(b, x);
+                    summedDownloadData[i] = Complex.FromPolarCoordinates(levelDB, phase);
                 }
             }
             return summedDownloadData;

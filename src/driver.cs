@@ -56,19 +56,19 @@ namespace WinPCD
         {
             lock (_locker)
             {
-                var ml = new MicLocus();
+                var mic = new MicLocus();
 
-                double[] driverArray = { center.xAxis, center.yAxis, center.zAxis };
+                double[] driverPosition = { center.xAxis, center.yAxis, center.zAxis };
                 distance = 0;
                 // 1e-323 is close to the smallest double, so any difference at all counts as a
                 // separate position.
-                if (Math.Abs(driverArray[0] - ml.xAxis) > 1e-323 || (Math.Abs(driverArray[1] - ml.yAxis) > 1e-323) || (Math.Abs(driverArray[2] - ml.zAxis) > 1e-323))
+                if (Math.Abs(driverPosition[0] - mic.xAxis) > 1e-323 || (Math.Abs(driverPosition[1] - mic.yAxis) > 1e-323) || (Math.Abs(driverPosition[2] - mic.zAxis) > 1e-323))
                 {
-                    double[] micArray = { ml.xAxis, ml.yAxis, ml.zAxis };
+                    double[] micPosition = { mic.xAxis, mic.yAxis, mic.zAxis };
 
-                    distance = Math.Sqrt((driverArray.Zip(micArray, (a, b) => (a - b) * (a - b)).Sum()));
-                    distance -= ml.zAxis;  //We only need the axial distance from spl measurement plane not the distance along z axis from spk
-                    if (ml.zAxis - driverArray[2] <= 0)
+                    distance = Math.Sqrt((driverPosition.Zip(micPosition, (a, b) => (a - b) * (a - b)).Sum()));
+                    distance -= mic.zAxis;  //We only need the axial distance from spl measurement plane not the distance along z axis from spk
+                    if (mic.zAxis - driverPosition[2] <= 0)
                         return true;
                     else
                         return false;
@@ -81,7 +81,7 @@ namespace WinPCD
 
         public void CalculateAngleDriverToMic()
         {
-            var ml = new MicLocus();
+            var mic = new MicLocus();
 
             var spk = new WinPCDCore.SpatialCore.Spatial();
             {
@@ -97,11 +97,11 @@ namespace WinPCD
                 zAxis = WinPCDCore.Data.SingletonSpatials.Instance.zAxis - center.zAxis
             };
 
-            double relativeVoice = Math.Sqrt((micCentered.xAxis * micCentered.xAxis) + (micCentered.yAxis * micCentered.yAxis));
+            double radialOffset = Math.Sqrt((micCentered.xAxis * micCentered.xAxis) + (micCentered.yAxis * micCentered.yAxis));
             // The off-axis angle is the radial offset over the axial offset. Example: radial 0.1
             // and axial 1 give atan 0.1 ≈ 0.0997 rad, or 5.7°. A zero axial offset gives 90° for
             // any nonzero radial offset, and a negative axial offset gives a negative angle.
-            angleToMicRadians = Math.Atan(relativeVoice / micCentered.zAxis);
+            angleToMicRadians = Math.Atan(radialOffset / micCentered.zAxis);
             angleToMicDegrees = Math.Round(angleToMicRadians * 180.0 / Math.PI, 1);
         }
 
@@ -187,19 +187,19 @@ namespace WinPCD
         public bool UnloadDriverFiles()  //Removes driver measurement data from the project
         {
             DialogResult dr;
-            bool rc = false;
+            bool unloaded = false;
             dr = MessageBox.Show("Do you want to unload the second driver (removes files from project)?",
                 "Driver Unload", MessageBoxButtons.YesNo);
             switch (dr)
             {
                 case DialogResult.Yes:
                     Initialize();
-                    rc = true;
+                    unloaded = true;
                     break;
                 case DialogResult.No:
                     break;
             }
-            return rc;
+            return unloaded;
         }
     }
 }
