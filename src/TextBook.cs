@@ -170,9 +170,9 @@ namespace WinPCD
             }
             try
             {
-                var u = Convert.ToDouble(textBox.Text);
-                if (u > 0)
-                    return u;
+                var impedance = Convert.ToDouble(textBox.Text);
+                if (impedance > 0)
+                    return impedance;
             }
             catch (Exception ex)
             {
