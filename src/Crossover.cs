@@ -326,8 +326,6 @@ namespace WinPCD
 
             for (int index = 0; index < n; index++)
             {
-                var v = new double[n];
-
                 Complex cWoofers = 0.0;
                 Complex cMidranges = 0.0;
                 Complex cSum = 0.0;

@@ -36,7 +36,6 @@ namespace WinPCD
         /// </summary>
         public static Tuple<bool, double[]> Duelund4(Type filter, double aleph, double Fc)
         {
-            double[] Components= new double[4];
             return DuelundTB.FourthOrder(filter,aleph,Fc);
         }
     }

@@ -130,8 +130,6 @@ namespace WinPCD
 
                 angleAdj = equalizedSPLResponse[count].Phase;
 
-                Complex j = Complex.FromPolarCoordinates(magAdj, angleAdj);
-
                 equalizedSPLResponse[count] = Complex.FromPolarCoordinates(magAdj, angleAdj);
             }
         }
