@@ -31,7 +31,7 @@ namespace WinPCD
             // Each driver's equalizedCircuitImpedance must hold at least one entry per
             // dynamicFreqs point, indexed the same way.
             int nFreqs = FrequencyRange.dynamicFreqs.Count();
-            Complex[] y = new Complex[nFreqs];
+            Complex[] z = new Complex[nFreqs];
             Complex zDriverT, zDriver;
             double frequency;
             Complex tempImpedance;
@@ -39,10 +39,10 @@ namespace WinPCD
             Complex inf = Elements.Instance.infinity;
 
             // compute equiv replacement driver calculations         
-            for (int y1Freqs = 0; y1Freqs < nFreqs; y1Freqs++)
+            for (int i = 0; i < nFreqs; i++)
             {
-                zDriverT = tweeter.equalizedCircuitImpedance[y1Freqs];
-                zDriver = woofer1.equalizedCircuitImpedance[y1Freqs];
+                zDriverT = tweeter.equalizedCircuitImpedance[i];
+                zDriver = woofer1.equalizedCircuitImpedance[i];
 
                 // drivers in parallel (like a real-world SPICE simulation)
                 if (tweeter.isActive)
@@ -50,19 +50,19 @@ namespace WinPCD
                     // Two impedances in parallel combine as product over sum. For example, 8 Ω and
                     // 8 Ω give 64 / 16 = 4 Ω.
                     if ((zDriverT + zDriver) == 0)
-                        y[y1Freqs] = 0;
+                        z[i] = 0;
                     else
-                        y[y1Freqs] = zDriverT * zDriver / (zDriverT + zDriver);
+                        z[i] = zDriverT * zDriver / (zDriverT + zDriver);
                 }
                 else
-                { y[y1Freqs] = zDriver; } // tweeter inactive
+                { z[i] = zDriver; } // tweeter inactive
 
 
                 // calculate external drivers and impedance compensation circuitry
                 // series-parallel connection
-                frequency = FrequencyRange.dynamicFreqs[y1Freqs];
+                frequency = FrequencyRange.dynamicFreqs[i];
                 // The compensation legs are combined only when at least one cSys leg is active.
-                // Otherwise y keeps the driver value.
+                // Otherwise z keeps the driver value.
                 if (Elements.Instance.cSys1.isActive || Elements.Instance.cSys2.isActive || Elements.Instance.cSys3.isActive)
                 {
                     // This runs with the current frequency ahead of reading the cSys complexZ
@@ -76,11 +76,11 @@ namespace WinPCD
 
                     // The same product-over-sum rule puts the drivers in parallel with the
                     // compensation network.
-                    y[y1Freqs] = y[y1Freqs] * tempImpedance / (y[y1Freqs] + tempImpedance);
+                    z[i] = z[i] * tempImpedance / (z[i] + tempImpedance);
                 }
             }
 
-            return y;
+            return z;
         }
 
         /// <summary>
@@ -93,7 +93,7 @@ namespace WinPCD
         private Complex[] CalculateDiscreteImpedance(Driver woofer1, Driver midrange1, Driver tweeter)
         {
             int nFreqs = FrequencyRange.dynamicFreqs.Count();
-            Complex[] y = new Complex[nFreqs];
+            Complex[] z = new Complex[nFreqs];
             Complex zDriverT, zDriverM, zDriverW;
             double frequency;
             Complex tempImpedance;
@@ -102,14 +102,14 @@ namespace WinPCD
             Complex inf = Elements.Instance.infinity;
 
             // compute equiv replacement driver calculations         
-            for (int y1Freqs = 0; y1Freqs < nFreqs; y1Freqs++)
+            for (int i = 0; i < nFreqs; i++)
             {
                 // This version works in admittances, so three drivers combine as a plain sum. A
                 // zero impedance maps to zero admittance, which drops that driver instead of
                 // dividing by zero.
-                zDriverT = tweeter.equalizedCircuitImpedance[y1Freqs];
-                zDriverM = midrange1.equalizedCircuitImpedance[y1Freqs];
-                zDriverW = woofer1.equalizedCircuitImpedance[y1Freqs];
+                zDriverT = tweeter.equalizedCircuitImpedance[i];
+                zDriverM = midrange1.equalizedCircuitImpedance[i];
+                zDriverW = woofer1.equalizedCircuitImpedance[i];
 
                 // stop DBZ errors...
                 if (zDriverT != 0d)
@@ -132,7 +132,7 @@ namespace WinPCD
                 if (yDriverT == 0 && yDriverM == 0 && yDriverW == 0)
                 {
                     // error condiition. This should normally not occur (if it does...)
-                    y[y1Freqs] = 0;
+                    z[i] = 0;
                 }
                 else
                 {
@@ -141,9 +141,9 @@ namespace WinPCD
                     {
                         // drivers in parallel (like a real-world SPICE simulation)
                         if ((yDriverT + yDriverM + yDriverW) == 0)
-                            y[y1Freqs] = 0;
+                            z[i] = 0;
                         else
-                            y[y1Freqs] = 1 / (yDriverT + yDriverM + yDriverW);
+                            z[i] = 1 / (yDriverT + yDriverM + yDriverW);
 
                     }
                     else
@@ -151,15 +151,15 @@ namespace WinPCD
                         // With the tweeter inactive, only the midrange and woofer admittances are
                         // summed.
                         if ((yDriverM + yDriverW) == 0)
-                            y[y1Freqs] = 0;
+                            z[i] = 0;
                         else
-                            y[y1Freqs] = 1 / (yDriverM + yDriverW); // tweeter inactive
+                            z[i] = 1 / (yDriverM + yDriverW); // tweeter inactive
                     }
                 }
 
                 // calculate external drivers and impedance compensation circuitry
                 // series-parallel connection
-                frequency = FrequencyRange.dynamicFreqs[y1Freqs];
+                frequency = FrequencyRange.dynamicFreqs[i];
                 if (Elements.Instance.cSys1.isActive || Elements.Instance.cSys2.isActive || Elements.Instance.cSys3.isActive)
                 {
                     // This runs with the current frequency ahead of reading the cSys complexZ
@@ -169,11 +169,11 @@ namespace WinPCD
                                                          Elements.Instance.cSys2.complexZ, Elements.Instance.cSys2.isActive,
                                                          Elements.Instance.cSys3.complexZ, Elements.Instance.cSys3.isActive);
 
-                    y[y1Freqs] = y[y1Freqs] * tempImpedance / (y[y1Freqs] + tempImpedance);
+                    z[i] = z[i] * tempImpedance / (z[i] + tempImpedance);
                 }
             }
 
-            return y;
+            return z;
         }
 
 
