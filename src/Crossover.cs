@@ -139,8 +139,7 @@ namespace WinPCD
             if (DI.Instance.active)
             {
                 double db1 = Acoustics.ConvertAbsoluteToDB(absoluteMagnitude);
-                // 0.7853981633974483 is π/4.
-                double dbd = driver.Bessel_J1(0.7853981633974483, FrequencyRange.dynamicFreqs[i]);
+                double dbd = driver.Bessel_J1(Math.PI / 4, FrequencyRange.dynamicFreqs[i]);
                 absoluteMagnitude = Acoustics.ConvertDBToAbsolute(db1 * dbd);
             }
 

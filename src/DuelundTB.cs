@@ -22,13 +22,13 @@ namespace WinPCD
                     var Co1 = (Math.Pow(Math.Pow(a, 2) + 1, 2) / (2 * Math.Pow(a, 3)));
                     var Lo2 = ((2 * a) / (Math.Pow(a, 2) + 1));
                     var Co2 = (1 / (2 * a));
-                    // 6.283185307179586 is 2π, so D/(2πFc) is in henries and 1/(D·2πFc) in farads.
+                    // D/(2πFc) is in henries and 1/(D·2πFc) in farads.
                     // For example, D = 8 and Fc = 1000 give 1.273 mH and 19.9 µF before the
                     // coefficient is applied.
-                    Components[0] = q1 * (D / (6.283185307179586 * Fc));
-                    Components[1] = Co1 * (1 / (D * (6.283185307179586 * Fc)));
-                    Components[2] = Lo2 * (D / (6.283185307179586 * Fc));
-                    Components[3] = Co2 * (1 / (D * (6.283185307179586 * Fc)));
+                    Components[0] = q1 * (D / (2 * Math.PI * Fc));
+                    Components[1] = Co1 * (1 / (D * (2 * Math.PI * Fc)));
+                    Components[2] = Lo2 * (D / (2 * Math.PI * Fc));
+                    Components[3] = Co2 * (1 / (D * (2 * Math.PI * Fc)));
                     Components[0]  *= 1000;
                     Components[1] *= 1000000;
                     Components[2] *= 1000;
@@ -41,12 +41,12 @@ namespace WinPCD
                     Lo2 = (2 * Math.Pow(a, 3)) / ((Math.Pow(a, 2) + 1));
                     Co2 = (2 * a) / ((Math.Pow(a, 2) + 1));
                     var Lr1 = (1 / (2 * a));
-                    Components[0] = Co1 * (1 / (D * (6.283185307179586 * Fc)));
-                    Components[1] = Lo2 * (D / (6.283185307179586 * Fc));
+                    Components[0] = Co1 * (1 / (D * (2 * Math.PI * Fc)));
+                    Components[1] = Lo2 * (D / (2 * Math.PI * Fc));
                     Components[0] *= 1000000;
                     Components[1] *= 1000;
-                    Components[2] = Co2 * (D / (6.283185307179586 * Fc));
-                    Components[3] = Lr1 * (1 / (D * (6.283185307179586 * Fc)));
+                    Components[2] = Co2 * (D / (2 * Math.PI * Fc));
+                    Components[3] = Lr1 * (1 / (D * (2 * Math.PI * Fc)));
                     Components[2] *= 1000;
                     Components[3] *= 1000000;
                     break;
@@ -55,10 +55,10 @@ namespace WinPCD
                     var co1 = ((2* Math.Pow(a, 3)) /((Math.Pow(a, 2) + 1) * (Math.Pow(a, 2) + 1)));
                     var Lo2a = ((Math.Pow(a, 2) + 1) / (2 * a));
                     var Co2a = (2 * a);
-                    Components[0] = Lo1 * (1 / (D * (6.283185307179586 * Fc)));
-                    Components[1] = co1 * (D /(6.283185307179586 * Fc));
-                    Components[2] = Lo2a * (1 / (D * (6.283185307179586 * Fc)));
-                    Components[3] = Co2a * (D / (6.283185307179586 * Fc));
+                    Components[0] = Lo1 * (1 / (D * (2 * Math.PI * Fc)));
+                    Components[1] = co1 * (D /(2 * Math.PI * Fc));
+                    Components[2] = Lo2a * (1 / (D * (2 * Math.PI * Fc)));
+                    Components[3] = Co2a * (D / (2 * Math.PI * Fc));
                     Components[0] *= 1000000;
                     Components[1] *= 1000;
                     Components[2] *= 1000000;
