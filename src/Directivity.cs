@@ -12,7 +12,6 @@ namespace WinPCD {
     * The point of interest is supposed to be on the circumference of the sphere, along a straight line pointing in the direction of sound propagation.
     * In other words, the circumference is the receiving end of the straight line.
     ****************************************************************************/
-        #region Methods
         public static double BesselJ1(double diameter, double frequency, double angle)
         {
             double k = 2 * Math.Pow(Math.PI, 2) * frequency / 61920.0;
@@ -27,7 +26,6 @@ namespace WinPCD {
                 result = 1.0;
             return result;
         }
-        #endregion
         #endregion
     }
 }

@@ -16,7 +16,6 @@ namespace WinPCD
     [Serializable]
     sealed class DriversVALRITEC
     {
-        #region Constructors
         # region Class variables
         private Driver _measuredSum = new Driver()
         {
@@ -95,7 +94,6 @@ namespace WinPCD
             colorSPLReference = Color.Blue,
             lineWidthSPLReference = 1.4f
         };
-        #endregion
         #endregion
 
         #region Properties
