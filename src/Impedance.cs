@@ -220,7 +220,6 @@ namespace WinPCD
                 && P3 != Elements.Instance.infinity)
                 Y4 = 1 / P3;
 
-            // latest version...
             if (P1isActive == true)
             {
                 if (P2isActive == true)
