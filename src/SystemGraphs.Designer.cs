@@ -504,7 +504,7 @@ namespace WinPCD
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "SystemGraphs";
             this.Text = "System Response Graphs";
-            this.Load += new System.EventHandler(this.Form5_Load);
+            this.Load += new System.EventHandler(this.SystemGraphs_Load);
             this.tabControl1.ResumeLayout(false);
             this.systemSPL.ResumeLayout(false);
             this.systemImpedance.ResumeLayout(false);

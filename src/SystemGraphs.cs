@@ -102,23 +102,23 @@ namespace WinPCD
             Refresh();
         }
 
-        private void Form5_Load(object sender, EventArgs e)
+        private void SystemGraphs_Load(object sender, EventArgs e)
         {
             // Create the ToolTip and associate with the Form container.
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip = new ToolTip();
 
             // Set up the delays for the ToolTip.
-            toolTip1.AutomaticDelay = 5000;
-            toolTip1.AutoPopDelay = 5000;
-            toolTip1.InitialDelay = 1000;
-            toolTip1.ReshowDelay = 200;
+            toolTip.AutomaticDelay = 5000;
+            toolTip.AutoPopDelay = 5000;
+            toolTip.InitialDelay = 1000;
+            toolTip.ReshowDelay = 200;
 
             // Force the ToolTip text to be displayed whether or not the form is active.
-            toolTip1.ShowAlways = true;
+            toolTip.ShowAlways = true;
 
             // This runs after the delays above and replaces two of them, so the tooltip ends with
             // AutoPopDelay 10000 and ReshowDelay 1000. ShowAlways stays true.
-            InitToolTips(toolTip1);
+            InitToolTips(toolTip);
         }
 
         private void GraphPane_AxisChangeEvent(GraphPane pane)
