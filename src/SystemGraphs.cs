@@ -51,7 +51,7 @@ namespace WinPCD
         /// <summary>
         /// Constructor for SystemGraphs. Initializes UI and prepares graph panes.
         /// </summary>
-        public SystemGraphs(ZedGraphControl zgc1, ZedGraphControl zgc2, ZedGraphControl zgc3,
+        public SystemGraphs(ZedGraphControl zgcSystem, ZedGraphControl zgcIMPSys, ZedGraphControl zgcFilterXferSys,
                             Button tweeter, Button midrange, String currentSessionFile, out Button sysTweeter, out Button sysMidrange)
         {
             InitializeComponent();
@@ -65,9 +65,9 @@ namespace WinPCD
             // These controls show the GraphPane objects of the main window's controls rather than
             // building their own. Curve and legend toggles here therefore act on the panes the
             // main window draws.
-            zgcTabbedSystem.GraphPane       = zgc1.GraphPane;
-            zgcTabbedIMPSys.GraphPane       = zgc2.GraphPane;
-            zgcTabbedFilterXferSys.GraphPane = zgc3.GraphPane;
+            zgcTabbedSystem.GraphPane       = zgcSystem.GraphPane;
+            zgcTabbedIMPSys.GraphPane       = zgcIMPSys.GraphPane;
+            zgcTabbedFilterXferSys.GraphPane = zgcFilterXferSys.GraphPane;
           
             toggleTwtr = tweeter;
             toggleMid = midrange;
@@ -219,21 +219,21 @@ namespace WinPCD
 
         private void savSumToOverlaySys_Click(object sender, EventArgs e)
         {
-            var o = new Overlays();
+            var overlay = new Overlays();
             // There is one row per dynamic frequency, with column 0 holding the frequency and
             // column 1 the summed magnitude. For example, 3 frequencies give a 3×2 array. SPL must
             // have at least as many entries as dynamicFreqs.
-            double[,] TempArrayMag = new double[FrequencyRange.dynamicFreqs.Count(), 2];
+            double[,] summedMag = new double[FrequencyRange.dynamicFreqs.Count(), 2];
 
             for (int i = 0; i < FrequencyRange.dynamicFreqs.Count(); i++)
             {
-                TempArrayMag[i, 0] = FrequencyRange.dynamicFreqs[i];
-                TempArrayMag[i, 1] = SystemResponse.Instance.SPL[i].Magnitude;
+                summedMag[i, 0] = FrequencyRange.dynamicFreqs[i];
+                summedMag[i, 1] = SystemResponse.Instance.SPL[i].Magnitude;
             }
 
-            o.magInterpolated = TempArrayMag;
+            overlay.magInterpolated = summedMag;
 
-            Curves.AddOverlay(zgcTabbedSystem, o);
+            Curves.AddOverlay(zgcTabbedSystem, overlay);
 
         }
 
