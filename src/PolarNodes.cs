@@ -36,11 +36,11 @@ namespace WinPCD
                 {
                     Complex[] v = PolarNodeData.Instance.VerticalData[i];
                     data.Add(i, v[(int)index.Value].Magnitude);
-                    double myData = v[(int)index.Value].Magnitude;
+                    double magnitude = v[(int)index.Value].Magnitude;
                     // Angle 0 points along +X and +90 along +Y. A magnitude of 80 at 30° gives
                     // (69.28, 40).
-                    double x = Math.Cos(i * Math.PI / 180.0) * myData;
-                    double y = Math.Sin(i * Math.PI / 180.0) * myData;
+                    double x = Math.Cos(i * Math.PI / 180.0) * magnitude;
+                    double y = Math.Sin(i * Math.PI / 180.0) * magnitude;
                     graphedData.Add(x, y);
                 }
             }
@@ -70,7 +70,7 @@ namespace WinPCD
             string fChoice = FrequencyRange.dynamicFreqs[(int)index.Value].ToString();
             int increment = SurfacePlotData.arcIncrement;
             if ((180 % increment == 0) == false) { MessageBox.Show("Calculation cannot be allowed. The increment vs. full arc is not acceptable."); return; }
-            double data0 = 0;
+            double lastMagnitude = 0;
             try
             {
                 // Descending order matters because radar points are placed by list position; the
@@ -79,7 +79,7 @@ namespace WinPCD
                 {
                     Complex[] v = PolarNodeData.Instance.VerticalData[i];
                     data.Add(i, v[(int)index.Value].Magnitude);
-                    data0 = v[(int)index.Value].Magnitude;
+                    lastMagnitude = v[(int)index.Value].Magnitude;
                 }
             }
             catch (Exception)
@@ -87,8 +87,8 @@ namespace WinPCD
                 MessageBox.Show("No SPL data available. Run the vertical polar command button in the System tab.");
                 return;
             }
-            // After the loop, data0 holds the -90 magnitude, which is repeated at -95.
-            data.Add(-95, data0);
+            // After the loop, lastMagnitude holds the -90 magnitude, which is repeated at -95.
+            data.Add(-95, lastMagnitude);
             // Fills the back half with a constant 90. With increment 10 this adds 18 points (-100
             // to -270), for 38 in total.
             for (int i = -100; i >= -270; i -= increment)
@@ -97,7 +97,7 @@ namespace WinPCD
             }
 
             GraphPane myPane = zgc.GraphPane;
-            var list1 = new RadarPointList();
+            var radarPoints = new RadarPointList();
             // Relies on the Dictionary enumerating in insertion order.
             foreach (KeyValuePair<int, double> kvp in data)
             {
@@ -109,7 +109,7 @@ namespace WinPCD
                 {
                     Tag = angle.ToString() + " Degrees"
                 };
-                list1.Add(point);
+                radarPoints.Add(point);
             }
 
             // Set the axes to not show at the "cross"
@@ -126,12 +126,12 @@ namespace WinPCD
             myPane.YAxis.Scale.IsSkipLastLabel = true;
             myPane.YAxis.Scale.IsSkipCrossLabel = true;
             zgc.GraphPane.CurveList.Clear();
-            LineItem curve1 = zgc.GraphPane.AddCurve(fChoice + " Hz", list1, Color.Blue, SymbolType.None);
+            LineItem curve = zgc.GraphPane.AddCurve(fChoice + " Hz", radarPoints, Color.Blue, SymbolType.None);
             zgc.GraphPane.CurveList.ElementAt(0).Label.IsVisible = true;
-            curve1.Line.Width = 2;
-            curve1.Label.IsVisible = false;
-            curve1.Line.IsAntiAlias = true;
-            curve1.Line.SmoothTension = 0.5f;
+            curve.Line.Width = 2;
+            curve.Label.IsVisible = false;
+            curve.Line.IsAntiAlias = true;
+            curve.Line.SmoothTension = 0.5f;
             Initialization.Polar.InitAxes(zgc, "Vertical Polar Nodes");
             zgc.Invalidate();
         }
@@ -144,16 +144,16 @@ namespace WinPCD
         public static Tuple<double, int> FindClosest(double[] data, string target)
         {
             double closest = double.MaxValue;
-            double temp = double.MaxValue;
+            double smallestDiff = double.MaxValue;
             int index = 0;
             // Parsed with the current culture, and non-numeric text throws FormatException.
             var query = Convert.ToDouble(target);
             foreach (var element in data)
             {
                 var diff = Math.Abs(element - Convert.ToDouble(target));
-                if (temp > diff)
+                if (smallestDiff > diff)
                 {
-                    temp = diff;
+                    smallestDiff = diff;
                     closest = element;
                     index = Array.FindIndex(data, w => w == closest);
                 }
@@ -163,14 +163,14 @@ namespace WinPCD
         internal static string NextFrequency(decimal newDataIndex)
         {
             // Truncates toward zero, so 3.7 becomes 3.
-            var toInteg4D = decimal.ToInt32(newDataIndex);
-            if (toInteg4D > (FrequencyRange.dynamicFreqs.Count() - 1))
+            var index = decimal.ToInt32(newDataIndex);
+            if (index > (FrequencyRange.dynamicFreqs.Count() - 1))
             {
                 // Past the last entry, this returns the preceding index number rather than a
                 // frequency.
-                return (toInteg4D - 1).ToString();
+                return (index - 1).ToString();
             }
-            return (FrequencyRange.dynamicFreqs[toInteg4D]).ToString("N1");
+            return (FrequencyRange.dynamicFreqs[index]).ToString("N1");
         }
     }
 }
