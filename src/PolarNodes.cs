@@ -12,14 +12,14 @@ namespace WinPCD
 {
     public static class PolarNodes
     {
-        private static double[] doubleData;
+        private static double[] frequencies;
 
         /// <summary>
-        /// Copies the list, so doubleData does not follow later changes to dynamicFreqs.
+        /// Copies the list, so frequencies does not follow later changes to dynamicFreqs.
         /// </summary>
-        public static void ConvertArrayToDouble()
+        public static void CopyFrequencies()
         {
-            doubleData = FrequencyRange.dynamicFreqs.ToList().ToArray();
+            frequencies = FrequencyRange.dynamicFreqs.ToList().ToArray();
         }
         public static void Update(ZedGraphControl zgc, NumericUpDown index, string newFrequency, TextBox target = null)
         {
@@ -64,7 +64,7 @@ namespace WinPCD
             myCurve.Line.SmoothTension = 0.5f;
             Initialization.Polar.InitGraphScaling(zgc, arcSize: 120, maxRadius: 90, radialIncrement: 6, 24);
         }
-        public static void Update2(ZedGraphControl zgc, NumericUpDown index, TextBox target = null)
+        public static void UpdateRadar(ZedGraphControl zgc, NumericUpDown index, TextBox target = null)
         {
             Dictionary<int, double> data = new Dictionary<int, double>();
             string fChoice = FrequencyRange.dynamicFreqs[(int)index.Value].ToString();
