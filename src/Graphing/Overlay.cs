@@ -98,8 +98,8 @@ namespace WinPCD.Graphing
             double thePhase;
             var magData = new Hashtable();
             var phaseData = new Hashtable();
-            var magFreq = new List<double>();
-            var phaseFreq = new List<double>();
+            var magnitudes = new List<double>();
+            var phases = new List<double>();
 
             using var reader = new StreamReader(filename);
             var linesConverted = 0;
@@ -162,8 +162,8 @@ namespace WinPCD.Graphing
                     }
                     magData.Add(theFrequency, theMagnitude);
                     phaseData.Add(theFrequency, thePhase);
-                    magFreq.Add(theMagnitude);
-                    phaseFreq.Add(thePhase);
+                    magnitudes.Add(theMagnitude);
+                    phases.Add(thePhase);
                 }
                 catch (System.SystemException e) when (e is System.OverflowException || e is System.FormatException)
                 {
