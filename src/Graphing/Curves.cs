@@ -429,23 +429,23 @@ namespace WinPCD.Graphing
       PointPairList _dataList = new();
       double[,] _data = driver.splReference;
       double _originFreq = FrequencyRange.dynamicFreqs[0];
-      double _freq_ = 0;
-      double _spl_ = 0;
+      double _freq = 0;
+      double _spl = 0;
 
       for (int i = 0; i < FrequencyRange.dynamicFreqs.Count() - 1; i++)
       {
-        _freq_ = FrequencyRange.dynamicFreqs[i];
+        _freq = FrequencyRange.dynamicFreqs[i];
         // Column 0 of splReference holds the level here; the frequency comes from the grid at the
         // same index.
         if (_data[i, 0] > 0)
-          _spl_ = _data[i, 0];
+          _spl = _data[i, 0];
         else
-          _spl_ = 0;
+          _spl = 0;
 
-        if (_freq_ >= _originFreq)
+        if (_freq >= _originFreq)
         {
-          if (_spl_ > 0)
-            _dataList.Add(_freq_, _spl_);
+          if (_spl > 0)
+            _dataList.Add(_freq, _spl);
         }
       }
       AddPPList(myZGC, _dataList, tagMag, colorMag, _isCurveVisible, _isCurveVisible, false, driver.titleSPLMag, 1.6f, true, true, 1.6f);
@@ -561,10 +561,10 @@ namespace WinPCD.Graphing
     }
     //************************************************************************
     // NODE POLAR
-    public static void PolarNodeSave(ZedGraphControl vZGC, ZedGraphControl saveZGC, Color nextColor, string comment="")
+    public static void PolarNodeSave(ZedGraphControl vZGC, ZedGraphControl saveZGC, Color nextColor, string filename="")
     {
       string _freqLabel = PolarNodeData.Instance.frequency;
-      string _fileName = Path.GetFileNameWithoutExtension(comment);
+      string _fileName = Path.GetFileNameWithoutExtension(filename);
       // The frequency label is both the tag and the legend prefix. Nothing is removed first, so a
       // second save at the same frequency adds another curve with the same tag.
       AddPPList(saveZGC, PolarNodeData.Instance.FrequencyData, _freqLabel, nextColor, true, true, false,_freqLabel+": "+_fileName, 1.6f, true, true, 0.5f, DashStyle.Solid, 12);
@@ -647,7 +647,7 @@ namespace WinPCD.Graphing
       double _phase;
 
       PointPairList _mag = new();
-      PointPairList _phase_ = new();
+      PointPairList _phaseData = new();
       for (int i = 0; i < FrequencyRange.dynamicFreqs.Count() - 1; i++)
       {
         _freq = data[i, 0];
@@ -657,10 +657,10 @@ namespace WinPCD.Graphing
         if (_freq >= _originFreq && _spl > 0)
         {
           _mag.Add(_freq, _spl);
-          _phase_.Add(_freq, _phase);
+          _phaseData.Add(_freq, _phase);
         }
       }
-      return Tuple.Create(_mag, _phase_);
+      return Tuple.Create(_mag, _phaseData);
     }
     static PointPairList BuildSplListOneCurve(Complex[] data)
     {
@@ -691,7 +691,7 @@ namespace WinPCD.Graphing
       double _phase = 0;
 
       PointPairList _mag = new();
-      PointPairList _phase_ = new();
+      PointPairList _phaseData = new();
       for (int i = 0; i < FrequencyRange.dynamicFreqs.Count() - 1; i++)
       {
         _freq = FrequencyRange.dynamicFreqs[i];
@@ -703,10 +703,10 @@ namespace WinPCD.Graphing
         if (_freq >= _originFreq && _spl > 0)
         {
           _mag.Add(_freq, _spl);
-          _phase_.Add(_freq, _phase);
+          _phaseData.Add(_freq, _phase);
         }
       }
-      return Tuple.Create(_mag, _phase_);
+      return Tuple.Create(_mag, _phaseData);
     }
     static Tuple<PointPairList, PointPairList> BuildSplListNormalized(double[,] data)
     {
@@ -754,7 +754,7 @@ namespace WinPCD.Graphing
       double _phase = 0;
 
       PointPairList _mag = new();
-      PointPairList _phase_ = new();
+      PointPairList _phaseData = new();
       for (int i = 0; i < FrequencyRange.dynamicFreqs.Count() - 1; i++)
       {
         _freq = FrequencyRange.dynamicFreqs[i];
@@ -766,10 +766,10 @@ namespace WinPCD.Graphing
         if (_freq >= _originFreq && interpData[i, 1] != 0 && _imp != 0)
         {
           _mag.Add(_freq, _imp);
-          _phase_.Add(_freq, _phase);
+          _phaseData.Add(_freq, _phase);
         }
       }
-      return Tuple.Create(_mag, _phase_);
+      return Tuple.Create(_mag, _phaseData);
     }
     static Tuple<PointPairList, PointPairList> BuildImpedanceListTwoCurves(Complex[] data)
     {
@@ -780,7 +780,7 @@ namespace WinPCD.Graphing
       double _phase = 0;
 
       PointPairList _mag = new();
-      PointPairList _phase_ = new();
+      PointPairList _phaseData = new();
       for (int i = 0; i < FrequencyRange.dynamicFreqs.Count() - 1; i++)
       {
         _freq = FrequencyRange.dynamicFreqs[i];
@@ -792,10 +792,10 @@ namespace WinPCD.Graphing
         if (_freq >= _originFreq && _imp > 0)
         {
           _mag.Add(_freq, _imp);
-          _phase_.Add(_freq, _phase);
+          _phaseData.Add(_freq, _phase);
         }
       }
-      return Tuple.Create(_mag, _phase_);
+      return Tuple.Create(_mag, _phaseData);
     }
   }
 }
