@@ -238,7 +238,7 @@ namespace WinPCD.Graphing
         {
             ToolStripDropDownItem menuItem = sender as ToolStripDropDownItem;
             string menuItemName = menuItem.Name;
-            var tag = (ZedGraphControl)menuItem.Tag;
+            var zgc = (ZedGraphControl)menuItem.Tag;
             if (menuItemName != "outPolarNodeResponse")
             {
                 MessageBox.Show("Not yet implemented for this selection (or it is a code error).");
@@ -255,7 +255,7 @@ namespace WinPCD.Graphing
         {
             ToolStripDropDownItem menuItem = sender as ToolStripDropDownItem;
             string menuItemName = menuItem.Name;
-            ZedGraphControl tag = (ZedGraphControl)menuItem.Tag;
+            ZedGraphControl zgc = (ZedGraphControl)menuItem.Tag;
             string fileType;
 
             // Case labels must match the builder Names exactly, including letter case. For
@@ -314,7 +314,7 @@ namespace WinPCD.Graphing
             }
 
             // The item name is passed on as well, so CurveToFile receives the same key used here.
-            ZedgraphExport.CurveToFile(menuItemName, fileType, tag);
+            ZedgraphExport.CurveToFile(menuItemName, fileType, zgc);
         }
 
     }
