@@ -25,7 +25,7 @@ namespace WinPCD.Graphing
             {
                 if ((string)item.Tag == "set_default")
                 {
-                    menuStrip.Items.Remove((ToolStripItem)item);
+                    menuStrip.Items.Remove(item);
                     return;
                 }
             }
