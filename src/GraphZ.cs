@@ -21,34 +21,34 @@ namespace WinPCD
         {
             // The driver's own response graph uses lineWidthSPLEqMag; the shared graph 6 uses
             // lineWidthSPLEqMagSys.
-            Curves.AddCircuitTransferFunction(myZeds[2], tweeter, tweeter.lineWidthSPLEqMag);
+            Curves.AddCircuitTransferFunction(myZeds[ConstantsWinPCDForm.TWTR_LS_GRAPH_INDEX_SPL], tweeter, tweeter.lineWidthSPLEqMag);
             Curves.AddCircuitTransferFunction(myZeds[6], tweeter, tweeter.lineWidthSPLEqMagSys);
 
             // Compensated and equalized impedance both go on the driver's own graph. Only the
             // equalized curve is repeated on shared graph 7.
-            Curves.AddCompIMP(myZeds[3], tweeter, tweeter.lineWidthIMPInterpMag);
-            Curves.AddEqIMP(myZeds[3], tweeter, tweeter.lineWidthIMPInterpMag, tweeter.lineWidthIMPInterpPhase);
-            Curves.AddEqIMP(myZeds[7], tweeter, tweeter.lineWidthIMPInterpMag, tweeter.lineWidthIMPInterpPhase);
+            Curves.AddCompIMP(myZeds[ConstantsWinPCDForm.TWTR_LS_GRAPH_INDEX_IMP], tweeter, tweeter.lineWidthIMPInterpMag);
+            Curves.AddEqIMP(myZeds[ConstantsWinPCDForm.TWTR_LS_GRAPH_INDEX_IMP], tweeter, tweeter.lineWidthIMPInterpMag, tweeter.lineWidthIMPInterpPhase);
+            Curves.AddEqIMP(myZeds[ConstantsWinPCDForm.SYS_GRAPH_INDEX_IMP], tweeter, tweeter.lineWidthIMPInterpMag, tweeter.lineWidthIMPInterpPhase);
         }
 
         public static void AddMidrangeZCurves(Driver midrange1, ZedGraphControl[] myZeds)
         {
-            Curves.AddCircuitTransferFunction(myZeds[4], midrange1, midrange1.lineWidthSPLEqMag);
+            Curves.AddCircuitTransferFunction(myZeds[ConstantsWinPCDForm.MID_LS_GRAPH_INDEX_SPL], midrange1, midrange1.lineWidthSPLEqMag);
             Curves.AddCircuitTransferFunction(myZeds[6], midrange1, midrange1.lineWidthSPLEqMagSys);
 
-            Curves.AddCompIMP(myZeds[5], midrange1, midrange1.lineWidthIMPInterpMag);
-            Curves.AddEqIMP(myZeds[5], midrange1, midrange1.lineWidthIMPInterpMag, midrange1.lineWidthIMPInterpPhase);
-            Curves.AddEqIMP(myZeds[7], midrange1, midrange1.lineWidthIMPInterpMag, midrange1.lineWidthIMPInterpPhase);
+            Curves.AddCompIMP(myZeds[ConstantsWinPCDForm.MID_LS_GRAPH_INDEX_IMP], midrange1, midrange1.lineWidthIMPInterpMag);
+            Curves.AddEqIMP(myZeds[ConstantsWinPCDForm.MID_LS_GRAPH_INDEX_IMP], midrange1, midrange1.lineWidthIMPInterpMag, midrange1.lineWidthIMPInterpPhase);
+            Curves.AddEqIMP(myZeds[ConstantsWinPCDForm.SYS_GRAPH_INDEX_IMP], midrange1, midrange1.lineWidthIMPInterpMag, midrange1.lineWidthIMPInterpPhase);
         }
 
         public static void AddWooferZCurves(Driver woofer1, ZedGraphControl[] myZeds)
         {
-            Curves.AddCircuitTransferFunction(myZeds[0], woofer1, woofer1.lineWidthSPLEqMag);
+            Curves.AddCircuitTransferFunction(myZeds[ConstantsWinPCDForm.WFR_LS_GRAPH_INDEX_SPL], woofer1, woofer1.lineWidthSPLEqMag);
             Curves.AddCircuitTransferFunction(myZeds[6], woofer1, woofer1.lineWidthSPLEqMagSys);
 
-            Curves.AddCompIMP(myZeds[1], woofer1, woofer1.lineWidthIMPInterpMag);
-            Curves.AddEqIMP(myZeds[1], woofer1, woofer1.lineWidthIMPInterpMag, woofer1.lineWidthIMPInterpPhase);
-            Curves.AddEqIMP(myZeds[7], woofer1, woofer1.lineWidthIMPInterpMag, woofer1.lineWidthIMPInterpPhase);
+            Curves.AddCompIMP(myZeds[ConstantsWinPCDForm.WFR_LS_GRAPH_INDEX_IMP], woofer1, woofer1.lineWidthIMPInterpMag);
+            Curves.AddEqIMP(myZeds[ConstantsWinPCDForm.WFR_LS_GRAPH_INDEX_IMP], woofer1, woofer1.lineWidthIMPInterpMag, woofer1.lineWidthIMPInterpPhase);
+            Curves.AddEqIMP(myZeds[ConstantsWinPCDForm.SYS_GRAPH_INDEX_IMP], woofer1, woofer1.lineWidthIMPInterpMag, woofer1.lineWidthIMPInterpPhase);
         }
     }
 }
