@@ -268,9 +268,7 @@ namespace WinPCD.Graphing
       _isMagCurveVisible = RemoveCurve(myZGC, driver.tagEqualizedImpMag, _isMagCurveVisible);
       _isPhaseCurveVisible = RemoveCurve(myZGC, driver.tagEqualizedImpPhase, _isPhaseCurveVisible);
 
-      Complex[] _cp = driver.equalizedCircuitImpedance;
-      double[,] _i = driver.impInterpolated;
-      (PointPairList _mag, PointPairList _phase) = BuildImpedanceListTwoCurves(_cp, _i);
+      (PointPairList _mag, PointPairList _phase) = BuildImpedanceListTwoCurves(driver.equalizedCircuitImpedance, driver.impInterpolated);
 
       Color _colorMag;
       Color _colorPhase;
@@ -286,10 +284,8 @@ namespace WinPCD.Graphing
         _colorMag = driver.colorEqualizedImpMag;
         _colorPhase = driver.colorEqualizedImpPhase;
       }
-      string _titleMag = driver.titleEqualizedIMPMag;
-      AddPPList(myZGC, _mag, driver.tagEqualizedImpMag, _colorMag, _isMagCurveVisible, _isMagCurveVisible, false, _titleMag, lineWidthMag, true, true, driver.lineSmoothTension);
-      string _titlePhase = driver.titleEqualizedIMPPhase;
-      AddPPList(myZGC, _phase, driver.tagEqualizedImpPhase, _colorPhase, _isPhaseCurveVisible, _isPhaseCurveVisible, true, _titlePhase, lineWidthPhase, true, true, driver.lineSmoothTension, DashStyle.Dash);
+      AddPPList(myZGC, _mag, driver.tagEqualizedImpMag, _colorMag, _isMagCurveVisible, _isMagCurveVisible, false, driver.titleEqualizedIMPMag, lineWidthMag, true, true, driver.lineSmoothTension);
+      AddPPList(myZGC, _phase, driver.tagEqualizedImpPhase, _colorPhase, _isPhaseCurveVisible, _isPhaseCurveVisible, true, driver.titleEqualizedIMPPhase, lineWidthPhase, true, true, driver.lineSmoothTension, DashStyle.Dash);
 
       myZGC.AxisChange();
     }
@@ -298,9 +294,7 @@ namespace WinPCD.Graphing
       bool _isMagCurveVisible = false;
       _isMagCurveVisible = RemoveCurve(myZGC, driver.tagCompensatedImpMag, _isMagCurveVisible);
 
-      Complex[] _cp = driver.driverCompensatedImpedance;
-      double[,] _i = driver.impInterpolated;
-      PointPairList _mag = BuildImpedanceListOneCurve(_cp, _i);
+      PointPairList _mag = BuildImpedanceListOneCurve(driver.driverCompensatedImpedance, driver.impInterpolated);
 
       AddPPList(myZGC, _mag, driver.tagCompensatedImpMag, driver.colorCompensatedImpMag, _isMagCurveVisible, _isMagCurveVisible, false, driver.titleCompensatedIMPMag, lineWidthMag, true, true, driver.lineSmoothTension);
       myZGC.AxisChange();
@@ -486,8 +480,7 @@ namespace WinPCD.Graphing
         PointPairList _data = BuildSplListOneCurve(sum);
         AddPPList(myZGC, _data, tag, nextColor, _isCurveVisible, _isCurveVisible, false, tag, 1.6f, true, true, 1.6f);
 
-        int _tagIndex;
-        myZGC.GraphPane.CurveList.Move(_tagIndex = myZGC.GraphPane.CurveList.IndexOfTag(tag), 10);
+        myZGC.GraphPane.CurveList.Move(myZGC.GraphPane.CurveList.IndexOfTag(tag), 10);
         myZGC.AxisChange();
         CrossThreadUpdateUI.FormControlRefresh(myZGC);
       }
