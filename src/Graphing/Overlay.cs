@@ -35,9 +35,7 @@ namespace WinPCD.Graphing
         /// </summary>
         public static void GetOverlayMag(ZedGraphControl theZGC, OpenFileDialog dialog, Overlay overlay, double[] frequencies)
         {
-            var result = dialog.ShowDialog();
-
-            if (result != DialogResult.OK)
+            if (dialog.ShowDialog() != DialogResult.OK)
             {
                 return;            // if we are here is because the user canceled the OpenFileDialog.
             }
@@ -119,9 +117,7 @@ namespace WinPCD.Graphing
                 splitStrings = Regex.Split(theString, @"\s{1,}");
                 // A run of two or more letters marks a header or comment line. A single letter,
                 // such as the "e" in "1.5e3", does not.
-                var matchText = Regex.Matches(theString, "[a-zA-Z]{2,}").Count;
-
-                if (matchText > 0)
+                if (Regex.Matches(theString, "[a-zA-Z]{2,}").Count > 0)
                 {
                     commentLines++;
                     continue;
@@ -215,9 +211,7 @@ namespace WinPCD.Graphing
                     splitStrings[i] = "";
                 }
                 splitStrings = Regex.Split(theString, @"\s{1,}");
-                var matchText = Regex.Matches(theString, "[a-zA-Z]{2,}").Count;
-
-                if (matchText > 0)
+                if (Regex.Matches(theString, "[a-zA-Z]{2,}").Count > 0)
                 {
                     commentLines++;
                     continue;

@@ -18,17 +18,14 @@ namespace WinPCD.Graphing
         /// </summary>
         public static bool PopulateSPL(ZedGraphControl systemZGC, ZedGraphControl driverZGC, Driver driver, OpenFileDialog dialog, double[] frequencies)
         {
-            var result = dialog.ShowDialog();
-
-            if (result != DialogResult.OK)
+            if (dialog.ShowDialog() != DialogResult.OK)
             {
                 return false; // if we are here is because the user canceled the OpenFileDialog.
             }
 
             if (dialog.CheckFileExists)
             {
-                var success = AutoPopulateSPL(systemZGC, driverZGC, driver, dialog.FileName, frequencies);
-                return success;
+                return AutoPopulateSPL(systemZGC, driverZGC, driver, dialog.FileName, frequencies);
             }
 
             MessageBox.Show("File does not exist, cannot continue.", dialog.FileName);
@@ -40,17 +37,14 @@ namespace WinPCD.Graphing
         /// </summary>
         public static bool PopulateSPL(ZedGraphControl valritecZGC, Driver driver, OpenFileDialog dialog, double[] frequencies)
         {
-            var result = dialog.ShowDialog();
-
-            if (result != DialogResult.OK)
+            if (dialog.ShowDialog() != DialogResult.OK)
             {
                 return false; // if we are here is because the user canceled the OpenFileDialog.
             }
 
             if (dialog.CheckFileExists)
             {
-                var success = AutoPopulateSPL_VALRITEC(valritecZGC, driver, dialog.FileName, frequencies);
-                return success;
+                return AutoPopulateSPL_VALRITEC(valritecZGC, driver, dialog.FileName, frequencies);
             }
 
             MessageBox.Show("File does not exist, cannot continue.", dialog.FileName);
@@ -117,16 +111,13 @@ namespace WinPCD.Graphing
 
         public static bool PopulateZMA(ZedGraphControl theZGC, Driver driver, OpenFileDialog dialog, double[] frequencies)
         {
-            var result = dialog.ShowDialog();
-
-            if (result != DialogResult.OK)
+            if (dialog.ShowDialog() != DialogResult.OK)
             {
                 return false; // if we are here is because the user canceled the OpenFileDialog.
             }
             if (dialog.CheckFileExists)
             {
-                var success = AutoPopulateZMA(theZGC, driver, dialog.FileName, frequencies);
-                return success;
+                return AutoPopulateZMA(theZGC, driver, dialog.FileName, frequencies);
             }
 
             MessageBox.Show("File does not exist, cannot continue.", dialog.FileName);

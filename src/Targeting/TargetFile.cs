@@ -19,8 +19,7 @@ namespace WinPCD.Targeting
         /// </summary>
         public static void Get(ZedGraphControl theZGC, Driver driver, OpenFileDialog dialog, double[] frequencies)
         {
-            DialogResult dr = dialog.ShowDialog();
-            if (dr != DialogResult.OK)
+            if (dialog.ShowDialog() != DialogResult.OK)
             {
                 return;
             }
