@@ -282,7 +282,7 @@ namespace WinPCD
             // the next paint message.
             this.Update();
         }
-        private void Form7_Load(Object sender, System.EventArgs e)
+        private void SchematicOverlay_Load(Object sender, System.EventArgs e)
         {
            
             ToolTip toolTip = new ToolTip();
@@ -292,11 +292,11 @@ namespace WinPCD
         /// Tabs are refreshed on mouse down and on focus. A topology change made in the main form
         /// therefore shows up when the user comes back to this window.
         /// </summary>
-        public void Form7_MouseDown(Object sender, System.EventArgs e)
+        public void SchematicOverlay_MouseDown(Object sender, System.EventArgs e)
         {
             this.updateTabs();
         }
-        private void Form7_GotFocus(Object sender, System.EventArgs e)
+        private void SchematicOverlay_GotFocus(Object sender, System.EventArgs e)
         {
             this.updateTabs();
         }

@@ -898,7 +898,7 @@ namespace WinPCD
         /// is closing. It also stops the event from holding a reference that would keep this form
         /// reachable after it is gone.
         /// </summary>
-        private void Form7_FormClosing(object sender, FormClosingEventArgs e)
+        private void SchematicOverlay_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The handler is removed only when EventExists reports true. Otherwise the event is
             // left untouched.

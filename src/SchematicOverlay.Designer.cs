@@ -32,7 +32,7 @@ namespace WinPCD
             InitializeComponent();
             this.form1Update = form1Update;
             this.remoteEvent = remoteEvent;
-            // Removed again in Form7_FormClosing.
+            // Removed again in SchematicOverlay_FormClosing.
             remoteEvent.FormUpdateEvent += new FormUpdateEventHandler(SchematicUpdateHandler);
             SchematicUpdateHandler(this, System.EventArgs.Empty);
         }
@@ -3179,10 +3179,10 @@ namespace WinPCD
             this.Controls.Add(this.printButton);
             this.Name = "SchematicOverlay";
             this.Text = "Schematic Overlays";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form7_FormClosing);
-            this.Load += new System.EventHandler(this.Form7_Load);
-            this.GotFocus += new System.EventHandler(this.Form7_GotFocus);
-            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Form7_MouseDown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.SchematicOverlay_FormClosing);
+            this.Load += new System.EventHandler(this.SchematicOverlay_Load);
+            this.GotFocus += new System.EventHandler(this.SchematicOverlay_GotFocus);
+            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SchematicOverlay_MouseDown);
             this.tabControlForm7.ResumeLayout(false);
             this.tabFullTweeter.ResumeLayout(false);
             this.tabFullTweeter.PerformLayout();
