@@ -304,7 +304,7 @@ namespace WinPCD
         /// Captures the form, draws the capture onto the form's own Graphics at its top-left
         /// corner, and previews it as a printed page. The PrintPageEventArgs rectangles are empty.
         /// </summary>
-        public void PreviewBtn_Click(Object sender, System.EventArgs e)
+        public void printPreviewButton_Click(Object sender, System.EventArgs e)
         {
                 #region print preview button
                 // get the CreateGraphics() object.
@@ -321,7 +321,7 @@ namespace WinPCD
                 // create a new PrintPreviewDialog object, whose document prints the capture.
                 PrintPreviewDialog printPreviewDialog1 = new PrintPreviewDialog();
                 printPreviewDialog1.Document = new PrintDocument();
-                printPreviewDialog1.Document.PrintPage += printDocument1_PrintPage;
+                printPreviewDialog1.Document.PrintPage += previewDocument_PrintPage;
                 // display the PrintPreviewDialog object.
 
                 printPreviewDialog1.ShowDialog();
@@ -400,7 +400,7 @@ namespace WinPCD
         /// Draws the last capture at the page's top-left at its own size, without scaling.
         /// memoryImage must have been captured before this runs.
         /// </summary>
-        private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
+        private void previewDocument_PrintPage(object sender, PrintPageEventArgs e)
         {
             e.Graphics.DrawImage(memoryImage, 0, 0);
         }
@@ -446,7 +446,7 @@ namespace WinPCD
             PrintSchematic(docName);
         }
 
-        private void pictureBox2pt5WaySeriesParallel_Click(object sender, MouseEventArgs e)
+        private void pictureBox2pt5WaySeriesParallel_DoubleClick(object sender, MouseEventArgs e)
         {
             string docName = "2.5-Way Series-Parallel Circuit Layout";
             PrintSchematic(docName);

@@ -3121,7 +3121,7 @@ namespace WinPCD
             this.pictureBox2pt5WaySeriesParallel.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pictureBox2pt5WaySeriesParallel.TabIndex = 0;
             this.pictureBox2pt5WaySeriesParallel.TabStop = false;
-            this.pictureBox2pt5WaySeriesParallel.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.pictureBox2pt5WaySeriesParallel_Click);
+            this.pictureBox2pt5WaySeriesParallel.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.pictureBox2pt5WaySeriesParallel_DoubleClick);
             // 
             // series2Way
             // 
@@ -3153,7 +3153,7 @@ namespace WinPCD
             this.printPreviewButton.Size = new System.Drawing.Size(85, 26);
             this.printPreviewButton.TabIndex = 1;
             this.printPreviewButton.Text = "Preview";
-            this.printPreviewButton.Click += new System.EventHandler(this.PreviewBtn_Click);
+            this.printPreviewButton.Click += new System.EventHandler(this.printPreviewButton_Click);
             // 
             // printButton
             // 
