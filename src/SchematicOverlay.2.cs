@@ -313,18 +313,18 @@ namespace WinPCD
 
                 Rectangle r = new Rectangle();
                 // create a PrintPageEventArgs object.
-                PrintPageEventArgs e1 = new PrintPageEventArgs(g, r, r, pageSettings);
+                PrintPageEventArgs pageArgs = new PrintPageEventArgs(g, r, r, pageSettings);
                 // CaptureScreen has to run before DrawImage, since it is what sets memoryImage.
                 CaptureScreen();//capture the image displayed on the form we want to print.
-                e1.Graphics.DrawImage(memoryImage, 0, 0);
+                pageArgs.Graphics.DrawImage(memoryImage, 0, 0);
 
                 // create a new PrintPreviewDialog object, whose document prints the capture.
-                PrintPreviewDialog printPreviewDialog1 = new PrintPreviewDialog();
-                printPreviewDialog1.Document = new PrintDocument();
-                printPreviewDialog1.Document.PrintPage += previewDocument_PrintPage;
+                PrintPreviewDialog printPreviewDialog = new PrintPreviewDialog();
+                printPreviewDialog.Document = new PrintDocument();
+                printPreviewDialog.Document.PrintPage += previewDocument_PrintPage;
                 // display the PrintPreviewDialog object.
 
-                printPreviewDialog1.ShowDialog();
+                printPreviewDialog.ShowDialog();
 
                 //release the memory. This makes sure the object lost or created does not hang the current system.
                 g.Dispose();
