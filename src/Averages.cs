@@ -161,8 +161,7 @@ namespace WinPCD
         private void toggleAvg_Click(object sender, EventArgs e)
         {
             // Toggle the Full Hemisphere Avg
-            string name = "Full Hemisphere";
-            Averages.ToggleCurve(this.zgcWindow, name);
+            Averages.ToggleCurve(this.zgcWindow, "Full Hemisphere");
         }
 
         #region Windows Form Designer generated code

@@ -418,38 +418,32 @@ namespace WinPCD
         /// </summary>
         private void pictureBoxParallelTweeter_DoubleClick(object sender, MouseEventArgs e)
         {
-            string docName = "Parallel Tweeter Circuit Layout";
-            PrintSchematic(docName);
+            PrintSchematic("Parallel Tweeter Circuit Layout");
         }
 
         private void pictureBoxParallelMidrange_DoubleClick(object sender, MouseEventArgs e)
         {
-            string docName = "Parallel Midrange Circuit Layout";
-            PrintSchematic(docName);
+            PrintSchematic("Parallel Midrange Circuit Layout");
         }
 
         private void pictureBoxParallelWoofer_DoubleClick(object sender, MouseEventArgs e)
         {
-            string docName = "Parallel Woofer Circuit Layout";
-            PrintSchematic(docName);
+            PrintSchematic("Parallel Woofer Circuit Layout");
         }
 
         private void pictureBox2pt5WayWoofer_DoubleClick(object sender, MouseEventArgs e)
         {
-            string docName = "2.5-Way Woofer Circuit Layout";
-            PrintSchematic(docName);
+            PrintSchematic("2.5-Way Woofer Circuit Layout");
         }
 
         private void pictureBoxSeries2Way_DoubleClick(object sender, MouseEventArgs e)
         {
-            string docName = "Series 2-Way Circuit Layout";
-            PrintSchematic(docName);
+            PrintSchematic("Series 2-Way Circuit Layout");
         }
 
         private void pictureBox2pt5WaySeriesParallel_DoubleClick(object sender, MouseEventArgs e)
         {
-            string docName = "2.5-Way Series-Parallel Circuit Layout";
-            PrintSchematic(docName);
+            PrintSchematic("2.5-Way Series-Parallel Circuit Layout");
         }
 
         private void twtrXover1mHuF_ValueChanged(object sender, EventArgs e)
