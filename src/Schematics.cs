@@ -16,7 +16,7 @@ namespace WinPCD
         }
 
         // '-----------------------------------------    Print Circuit Layouts    -------------------------------------
-        private void Form2_Load(object sender, EventArgs e)
+        private void Schematics_Load(object sender, EventArgs e)
         {
             // 'Help Tips
             // The tool tip sits in components, which Dispose releases with the form.
@@ -360,7 +360,7 @@ namespace WinPCD
             this.Name = "Schematics";
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Show;
             this.Text = "Circuits Layout";
-            this.Load += new System.EventHandler(this.Form2_Load);
+            this.Load += new System.EventHandler(this.Schematics_Load);
             this.tabFullTweeter.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxParallelTweeter)).EndInit();
             this.tabCascaded2pt5WayWooferSection.ResumeLayout(false);
