@@ -21,10 +21,10 @@ namespace WinPCD
             // 'Help Tips
             // The tool tip sits in components, which Dispose releases with the form.
             components = new Container();
-            System.Windows.Forms.ToolTip ToolTip1 = new System.Windows.Forms.ToolTip(components);
+            System.Windows.Forms.ToolTip toolTip = new System.Windows.Forms.ToolTip(components);
             // Tool tips are set up on Load, after InitializeComponent has created the picture
             // boxes they attach to.
-            InitToolTips(ToolTip1);
+            InitToolTips(toolTip);
         }
         private void InitToolTips(System.Windows.Forms.ToolTip toolTip)
         {
@@ -53,10 +53,10 @@ namespace WinPCD
             // The printed image is loaded from this path rather than taken from the picture box,
             // so the path must stay in step with the file; the on-screen image comes from the
             // embedded resource instead.
-            string strPictureBox = @"\Resources\Tweeter Section.gif";
+            string imageFile = @"\Resources\Tweeter Section.gif";
             string strPageLabel = "Parallel Tweeter Circuit Layout";
 
-            System.Drawing.Image imgToPrint = PrintForm.GetImageToPrint(strPictureBox);
+            System.Drawing.Image imgToPrint = PrintForm.GetImageToPrint(imageFile);
             // When no image comes back, nothing is printed and no message is shown.
             if (imgToPrint != null)
             {
@@ -65,10 +65,10 @@ namespace WinPCD
         }
         private void pictureBoxParallelMidrange_DoubleClick(object sender, EventArgs e)
         {
-            string strPictureBox = @"\Resources\Midrange Section.gif";
+            string imageFile = @"\Resources\Midrange Section.gif";
             string strPageLabel = "Parallel Midrange Circuit Layout";
 
-            System.Drawing.Image imgToPrint = PrintForm.GetImageToPrint(strPictureBox);
+            System.Drawing.Image imgToPrint = PrintForm.GetImageToPrint(imageFile);
             if (imgToPrint != null)
             {
                 PrintForm.PrintDoc(printDialogCircuitLayouts, imgToPrint, strPageLabel, true);
@@ -76,10 +76,10 @@ namespace WinPCD
         }
         private void pictureBoxParallelWoofer_DoubleClick(object sender, EventArgs e)
         {
-            string strPictureBox = @"\Resources\Woofer Section.gif";
+            string imageFile = @"\Resources\Woofer Section.gif";
             string strPageLabel = "Parallel Woofer Circuit Layout";
 
-            System.Drawing.Image imgToPrint = PrintForm.GetImageToPrint(strPictureBox);
+            System.Drawing.Image imgToPrint = PrintForm.GetImageToPrint(imageFile);
             if (imgToPrint != null)
             {
                 PrintForm.PrintDoc(printDialogCircuitLayouts, imgToPrint, strPageLabel, true);
@@ -87,10 +87,10 @@ namespace WinPCD
         }
         private void pictureBox2pt5WayWoofer_DoubleClick(object sender, EventArgs e)
         {
-            string strPictureBox = @"\Resources\Cascaded 2.5 Way Woofer Section.gif";
+            string imageFile = @"\Resources\Cascaded 2.5 Way Woofer Section.gif";
             string strPageLabel = "2.5-Way Woofer Circuit Layout";
 
-            System.Drawing.Image imgToPrint = PrintForm.GetImageToPrint(strPictureBox);
+            System.Drawing.Image imgToPrint = PrintForm.GetImageToPrint(imageFile);
             if (imgToPrint != null)
             {
                 PrintForm.PrintDoc(printDialogCircuitLayouts, imgToPrint, strPageLabel, true);
@@ -98,10 +98,10 @@ namespace WinPCD
         }
         private void pictureBox2pt5WaySeriesParallel_DoubleClick(object sender, EventArgs e)
         {
-            string strPictureBox = @"\Resources\Cascaded 2.5 Way Series - Parallel Full XO.gif";
+            string imageFile = @"\Resources\Cascaded 2.5 Way Series - Parallel Full XO.gif";
             string strPageLabel = "2.5-Way Series Parallel Circuit Layout";
 
-            System.Drawing.Image imgToPrint = PrintForm.GetImageToPrint(strPictureBox);
+            System.Drawing.Image imgToPrint = PrintForm.GetImageToPrint(imageFile);
             if (imgToPrint != null)
             {
                 PrintForm.PrintDoc(printDialogCircuitLayouts, imgToPrint, strPageLabel, true);
@@ -109,10 +109,10 @@ namespace WinPCD
         }
         private void pictureBoxSeries2Way_DoubleClick(object sender, EventArgs e)
         {
-            string strPictureBox = @"\Resources\Two-Way Series.gif";
+            string imageFile = @"\Resources\Two-Way Series.gif";
             string strPageLabel = "Series 2-Way Circuit Layout";
 
-            System.Drawing.Image imgToPrint = PrintForm.GetImageToPrint(strPictureBox);
+            System.Drawing.Image imgToPrint = PrintForm.GetImageToPrint(imageFile);
             if (imgToPrint != null)
             {
                 PrintForm.PrintDoc(printDialogCircuitLayouts, imgToPrint, strPageLabel, true);
