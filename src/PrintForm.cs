@@ -104,29 +104,29 @@ namespace WinPCD
 
                 PrinterResolution resolution = printDialog1.PrinterSettings.DefaultPageSettings.PrinterResolution;
 
-                // docHeight is used as the horizontal extent and docWidth as the vertical one.
-                // Left and right margins come off docHeight, and image width is compared against
-                // it.
-                double docHeight;
-                double docWidth;
+                // printableWidth is the horizontal extent and printableHeight the vertical one.
+                // Left and right margins come off printableWidth, and image width is compared
+                // against it.
+                double printableWidth;
+                double printableHeight;
 
 
                 //set the document printer settings
                 if (printPreviewDialog.Document.PrinterSettings.DefaultPageSettings.Landscape)
                 {
-                    docHeight = printPreviewDialog.Document.PrinterSettings.DefaultPageSettings.PrintableArea.Height;
-                    docWidth = printPreviewDialog.Document.PrinterSettings.DefaultPageSettings.PrintableArea.Width;
+                    printableWidth = printPreviewDialog.Document.PrinterSettings.DefaultPageSettings.PrintableArea.Height;
+                    printableHeight = printPreviewDialog.Document.PrinterSettings.DefaultPageSettings.PrintableArea.Width;
                 }
                 else
                 {
-                    docHeight = printPreviewDialog.Document.PrinterSettings.DefaultPageSettings.PrintableArea.Width;
-                    docWidth = printPreviewDialog.Document.PrinterSettings.DefaultPageSettings.PrintableArea.Height;
+                    printableWidth = printPreviewDialog.Document.PrinterSettings.DefaultPageSettings.PrintableArea.Width;
+                    printableHeight = printPreviewDialog.Document.PrinterSettings.DefaultPageSettings.PrintableArea.Height;
                 }
 
                 double imageWidth;
                 double imageHeight;
-                double xPercentage;
-                double yPercentage;
+                double targetWidth;
+                double targetHeight;
 
                 // Keep track of original margins values
                 int print_Left =
@@ -139,36 +139,36 @@ namespace WinPCD
                     printDialog.Document.PrinterSettings.DefaultPageSettings.Margins.Bottom;
 
                 // Get print area w/ margins
-                docHeight -= (print_Left + print_Right);
-                docWidth -= (print_Top + print_Bottom);
+                printableWidth -= (print_Left + print_Right);
+                printableHeight -= (print_Top + print_Bottom);
 
                 // With resize set, scaling happens even when the image already fits, so a small
                 // image is enlarged to fill the area. Otherwise only oversize images are shrunk.
-                if (resize || image.Width > docHeight || image.Height > docWidth)
+                if (resize || image.Width > printableWidth || image.Height > printableHeight)
                 {
                     imageWidth = image.Width;
                     imageHeight = image.Height;
                     // The smaller ratio fits both sides and keeps the aspect. For example, an area
                     // of 1000 x 750 and an image of 2000 x 1000 give ratios 0.5 and 0.75, so 0.5
                     // is used and the result is 1000 x 500.
-                    double maxRatio = Math.Min((double)(docHeight / imageWidth),
-                                              (double)(docWidth / imageHeight));
+                    double maxRatio = Math.Min((double)(printableWidth / imageWidth),
+                                              (double)(printableHeight / imageHeight));
 
                     // Truncating keeps the target size from exceeding the area through rounding
                     // up.
-                    xPercentage = Math.Truncate(maxRatio * imageWidth);
-                    yPercentage = Math.Truncate(maxRatio * imageHeight);
+                    targetWidth = Math.Truncate(maxRatio * imageWidth);
+                    targetHeight = Math.Truncate(maxRatio * imageHeight);
 
-                    Size newSize = new Size((int)xPercentage, (int)yPercentage);
+                    Size newSize = new Size((int)targetWidth, (int)targetHeight);
 
                     Image newImage = ResizeImage(image, newSize);
                     workingImage = newImage;
 
-                    xPercentage = newImage.Width;
-                    yPercentage = newImage.Height;
+                    targetWidth = newImage.Width;
+                    targetHeight = newImage.Height;
 
-                    double ratio = Math.Min((double)(docHeight / imageWidth),
-                                              (double)(docWidth / imageHeight));
+                    double ratio = Math.Min((double)(printableWidth / imageWidth),
+                                              (double)(printableHeight / imageHeight));
                 }
                 else
                 {
