@@ -151,8 +151,8 @@ namespace WinPCD
                     // The smaller ratio fits both sides and keeps the aspect. For example, an area
                     // of 1000 x 750 and an image of 2000 x 1000 give ratios 0.5 and 0.75, so 0.5
                     // is used and the result is 1000 x 500.
-                    double maxRatio = Math.Min((double)(printableWidth / imageWidth),
-                                              (double)(printableHeight / imageHeight));
+                    double maxRatio = Math.Min(printableWidth / imageWidth,
+                                              printableHeight / imageHeight);
 
                     // Truncating keeps the target size from exceeding the area through rounding
                     // up.
@@ -167,8 +167,8 @@ namespace WinPCD
                     targetWidth = newImage.Width;
                     targetHeight = newImage.Height;
 
-                    double ratio = Math.Min((double)(printableWidth / imageWidth),
-                                              (double)(printableHeight / imageHeight));
+                    double ratio = Math.Min(printableWidth / imageWidth,
+                                              printableHeight / imageHeight);
                 }
                 else
                 {
@@ -210,7 +210,7 @@ namespace WinPCD
             // Bitmap throws if either dimension truncates to zero, as happens with a very small
             // target size.
             Bitmap b = new Bitmap(destWidth, destHeight);
-            Graphics g = Graphics.FromImage(b); ;
+            Graphics g = Graphics.FromImage(b);
             g.SmoothingMode = SmoothingMode.HighQuality;
             g.InterpolationMode = InterpolationMode.HighQualityBicubic;
             g.PixelOffsetMode = PixelOffsetMode.HighQuality;
