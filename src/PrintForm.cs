@@ -17,7 +17,6 @@ namespace WinPCD
         {
             Image tempImageFile = null;
 
-            string getDir = Directory.GetCurrentDirectory();
             // No separator is added here, so target must start with a backslash, which is turned
             // into this system's separator.
             string targetFile = Application.StartupPath + target.Replace('\\', Path.DirectorySeparatorChar);
@@ -166,9 +165,6 @@ namespace WinPCD
 
                     targetWidth = newImage.Width;
                     targetHeight = newImage.Height;
-
-                    double ratio = Math.Min(printableWidth / imageWidth,
-                                              printableHeight / imageHeight);
                 }
                 else
                 {

@@ -121,7 +121,6 @@ namespace WinPCD
 
             try
             {
-                string[] InLineData = new string[sessionSize];
                 line = sr.ReadLine();
                 line2 = sr.ReadLine();
                 if (!Globals.versionList.Contains(line))
