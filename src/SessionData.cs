@@ -210,7 +210,7 @@ namespace WinPCD
                 using (StreamWriter sw = new StreamWriter(filename))
                 {
                     // ReadCrossoverFile checks these two header lines before reading any values.
-                    sw.WriteLine("WinPCD v1.600");
+                    sw.WriteLine(Globals.currentVersion);
                     sw.WriteLine(driver.type.ToString());
 
                     for (int i = 0; i < localDriverArray.Length - 1; i++)
