@@ -69,25 +69,25 @@ namespace WinPCD
             {
                 try
                 {
-                    int r = 0;
-                    ArrayList myArrayList = new ArrayList();
+                    int lineCount = 0;
+                    ArrayList lines = new ArrayList();
                     do
                     {
                         string line = sr.ReadLine();
-                        myArrayList.Add(line);
-                        r++;
+                        lines.Add(line);
+                        lineCount++;
                     } while (sr.Peek() != -1);
 
                     // A file with more than sessionSize lines is not copied in. A shorter file
                     // leaves the remaining slots empty rather than keeping their old values.
-                    if (r <= sessionSize)
+                    if (lineCount <= sessionSize)
                     {
                         for (int i = 0; i < sessionSize; i++)
                             _sessionData[i] = string.Empty;
 
-                        for (int count = 0; count < r; count++)
+                        for (int count = 0; count < lineCount; count++)
                         {
-                            _sessionData[count] = myArrayList[count].ToString();
+                            _sessionData[count] = lines[count].ToString();
 
                         }
                     }
