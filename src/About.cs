@@ -18,8 +18,8 @@ namespace WinPCD
                 form.GetType().Assembly.GetManifestResourceNames();
                 Assembly.GetExecutingAssembly().GetManifestResourceNames();
                 Assembly exe = Assembly.GetExecutingAssembly();
-                string aboutname = exe.GetName().Name;
-                using (Stream AboutRTFStream = exe.GetManifestResourceStream(aboutname + ".About.About_WinPCD.rtf"))
+                string assemblyName = exe.GetName().Name;
+                using (Stream AboutRTFStream = exe.GetManifestResourceStream(assemblyName + ".About.About_WinPCD.rtf"))
                 {
                     // GetManifestResourceStream returns null when no resource has that name.
                     if (AboutRTFStream != null)

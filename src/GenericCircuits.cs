@@ -20,10 +20,10 @@ namespace WinPCD
             InitializeComponent();
 
             Assembly exe = Assembly.GetExecutingAssembly();
-            using (Stream text = exe.GetManifestResourceStream(exe.GetName().Name + ".GenericCircuits.rtf"))
+            using (Stream rtfStream = exe.GetManifestResourceStream(exe.GetName().Name + ".GenericCircuits.rtf"))
             {
-                if (text != null)
-                    genericCircuitsRichTextBox.LoadFile(text, RichTextBoxStreamType.RichText);
+                if (rtfStream != null)
+                    genericCircuitsRichTextBox.LoadFile(rtfStream, RichTextBoxStreamType.RichText);
                 else
                     genericCircuitsRichTextBox.Text = "The generic circuits text is not available.";
             }

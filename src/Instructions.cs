@@ -20,10 +20,10 @@ namespace WinPCD
             InitializeComponent();
 
             Assembly exe = Assembly.GetExecutingAssembly();
-            using (Stream text = exe.GetManifestResourceStream(exe.GetName().Name + ".Instructions.rtf"))
+            using (Stream rtfStream = exe.GetManifestResourceStream(exe.GetName().Name + ".Instructions.rtf"))
             {
-                if (text != null)
-                    instructionsRichTextBox.LoadFile(text, RichTextBoxStreamType.RichText);
+                if (rtfStream != null)
+                    instructionsRichTextBox.LoadFile(rtfStream, RichTextBoxStreamType.RichText);
                 else
                     instructionsRichTextBox.Text = "The instructions are not available.";
             }

@@ -20,10 +20,10 @@ namespace WinPCD.Forms.Help
             InitializeComponent();
             Text = helpName;
 
-            using (Stream text = Assembly.GetExecutingAssembly().GetManifestResourceStream(resourceName))
+            using (Stream rtfStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(resourceName))
             {
-                if (text != null)
-                    helpRichTextBox.LoadFile(text, RichTextBoxStreamType.RichText);
+                if (rtfStream != null)
+                    helpRichTextBox.LoadFile(rtfStream, RichTextBoxStreamType.RichText);
                 else
                     helpRichTextBox.Text = "The help text is not available.";
             }
