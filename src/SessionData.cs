@@ -69,25 +69,25 @@ namespace WinPCD
             {
                 try
                 {
-                    int r = 0;
-                    ArrayList myArrayList = new ArrayList();
+                    int lineCount = 0;
+                    ArrayList lines = new ArrayList();
                     do
                     {
                         string line = sr.ReadLine();
-                        myArrayList.Add(line);
-                        r++;
+                        lines.Add(line);
+                        lineCount++;
                     } while (sr.Peek() != -1);
 
                     // A file with more than sessionSize lines is not copied in. A shorter file
                     // leaves the remaining slots empty rather than keeping their old values.
-                    if (r <= sessionSize)
+                    if (lineCount <= sessionSize)
                     {
                         for (int i = 0; i < sessionSize; i++)
                             _sessionData[i] = string.Empty;
 
-                        for (int count = 0; count < r; count++)
+                        for (int count = 0; count < lineCount; count++)
                         {
-                            _sessionData[count] = myArrayList[count].ToString();
+                            _sessionData[count] = lines[count].ToString();
 
                         }
                     }
@@ -121,7 +121,6 @@ namespace WinPCD
 
             try
             {
-                string[] InLineData = new string[sessionSize];
                 line = sr.ReadLine();
                 line2 = sr.ReadLine();
                 if (!Globals.versionList.Contains(line))
@@ -211,7 +210,7 @@ namespace WinPCD
                 using (StreamWriter sw = new StreamWriter(filename))
                 {
                     // ReadCrossoverFile checks these two header lines before reading any values.
-                    sw.WriteLine("WinPCD v1.600");
+                    sw.WriteLine(Globals.currentVersion);
                     sw.WriteLine(driver.type.ToString());
 
                     for (int i = 0; i < localDriverArray.Length - 1; i++)

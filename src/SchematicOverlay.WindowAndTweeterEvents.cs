@@ -282,7 +282,7 @@ namespace WinPCD
             // the next paint message.
             this.Update();
         }
-        private void Form7_Load(Object sender, System.EventArgs e)
+        private void SchematicOverlay_Load(Object sender, System.EventArgs e)
         {
            
             ToolTip toolTip = new ToolTip();
@@ -292,11 +292,11 @@ namespace WinPCD
         /// Tabs are refreshed on mouse down and on focus. A topology change made in the main form
         /// therefore shows up when the user comes back to this window.
         /// </summary>
-        public void Form7_MouseDown(Object sender, System.EventArgs e)
+        public void SchematicOverlay_MouseDown(Object sender, System.EventArgs e)
         {
             this.updateTabs();
         }
-        private void Form7_GotFocus(Object sender, System.EventArgs e)
+        private void SchematicOverlay_GotFocus(Object sender, System.EventArgs e)
         {
             this.updateTabs();
         }
@@ -304,7 +304,7 @@ namespace WinPCD
         /// Captures the form, draws the capture onto the form's own Graphics at its top-left
         /// corner, and previews it as a printed page. The PrintPageEventArgs rectangles are empty.
         /// </summary>
-        public void PreviewBtn_Click(Object sender, System.EventArgs e)
+        public void printPreviewButton_Click(Object sender, System.EventArgs e)
         {
                 #region print preview button
                 // get the CreateGraphics() object.
@@ -313,18 +313,18 @@ namespace WinPCD
 
                 Rectangle r = new Rectangle();
                 // create a PrintPageEventArgs object.
-                PrintPageEventArgs e1 = new PrintPageEventArgs(g, r, r, pageSettings);
+                PrintPageEventArgs pageArgs = new PrintPageEventArgs(g, r, r, pageSettings);
                 // CaptureScreen has to run before DrawImage, since it is what sets memoryImage.
                 CaptureScreen();//capture the image displayed on the form we want to print.
-                e1.Graphics.DrawImage(memoryImage, 0, 0);
+                pageArgs.Graphics.DrawImage(memoryImage, 0, 0);
 
                 // create a new PrintPreviewDialog object, whose document prints the capture.
-                PrintPreviewDialog printPreviewDialog1 = new PrintPreviewDialog();
-                printPreviewDialog1.Document = new PrintDocument();
-                printPreviewDialog1.Document.PrintPage += printDocument1_PrintPage;
+                PrintPreviewDialog printPreviewDialog = new PrintPreviewDialog();
+                printPreviewDialog.Document = new PrintDocument();
+                printPreviewDialog.Document.PrintPage += previewDocument_PrintPage;
                 // display the PrintPreviewDialog object.
 
-                printPreviewDialog1.ShowDialog();
+                printPreviewDialog.ShowDialog();
 
                 //release the memory. This makes sure the object lost or created does not hang the current system.
                 g.Dispose();
@@ -400,7 +400,7 @@ namespace WinPCD
         /// Draws the last capture at the page's top-left at its own size, without scaling.
         /// memoryImage must have been captured before this runs.
         /// </summary>
-        private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
+        private void previewDocument_PrintPage(object sender, PrintPageEventArgs e)
         {
             e.Graphics.DrawImage(memoryImage, 0, 0);
         }
@@ -418,38 +418,32 @@ namespace WinPCD
         /// </summary>
         private void pictureBoxParallelTweeter_DoubleClick(object sender, MouseEventArgs e)
         {
-            string docName = "Parallel Tweeter Circuit Layout";
-            PrintSchematic(docName);
+            PrintSchematic("Parallel Tweeter Circuit Layout");
         }
 
         private void pictureBoxParallelMidrange_DoubleClick(object sender, MouseEventArgs e)
         {
-            string docName = "Parallel Midrange Circuit Layout";
-            PrintSchematic(docName);
+            PrintSchematic("Parallel Midrange Circuit Layout");
         }
 
         private void pictureBoxParallelWoofer_DoubleClick(object sender, MouseEventArgs e)
         {
-            string docName = "Parallel Woofer Circuit Layout";
-            PrintSchematic(docName);
+            PrintSchematic("Parallel Woofer Circuit Layout");
         }
 
         private void pictureBox2pt5WayWoofer_DoubleClick(object sender, MouseEventArgs e)
         {
-            string docName = "2.5-Way Woofer Circuit Layout";
-            PrintSchematic(docName);
+            PrintSchematic("2.5-Way Woofer Circuit Layout");
         }
 
         private void pictureBoxSeries2Way_DoubleClick(object sender, MouseEventArgs e)
         {
-            string docName = "Series 2-Way Circuit Layout";
-            PrintSchematic(docName);
+            PrintSchematic("Series 2-Way Circuit Layout");
         }
 
-        private void pictureBox2pt5WaySeriesParallel_Click(object sender, MouseEventArgs e)
+        private void pictureBox2pt5WaySeriesParallel_DoubleClick(object sender, MouseEventArgs e)
         {
-            string docName = "2.5-Way Series-Parallel Circuit Layout";
-            PrintSchematic(docName);
+            PrintSchematic("2.5-Way Series-Parallel Circuit Layout");
         }
 
         private void twtrXover1mHuF_ValueChanged(object sender, EventArgs e)
