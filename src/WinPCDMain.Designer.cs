@@ -10355,7 +10355,7 @@ namespace WinPCD
             this.beforeSeriesTwtrDCR.ValueChanged += new System.EventHandler(this.beforeXoverDCRTwtr_ValueChanged);
             this.beforeSeriesWfrDCR.ValueChanged += new System.EventHandler(this.beforeXoverDCRWfr_ValueChanged);
             this.calcBoxRsLoss.Click += new System.EventHandler(this.boxRsLoss_Click);
-            this.includeCheckBox.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.includeCheckBox.CheckedChanged += new System.EventHandler(this.includeCheckBox_CheckedChanged);
             this.clearResetAllXoverSettings.Click += new System.EventHandler(this.clearResetAllXoverSettings_Click);
             this.clearXoverValuesWfr.Click += new System.EventHandler(this.clearXoverValuesWfr_Click);
             this.clrCrossoverValuesTwtr.Click += new System.EventHandler(this.clrCrossoverValuesTwtr_Click);
@@ -10389,7 +10389,7 @@ namespace WinPCD
             this.importXoverTwtr.Click += new System.EventHandler(this.importXoverTwtr_Click);
             this.importXoverWfr.Click += new System.EventHandler(this.importXoverWfr_Click);
             this.importZMAFile.FileOk += new System.ComponentModel.CancelEventHandler(this.importZMAFile_FileOk);
-            this.InductorLists.Click += new System.EventHandler(this.indcuctorLists_Click);
+            this.InductorLists.Click += new System.EventHandler(this.InductorLists_Click);
             this.initTxtBkHPValuesTwtr.Click += new System.EventHandler(this.initTxtBkHPValuesTwtr_Click);
             this.initTxtBkValuesMidHp.Click += new System.EventHandler(this.initTxtBkValuesMidHp_Click);
             this.initTxtBkValuesMidLP.Click += new System.EventHandler(this.initTxtBkValuesMidLP_Click);

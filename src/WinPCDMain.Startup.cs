@@ -327,7 +327,7 @@ namespace WinPCD
         {
             InitializeComponent();
 
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.WinPCDMain_Load);
 
             // Removing a page from TabPages does not dispose it, so boxModel can be added back
             // later.
@@ -466,7 +466,7 @@ namespace WinPCD
 
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void WinPCDMain_Load(object sender, EventArgs e)
         {
             // In an object initializer, properties are assigned in the order written.
             // AutomaticDelay also sets the other three delays, so the explicit AutoPopDelay 5000

@@ -504,7 +504,7 @@ namespace WinPCD
         }
         #endregion
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void includeCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             // Keeps includeFilename in step with the box, which savePolarNodeButton_Click reads at
             // save time.
@@ -514,7 +514,7 @@ namespace WinPCD
                 includeFilename = false;
         }
 
-        private void indcuctorLists_Click(object sender, EventArgs e)
+        private void InductorLists_Click(object sender, EventArgs e)
         {
             DisplayInductorListingWindow(inductors);
         }
