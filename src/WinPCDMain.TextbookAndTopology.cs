@@ -43,26 +43,26 @@ namespace WinPCD
 	            }
 	            if (drivers.midrange1.initializedSPL && drivers.midrange1.initializedZ)
 	            {
-					double[] array = new double[4];
-					Tuple<bool, double[]> tuple_bool_double;
+					double[] values = new double[4];
+					Tuple<bool, double[]> result;
 					if(drivers.midrange1.target.nameHP == FilterName.Duelund) {
 						// Duelund4 in bandpass mode returns four values. The high-pass side uses
 						// elements 0 and 1, and the low-pass handler uses elements 2 and 3. If it
 						// fails, the handler returns without resetting the order combo box, unlike
 						// the standard path.
-						tuple_bool_double = TextBook.Duelund4(TextBookBase.Type.Bandpass, duelund.a, Convert.ToDouble(xoverFreqHPMid.Text));
-						if(!tuple_bool_double.Item1) {
+						result = TextBook.Duelund4(TextBookBase.Type.Bandpass, duelund.a, Convert.ToDouble(xoverFreqHPMid.Text));
+						if(!result.Item1) {
 							return;
 						}
-						array = tuple_bool_double.Item2;
+						values = result.Item2;
 						
 						// The component values and zeroed resistances are written while initMode
 						// is set. The flag is cleared before the order selection and the
 						// recalculation, so those run with initMode off.
 						InitMode.Instance.initMode = true;
-						midHPXover1mHuF.Value = Convert.ToDecimal(array[0]);
+						midHPXover1mHuF.Value = Convert.ToDecimal(values[0]);
 						midHPXover1Res.Value = 0m;
-						midHPXover2mHuF.Value = Convert.ToDecimal(array[1]);
+						midHPXover2mHuF.Value = Convert.ToDecimal(values[1]);
 						midHPXover2Res.Value = 0m;
 						midHPXover3mHuF.Enabled = false;
 						midHPXover3Res.Enabled = false;
@@ -70,7 +70,7 @@ namespace WinPCD
 						midHPXover4Res.Enabled = false;
 					}
 					else {
-						tuple_bool_double = TextBook.Standard(
+						result = TextBook.Standard(
 							TextBookBase.Type.Highpass,
 							Convert.ToDouble(xoverFreqHPMid.Text),
 							selectHPXoverTrgtMid.Text,
@@ -78,20 +78,20 @@ namespace WinPCD
 						);
 						// When no textbook values exist for this target and order, the order is
 						// reset to the cleared index and no component is changed.
-						if(!tuple_bool_double.Item1) {
+						if(!result.Item1) {
 							selectHPXoverOrderMid.SelectedIndex = 0;
 							return;
 						}
-						array = tuple_bool_double.Item2;
+						values = result.Item2;
 
 						InitMode.Instance.initMode = true;
-						midHPXover1mHuF.Value = Convert.ToDecimal(array[0]);
+						midHPXover1mHuF.Value = Convert.ToDecimal(values[0]);
 						midHPXover1Res.Value = 0m;
-						midHPXover2mHuF.Value = Convert.ToDecimal(array[1]);
+						midHPXover2mHuF.Value = Convert.ToDecimal(values[1]);
 						midHPXover2Res.Value = 0m;
-						midHPXover3mHuF.Value = Convert.ToDecimal(array[2]);
+						midHPXover3mHuF.Value = Convert.ToDecimal(values[2]);
 						midHPXover3Res.Value = 0m;
-						midHPXover4mHuF.Value = Convert.ToDecimal(array[3]);
+						midHPXover4mHuF.Value = Convert.ToDecimal(values[3]);
 						midHPXover4Res.Value = 0m;
 					}
 
@@ -124,19 +124,19 @@ namespace WinPCD
 			}
 			if (drivers.midrange1.initializedSPL && drivers.midrange1.initializedZ)
 			{
-				double[] array = new double[4];
-				Tuple<bool, double[]> tuple_bool_double;
+				double[] values = new double[4];
+				Tuple<bool, double[]> result;
 				if (drivers.midrange1.target.nameLP == FilterName.Duelund) {
-					tuple_bool_double = TextBook.Duelund4(TextBookBase.Type.Bandpass, duelund.a, Convert.ToDouble(xoverFreqHPMid.Text));
-					if(!tuple_bool_double.Item1) {
+					result = TextBook.Duelund4(TextBookBase.Type.Bandpass, duelund.a, Convert.ToDouble(xoverFreqHPMid.Text));
+					if(!result.Item1) {
 						return;
 					}
-					array = tuple_bool_double.Item2;
+					values = result.Item2;
 					
 					InitMode.Instance.initMode = true;
-					midLPXover1mHuF.Value = Convert.ToDecimal(array[2]);
+					midLPXover1mHuF.Value = Convert.ToDecimal(values[2]);
 					midLPXover1Res.Value = 0m;
-					midLPXover2mHuF.Value = Convert.ToDecimal(array[3]);
+					midLPXover2mHuF.Value = Convert.ToDecimal(values[3]);
 					midLPXover2Res.Value = 0m;
 					midLPXover3mHuF.Enabled = false;
 					midLPXover3Res.Enabled = false;
@@ -144,26 +144,26 @@ namespace WinPCD
 					midLPXover4Res.Enabled = false;
 				}
 				else {
-					tuple_bool_double = TextBook.Standard(
+					result = TextBook.Standard(
 						TextBookBase.Type.Lowpass,
 						Convert.ToDouble(xoverFreqLPMid.Text),
 						selectLPXoverTrgtMid.Text,
 						targetOrderMidrangeLP.Text
 					);
-					if(!tuple_bool_double.Item1) {
+					if(!result.Item1) {
 						selectLPXoverOrderMid.SelectedIndex = 0;
 						return;
 					}
-					array = tuple_bool_double.Item2;
+					values = result.Item2;
 					
 					InitMode.Instance.initMode = true;
-					midLPXover1mHuF.Value = Convert.ToDecimal(array[0]);
+					midLPXover1mHuF.Value = Convert.ToDecimal(values[0]);
 					midLPXover1Res.Value = 0m;
-					midLPXover2mHuF.Value = Convert.ToDecimal(array[1]);
+					midLPXover2mHuF.Value = Convert.ToDecimal(values[1]);
 					midLPXover2Res.Value = 0m;
-					midLPXover3mHuF.Value = Convert.ToDecimal(array[2]);
+					midLPXover3mHuF.Value = Convert.ToDecimal(values[2]);
 					midLPXover3Res.Value = 0m;
-					midLPXover4mHuF.Value = Convert.ToDecimal(array[3]);
+					midLPXover4mHuF.Value = Convert.ToDecimal(values[3]);
 					midLPXover4Res.Value = 0m;
 				}
 
@@ -191,35 +191,35 @@ namespace WinPCD
 			}
 			if (drivers.woofer1.initializedSPL && drivers.woofer1.initializedZ)
 			{
-				double[] array = new double[4];
-				Tuple<bool, double[]> tuple_bool_double;
+				double[] values = new double[4];
+				Tuple<bool, double[]> result;
 				// A lowpass Duelund result fills all four woofer positions. The order index is
 				// then set to 4, while the midrange Duelund sections use index 2.
 				if (drivers.woofer1.target.nameLP == FilterName.Duelund) {
-					tuple_bool_double = TextBook.Duelund4(TextBookBase.Type.Lowpass, duelund.a, Convert.ToDouble(xoverFreqLPWfr.Text));
+					result = TextBook.Duelund4(TextBookBase.Type.Lowpass, duelund.a, Convert.ToDouble(xoverFreqLPWfr.Text));
 				}
 				else {
-					tuple_bool_double = TextBook.Standard(
+					result = TextBook.Standard(
 						TextBookBase.Type.Lowpass,
 						Convert.ToDouble(xoverFreqLPWfr.Text),
 						selectLPXoverTrgtWfr.Text,
 						targetOrderWoofer.Text
 					);
 				}
-				if(!tuple_bool_double.Item1) {
+				if(!result.Item1) {
 					selectLPXoverOrderWfr.SelectedIndex = 0;
 					return;
 				}
-				array = tuple_bool_double.Item2;
+				values = result.Item2;
 
 				InitMode.Instance.initMode = true;
-				wfrXover1mHuF.Value = Convert.ToDecimal(array[0]);
+				wfrXover1mHuF.Value = Convert.ToDecimal(values[0]);
 				wfrXover1Res.Value = 0m;
-				wfrXover2mHuF.Value = Convert.ToDecimal(array[1]);
+				wfrXover2mHuF.Value = Convert.ToDecimal(values[1]);
 				wfrXover2Res.Value = 0m;
-				wfrXover3mHuF.Value = Convert.ToDecimal(array[2]);
+				wfrXover3mHuF.Value = Convert.ToDecimal(values[2]);
 				wfrXover3Res.Value = 0m;
-				wfrXover4mHuF.Value = Convert.ToDecimal(array[3]);
+				wfrXover4mHuF.Value = Convert.ToDecimal(values[3]);
 				wfrXover4Res.Value = 0m;
 
 				InitMode.Instance.initMode = false;
