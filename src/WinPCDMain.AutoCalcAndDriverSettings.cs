@@ -23,17 +23,17 @@ namespace WinPCD
             if (averageActive)
                 return;
 
-            double Rdc, Le;
+            double resZobel, capZobel;
             int numToUpdate;
 
             // This placeholder only makes the variable definitely assigned. It is passed on only
             // when numToUpdate is non-zero, and then it has already been replaced by one of the
             // leg ComboBoxes.
-            ComboBox noTopologyChange = new ComboBox();
+            ComboBox parallelLeg = new ComboBox();
 
             // When Calculate returns false, no control changes. Otherwise numToUpdate picks which
             // of the three parallel legs (1 to 3) receives the Zobel values.
-            if (Zobel.Calculate(out Rdc, out Le, out numToUpdate))
+            if (Zobel.Calculate(out resZobel, out capZobel, out numToUpdate))
             {
                 // initMode stays raised while the leg controls are written, so handlers that check
                 // it (as the splAdjust handlers below do) skip their own recalculation. A single
@@ -43,30 +43,30 @@ namespace WinPCD
                 switch (numToUpdate)
                 {
                     case 1:
-                        // L and DCR are zeroed so the leg holds only the series R and C. Rdc goes
-                        // into the R control and Le into the C control.
+                        // L and DCR are zeroed so the leg holds only the series R and C. resZobel goes
+                        // into the R control and capZobel into the C control.
                         paraMidL1.Value = Convert.ToDecimal(0);
                         paraMidDCR1.Value = Convert.ToDecimal(0);
 
-                        paraMidR1.Value = Convert.ToDecimal(Rdc);
-                        paraMidC1.Value = Convert.ToDecimal(Le);
-                        noTopologyChange = selectTplgyInPara1Mid;
+                        paraMidR1.Value = Convert.ToDecimal(resZobel);
+                        paraMidC1.Value = Convert.ToDecimal(capZobel);
+                        parallelLeg = selectTplgyInPara1Mid;
                         break;
                     case 2:
                         paraMidL2.Value = Convert.ToDecimal(0);
                         paraMidDCR2.Value = Convert.ToDecimal(0);
 
-                        paraMidR2.Value = Convert.ToDecimal(Rdc);
-                        paraMidC2.Value = Convert.ToDecimal(Le);
-                        noTopologyChange = selectTplgyInPara2Mid;
+                        paraMidR2.Value = Convert.ToDecimal(resZobel);
+                        paraMidC2.Value = Convert.ToDecimal(capZobel);
+                        parallelLeg = selectTplgyInPara2Mid;
                         break;
                     case 3:
                         paraMidL3.Value = Convert.ToDecimal(0);
                         paraMidDCR3.Value = Convert.ToDecimal(0);
 
-                        paraMidR3.Value = Convert.ToDecimal(Rdc);
-                        paraMidC3.Value = Convert.ToDecimal(Le);
-                        noTopologyChange = selectTplgyInPara3Mid;
+                        paraMidR3.Value = Convert.ToDecimal(resZobel);
+                        paraMidC3.Value = Convert.ToDecimal(capZobel);
+                        parallelLeg = selectTplgyInPara3Mid;
                         break;
                     default:
                         // Forcing zero makes the check below skip the topology change and the
@@ -80,7 +80,7 @@ namespace WinPCD
 
                 if (numToUpdate != 0)
                 {
-                    SetSelectedTopologyZobel(noTopologyChange);
+                    SetSelectedTopologyZobel(parallelLeg);
                     // Both midrange flags are raised because the parallel legs are shared by the
                     // first and second midrange.
                     crossovers.recalcMidrange = true;
@@ -100,12 +100,12 @@ namespace WinPCD
             if (averageActive)
                 return;
 
-            double Rdc, Le;
+            double resZobel, capZobel;
             int numToUpdate;
 
-            ComboBox noTopologyChange = new ComboBox();
+            ComboBox parallelLeg = new ComboBox();
 
-            if (Zobel.Calculate(out Rdc, out Le, out numToUpdate))
+            if (Zobel.Calculate(out resZobel, out capZobel, out numToUpdate))
             {
                 InitMode.Instance.initMode = true;
                 switch (numToUpdate)
@@ -114,25 +114,25 @@ namespace WinPCD
                         paraWfrL1.Value = Convert.ToDecimal(0);
                         paraWfrDCR1.Value = Convert.ToDecimal(0);
 
-                        paraWfrR1.Value = Convert.ToDecimal(Rdc);
-                        paraWfrC1.Value = Convert.ToDecimal(Le);
-                        noTopologyChange = selectTplgyInPara1Wfr;
+                        paraWfrR1.Value = Convert.ToDecimal(resZobel);
+                        paraWfrC1.Value = Convert.ToDecimal(capZobel);
+                        parallelLeg = selectTplgyInPara1Wfr;
                         break;
                     case 2:
                         paraWfrL2.Value = Convert.ToDecimal(0);
                         paraWfrDCR2.Value = Convert.ToDecimal(0);
 
-                        paraWfrR2.Value = Convert.ToDecimal(Rdc);
-                        paraWfrC2.Value = Convert.ToDecimal(Le);
-                        noTopologyChange = selectTplgyInPara2Wfr;
+                        paraWfrR2.Value = Convert.ToDecimal(resZobel);
+                        paraWfrC2.Value = Convert.ToDecimal(capZobel);
+                        parallelLeg = selectTplgyInPara2Wfr;
                         break;
                     case 3:
                         paraWfrL3.Value = Convert.ToDecimal(0);
                         paraWfrDCR3.Value = Convert.ToDecimal(0);
 
-                        paraWfrR3.Value = Convert.ToDecimal(Rdc);
-                        paraWfrC3.Value = Convert.ToDecimal(Le);
-                        noTopologyChange = selectTplgyInPara3Wfr;
+                        paraWfrR3.Value = Convert.ToDecimal(resZobel);
+                        paraWfrC3.Value = Convert.ToDecimal(capZobel);
+                        parallelLeg = selectTplgyInPara3Wfr;
                         break;
                     default:
                         numToUpdate = 0;    // nothing changed
@@ -142,7 +142,7 @@ namespace WinPCD
 
                 if (numToUpdate != 0)
                 {
-                    SetSelectedTopologyZobel(noTopologyChange);
+                    SetSelectedTopologyZobel(parallelLeg);
                     // Both woofer flags are raised because the parallel legs are shared by the
                     // first and second woofer.
                     crossovers.recalcWoofer = true;
@@ -188,12 +188,12 @@ namespace WinPCD
             // runs. initMode is raised before the calculation as well as during the control
             // writes.
             InitMode.Instance.initMode = true;
-            double inductance, reactance, capacitance;
+            double inductance, resistance, capacitance;
             int numToUpdate;
 
-            ComboBox noTopologyChange = new ComboBox();
+            ComboBox parallelLeg = new ComboBox();
 
-            LCRNotch.CalculateParallelTrap(out inductance, out reactance, out capacitance, out numToUpdate);
+            LCRNotch.CalculateParallelTrap(out inductance, out resistance, out capacitance, out numToUpdate);
             // A value outside a control's range throws from its Value; the flag is cleared on
             // that way out too.
             try
@@ -204,26 +204,26 @@ namespace WinPCD
                         paraTwtrL1.Value = Convert.ToDecimal(inductance);
                         paraTwtrDCR1.Value = Convert.ToDecimal(0);       // lx R always zero
 
-                        // The value named reactance goes into the leg's R control.
-                        paraTwtrR1.Value = Convert.ToDecimal(reactance);
+                        // The resistance goes into the leg's R control.
+                        paraTwtrR1.Value = Convert.ToDecimal(resistance);
                         paraTwtrC1.Value = Convert.ToDecimal(capacitance);
-                        noTopologyChange = selectTplgyInPara1Twtr;
+                        parallelLeg = selectTplgyInPara1Twtr;
                         break;
                     case 2:
                         paraTwtrL2.Value = Convert.ToDecimal(inductance);
                         paraTwtrDCR2.Value = Convert.ToDecimal(0);       // lx R always zero
 
-                        paraTwtrR2.Value = Convert.ToDecimal(reactance);
+                        paraTwtrR2.Value = Convert.ToDecimal(resistance);
                         paraTwtrC2.Value = Convert.ToDecimal(capacitance);
-                        noTopologyChange = selectTplgyInPara2Twtr;
+                        parallelLeg = selectTplgyInPara2Twtr;
                         break;
                     case 3:
                         paraTwtrL3.Value = Convert.ToDecimal(inductance);
                         paraTwtrDCR3.Value = Convert.ToDecimal(0);       // lx R always zero
 
-                        paraTwtrR3.Value = Convert.ToDecimal(reactance);
+                        paraTwtrR3.Value = Convert.ToDecimal(resistance);
                         paraTwtrC3.Value = Convert.ToDecimal(capacitance);
-                        noTopologyChange = selectTplgyInPara3Twtr;
+                        parallelLeg = selectTplgyInPara3Twtr;
                         break;
                     default:
                         numToUpdate = 0;
@@ -237,7 +237,7 @@ namespace WinPCD
 
             if (numToUpdate != 0)
             {
-                SetSelectedTopologyRLC_Notch(noTopologyChange);
+                SetSelectedTopologyRLC_Notch(parallelLeg);
                 crossovers.recalcTweeter = true;
                 crossovers.Calculate(myZeds, drivers);
                 TriggerChildFormsUpdate();
@@ -254,37 +254,37 @@ namespace WinPCD
                 return;
 
             InitMode.Instance.initMode = true;
-            double inductance, reactance, capacitance;
+            double inductance, resistance, capacitance;
             int numToUpdate;
 
-            ComboBox noTopologyChange = new ComboBox();
+            ComboBox parallelLeg = new ComboBox();
 
-            LCRNotch.CalculateParallelTrap(out inductance, out reactance, out capacitance, out numToUpdate);
+            LCRNotch.CalculateParallelTrap(out inductance, out resistance, out capacitance, out numToUpdate);
             switch (numToUpdate)
             {
                 case 1:
                     paraMidL1.Value = Convert.ToDecimal(inductance);
                     paraMidDCR1.Value = Convert.ToDecimal(0);
 
-                    paraMidR1.Value = Convert.ToDecimal(reactance);
+                    paraMidR1.Value = Convert.ToDecimal(resistance);
                     paraMidC1.Value = Convert.ToDecimal(capacitance);
-                    noTopologyChange = selectTplgyInPara1Mid;
+                    parallelLeg = selectTplgyInPara1Mid;
                     break;
                 case 2:
                     paraMidL2.Value = Convert.ToDecimal(inductance);
                     paraMidDCR2.Value = Convert.ToDecimal(0);
 
-                    paraMidR2.Value = Convert.ToDecimal(reactance);
+                    paraMidR2.Value = Convert.ToDecimal(resistance);
                     paraMidC2.Value = Convert.ToDecimal(capacitance);
-                    noTopologyChange = selectTplgyInPara2Mid;
+                    parallelLeg = selectTplgyInPara2Mid;
                     break;
                 case 3:
                     paraMidL3.Value = Convert.ToDecimal(inductance);
                     paraMidDCR3.Value = Convert.ToDecimal(0);
 
-                    paraMidR3.Value = Convert.ToDecimal(reactance);
+                    paraMidR3.Value = Convert.ToDecimal(resistance);
                     paraMidC3.Value = Convert.ToDecimal(capacitance);
-                    noTopologyChange = selectTplgyInPara3Mid;
+                    parallelLeg = selectTplgyInPara3Mid;
                     break;
                 default:
                     numToUpdate = 0;
@@ -294,7 +294,7 @@ namespace WinPCD
 
             if (numToUpdate != 0)
             {
-                SetSelectedTopologyRLC_Notch(noTopologyChange);
+                SetSelectedTopologyRLC_Notch(parallelLeg);
                 crossovers.recalcMidrange = true;
                 crossovers.recalcMidrange2 = true;
                 crossovers.Calculate(myZeds, drivers);
