@@ -379,34 +379,34 @@ namespace WinPCD
             PopulateCrossoverWfr();
 
             // Crossover filter & order
-            string LP;
-            string LPorder;
+            string targetType;
+            string targetOrder;
 
-            (LP, LPorder) = SeparateFilterComponents(mySessionData.Data[83].Trim());
+            (targetType, targetOrder) = SeparateFilterComponents(mySessionData.Data[83].Trim());
 
             // ValueMember holds the bare filter name so it can later be compared with FilterName
             // values. Text shows the same name.
-            selectLPXoverTrgtWfr.ValueMember = LP;
-            selectLPXoverTrgtWfr.Text = LP;
-            targetOrderWoofer.Text = LPorder;
+            selectLPXoverTrgtWfr.ValueMember = targetType;
+            selectLPXoverTrgtWfr.Text = targetType;
+            targetOrderWoofer.Text = targetOrder;
 
-            (LP, LPorder) = SeparateFilterComponents(mySessionData.Data[87].Trim());
+            (targetType, targetOrder) = SeparateFilterComponents(mySessionData.Data[87].Trim());
 
-            selectHPXoverTrgtTwtr.ValueMember = LP;
-            selectHPXoverTrgtTwtr.Text = LP;
-            targetOrderTweeter.Text = LPorder;
+            selectHPXoverTrgtTwtr.ValueMember = targetType;
+            selectHPXoverTrgtTwtr.Text = targetType;
+            targetOrderTweeter.Text = targetOrder;
 
-            (LP, LPorder) = SeparateFilterComponents(mySessionData.Data[92].Trim());
+            (targetType, targetOrder) = SeparateFilterComponents(mySessionData.Data[92].Trim());
 
-            selectHPXoverTrgtMid.ValueMember = LP;
-            selectHPXoverTrgtMid.Text = LP;
-            targetOrderMidrangeHP.Text = LPorder;
+            selectHPXoverTrgtMid.ValueMember = targetType;
+            selectHPXoverTrgtMid.Text = targetType;
+            targetOrderMidrangeHP.Text = targetOrder;
 
-            (LP, LPorder) = SeparateFilterComponents(mySessionData.Data[93].Trim());
+            (targetType, targetOrder) = SeparateFilterComponents(mySessionData.Data[93].Trim());
 
-            selectLPXoverTrgtMid.ValueMember = LP;
-            selectLPXoverTrgtMid.Text = LP;
-            targetOrderMidrangeLP.Text = LPorder;
+            selectLPXoverTrgtMid.ValueMember = targetType;
+            selectLPXoverTrgtMid.Text = targetType;
+            targetOrderMidrangeLP.Text = targetOrder;
 
             // if our session data stored Duelund parameter values, use them.
             if (!String.IsNullOrWhiteSpace(mySessionData.Data[217]))
