@@ -692,19 +692,19 @@ namespace WinPCD
             // change made during averaging is neither applied nor remembered in xoverSelected.
             if (averageActive) return;
 
-            ComboBox s = sender as ComboBox;
+            ComboBox box = sender as ComboBox;
             // This runs before SetupCrossoverSelection and so runs even when that call rejects the
             // text and the box is reset below.
-            SetCircuitConfiguration(s.Text);
+            SetCircuitConfiguration(box.Text);
 
             // Selects HP, LP, BP options
-            if (crossovers.SetupCrossoverSelection(s.Text))
+            if (crossovers.SetupCrossoverSelection(box.Text))
             {
-                ((PaneBase)zgcSystem.GraphPane).Title.Text = s.Text;
+                ((PaneBase)zgcSystem.GraphPane).Title.Text = box.Text;
                 // Holds the last layout text that SetupCrossoverSelection accepted; the else
                 // branch writes it back into the combo box and the graph title when a new choice
                 // is rejected.
-                xoverSelected = s.Text;
+                xoverSelected = box.Text;
                 // The system response is recalculated before the midrange curves are added, so
                 // those curves are drawn on top of the fresh result.
                 crossovers.Calculate(myZeds, drivers, false);
@@ -745,19 +745,19 @@ namespace WinPCD
         private void selectHPXoverOrderTwtr_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (averageActive) return;
-            ComboBox s = sender as ComboBox;
-            SetFormElementsTwtr(s.Text);
+            ComboBox box = sender as ComboBox;
+            SetFormElementsTwtr(box.Text);
 
             // Order is found by substring, and these are separate ifs, not else-ifs: if several
             // words match, the last one wins, and if none match the previous order is kept.
-            if (s.Text.Contains("First")) parallelOrderTweeterHP = TextBookBase.Order.first;
-            if (s.Text.Contains("Second")) parallelOrderTweeterHP = TextBookBase.Order.second;
-            if (s.Text.Contains("Third")) parallelOrderTweeterHP = TextBookBase.Order.third;
-            if (s.Text.Contains("Fourth")) parallelOrderTweeterHP = TextBookBase.Order.fourth;
+            if (box.Text.Contains("First")) parallelOrderTweeterHP = TextBookBase.Order.first;
+            if (box.Text.Contains("Second")) parallelOrderTweeterHP = TextBookBase.Order.second;
+            if (box.Text.Contains("Third")) parallelOrderTweeterHP = TextBookBase.Order.third;
+            if (box.Text.Contains("Fourth")) parallelOrderTweeterHP = TextBookBase.Order.fourth;
 
             // The "HP" string tells SetCircuitStatesParaOrder which side of the branch the order
             // applies to.
-            crossovers.SetCircuitStatesParaOrder(drivers.tweeter, s.Text, "HP");
+            crossovers.SetCircuitStatesParaOrder(drivers.tweeter, box.Text, "HP");
             // The recalc flag must be set before Calculate, so that the tweeter branch is
             // recomputed and not reused.
             crossovers.recalcTweeter = true;
@@ -769,20 +769,20 @@ namespace WinPCD
         private void selectHPXoverOrderMid_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (averageActive) return;
-            ComboBox s = sender as ComboBox;
+            ComboBox box = sender as ComboBox;
             // The box is written back with its own text before the form elements are set up from
             // it.
-            selectHPXoverOrderMid.Text = s.Text;
-            SetFormElementsMidHP(s.Text);
+            selectHPXoverOrderMid.Text = box.Text;
+            SetFormElementsMidHP(box.Text);
 
             // Same substring rule as for the tweeter: the last matching word wins, and with no
             // match the midrange high pass order stays unchanged.
-            if (s.Text.Contains("First")) parallelOrderMidrangeHP = TextBookBase.Order.first;
-            if (s.Text.Contains("Second")) parallelOrderMidrangeHP = TextBookBase.Order.second;
-            if (s.Text.Contains("Third")) parallelOrderMidrangeHP = TextBookBase.Order.third;
-            if (s.Text.Contains("Fourth")) parallelOrderMidrangeHP = TextBookBase.Order.fourth;
+            if (box.Text.Contains("First")) parallelOrderMidrangeHP = TextBookBase.Order.first;
+            if (box.Text.Contains("Second")) parallelOrderMidrangeHP = TextBookBase.Order.second;
+            if (box.Text.Contains("Third")) parallelOrderMidrangeHP = TextBookBase.Order.third;
+            if (box.Text.Contains("Fourth")) parallelOrderMidrangeHP = TextBookBase.Order.fourth;
 
-            crossovers.SetCircuitStatesParaOrder(drivers.midrange1, s.Text, "HP");
+            crossovers.SetCircuitStatesParaOrder(drivers.midrange1, box.Text, "HP");
             // Almost crazy but: You cant determine a mid. Therefore set midrange1 to true, because its mandatory for mid + woof
             crossovers.recalcMidrange = true;
             crossovers.Calculate(myZeds, drivers, false);
@@ -793,18 +793,18 @@ namespace WinPCD
         private void selectLPXoverOrderMid_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (averageActive) return;
-            ComboBox s = sender as ComboBox;
-            selectLPXoverOrderMid.Text = s.Text;
-            SetFormElementsMidLP(s.Text);
+            ComboBox box = sender as ComboBox;
+            selectLPXoverOrderMid.Text = box.Text;
+            SetFormElementsMidLP(box.Text);
 
             // The low pass order is stored apart from the high pass order, though both are applied
             // to midrange1.
-            if (s.Text.Contains("First")) parallelOrderMidrangeLP = TextBookBase.Order.first;
-            if (s.Text.Contains("Second")) parallelOrderMidrangeLP = TextBookBase.Order.second;
-            if (s.Text.Contains("Third")) parallelOrderMidrangeLP = TextBookBase.Order.third;
-            if (s.Text.Contains("Fourth")) parallelOrderMidrangeLP = TextBookBase.Order.fourth;
+            if (box.Text.Contains("First")) parallelOrderMidrangeLP = TextBookBase.Order.first;
+            if (box.Text.Contains("Second")) parallelOrderMidrangeLP = TextBookBase.Order.second;
+            if (box.Text.Contains("Third")) parallelOrderMidrangeLP = TextBookBase.Order.third;
+            if (box.Text.Contains("Fourth")) parallelOrderMidrangeLP = TextBookBase.Order.fourth;
 
-            crossovers.SetCircuitStatesParaOrder(drivers.midrange1, s.Text, "LP");
+            crossovers.SetCircuitStatesParaOrder(drivers.midrange1, box.Text, "LP");
             // Almost crazy but: You cant determine a mid. Therefore set midrange1 to true, because its mandatory for mid + woof
             crossovers.recalcMidrange = true;
             crossovers.Calculate(myZeds, drivers, false);
@@ -815,17 +815,17 @@ namespace WinPCD
         private void selectLPXoverOrderWfr_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (averageActive) return;
-            ComboBox s = sender as ComboBox;
-            SetFormElementsWfr(s.Text);
+            ComboBox box = sender as ComboBox;
+            SetFormElementsWfr(box.Text);
 
             // With no matching word the woofer low pass order keeps its previous value.
-            if (s.Text.Contains("First")) parallelOrderWooferLP = TextBookBase.Order.first;
-            if (s.Text.Contains("Second")) parallelOrderWooferLP = TextBookBase.Order.second;
-            if (s.Text.Contains("Third")) parallelOrderWooferLP = TextBookBase.Order.third;
-            if (s.Text.Contains("Fourth")) parallelOrderWooferLP = TextBookBase.Order.fourth;
+            if (box.Text.Contains("First")) parallelOrderWooferLP = TextBookBase.Order.first;
+            if (box.Text.Contains("Second")) parallelOrderWooferLP = TextBookBase.Order.second;
+            if (box.Text.Contains("Third")) parallelOrderWooferLP = TextBookBase.Order.third;
+            if (box.Text.Contains("Fourth")) parallelOrderWooferLP = TextBookBase.Order.fourth;
 
             // Only woofer1 receives the new order state here.
-            crossovers.SetCircuitStatesParaOrder(drivers.woofer1, s.Text, "LP");
+            crossovers.SetCircuitStatesParaOrder(drivers.woofer1, box.Text, "LP");
             // The woofer flag has to be set before Calculate, just as for the tweeter.
             crossovers.recalcWoofer = true;
             crossovers.Calculate(myZeds, drivers, false);
