@@ -166,14 +166,14 @@ namespace WinPCD
         /// </summary>
         private void DisplayCircuitsLayoutWindow()
         {
-            foreach (Form child_mdi in Application.OpenForms)
+            foreach (Form childForm in Application.OpenForms)
             {
-                if (child_mdi.Name == "Schematics")
+                if (childForm.Name == "Schematics")
                 {
-                    child_mdi.Show();
-                    child_mdi.BringToFront();
-                    child_mdi.TopMost = true;
-                    child_mdi.WindowState = FormWindowState.Normal;
+                    childForm.Show();
+                    childForm.BringToFront();
+                    childForm.TopMost = true;
+                    childForm.WindowState = FormWindowState.Normal;
                     return;
                 }
             }
@@ -183,14 +183,14 @@ namespace WinPCD
 
         private void DisplayInstructionWindow()
         {
-            foreach (Form child_mdi in Application.OpenForms)
+            foreach (Form childForm in Application.OpenForms)
             {
-                if (child_mdi.Name == "Form3")
+                if (childForm.Name == "Form3")
                 {
-                    child_mdi.Show();
-                    child_mdi.BringToFront();
-                    child_mdi.TopMost = true;
-                    child_mdi.WindowState = FormWindowState.Normal;
+                    childForm.Show();
+                    childForm.BringToFront();
+                    childForm.TopMost = true;
+                    childForm.WindowState = FormWindowState.Normal;
                     return;
                 }
             }
@@ -204,16 +204,16 @@ namespace WinPCD
         /// </summary>
         private void DisplaySystemWindow(string currentSessionFile)
         {
-            foreach (Form child_mdi in Application.OpenForms)
+            foreach (Form childForm in Application.OpenForms)
             {// The window is already open, so just bring it to the front
-                if (child_mdi.Name == "SystemGraphs")
+                if (childForm.Name == "SystemGraphs")
                 {
-                    child_mdi.Text = currentSessionFile;
-                    child_mdi.Show();
-                    child_mdi.BringToFront();
-                    child_mdi.TopMost = false;
-                    child_mdi.WindowState = FormWindowState.Normal;
-                    child_mdi.Update();
+                    childForm.Text = currentSessionFile;
+                    childForm.Show();
+                    childForm.BringToFront();
+                    childForm.TopMost = false;
+                    childForm.WindowState = FormWindowState.Normal;
+                    childForm.Update();
                     TriggerChildFormsUpdate();
                     return;
                 }
@@ -227,16 +227,16 @@ namespace WinPCD
 
         private void DisplaySchematicOverlaysWindow()
         {
-            foreach (Form child_mdi in Application.OpenForms)
+            foreach (Form childForm in Application.OpenForms)
             {
-                if (child_mdi.Name == "SchematicOverlay")
+                if (childForm.Name == "SchematicOverlay")
                 {
-                    child_mdi.Show();
-                    child_mdi.BringToFront();
-                    child_mdi.TopMost = false;
-                    child_mdi.WindowState = FormWindowState.Normal;
+                    childForm.Show();
+                    childForm.BringToFront();
+                    childForm.TopMost = false;
+                    childForm.WindowState = FormWindowState.Normal;
                     TriggerChildFormsUpdate();
-                    child_mdi.Update();
+                    childForm.Update();
                     return;
                 }
             }
@@ -248,15 +248,15 @@ namespace WinPCD
 
         private void DisplayGenericCircuitsWindow()
         {
-            foreach (Form child_mdi in Application.OpenForms)
+            foreach (Form childForm in Application.OpenForms)
             {
-                if (child_mdi.Name == "GenericCircuits")
+                if (childForm.Name == "GenericCircuits")
                 {
-                    child_mdi.Show();
-                    child_mdi.BringToFront();
-                    child_mdi.TopMost = false;
-                    child_mdi.WindowState = FormWindowState.Normal;
-                    child_mdi.Update();
+                    childForm.Show();
+                    childForm.BringToFront();
+                    childForm.TopMost = false;
+                    childForm.WindowState = FormWindowState.Normal;
+                    childForm.Update();
                     return;
                 }
             }
@@ -424,14 +424,14 @@ namespace WinPCD
         /// </summary>
         private void DisplayAveragesWindow(string titleExtension)
         {
-            foreach (Form child_mdi in Application.OpenForms)
+            foreach (Form childForm in Application.OpenForms)
             {
-                if (child_mdi.Name == "Averages")
+                if (childForm.Name == "Averages")
                 {
-                    child_mdi.Show();
-                    child_mdi.BringToFront();
-                    child_mdi.WindowState = FormWindowState.Normal;
-                    child_mdi.Location = new Point(0, 0);
+                    childForm.Show();
+                    childForm.BringToFront();
+                    childForm.WindowState = FormWindowState.Normal;
+                    childForm.Location = new Point(0, 0);
                     return;
                 }
             }
@@ -470,14 +470,14 @@ namespace WinPCD
         // Displays the VALRITEC instructions window
         private void DisplayVALRITECInstructionsWindow()
         {
-            foreach (Form child_mdi in Application.OpenForms)
+            foreach (Form childForm in Application.OpenForms)
             {
-                if (child_mdi.Name == "VALRITEC_Instructions")
+                if (childForm.Name == "VALRITEC_Instructions")
                 {
-                    child_mdi.Show();
-                    child_mdi.BringToFront();
-                    child_mdi.TopMost = true;
-                    child_mdi.WindowState = FormWindowState.Normal;
+                    childForm.Show();
+                    childForm.BringToFront();
+                    childForm.TopMost = true;
+                    childForm.WindowState = FormWindowState.Normal;
                     return;
                 }
             }
@@ -570,20 +570,20 @@ namespace WinPCD
         /// </summary>
         private void DisplayHelp(string helpName, string filename)
         {
-            foreach (Form child_mdi in Application.OpenForms)
+            foreach (Form childForm in Application.OpenForms)
             {
-                if (child_mdi.Text == helpName)
+                if (childForm.Text == helpName)
                 {
-                    child_mdi.Show();
-                    child_mdi.BringToFront();
-                    child_mdi.TopMost = true;
-                    child_mdi.WindowState = FormWindowState.Normal;
+                    childForm.Show();
+                    childForm.BringToFront();
+                    childForm.TopMost = true;
+                    childForm.WindowState = FormWindowState.Normal;
                     return;
                 }
             }
 
-            WinPCD.Forms.Help.HelpForm form2 = new WinPCD.Forms.Help.HelpForm(helpName,filename); 
-            form2.Show();
+            WinPCD.Forms.Help.HelpForm helpForm = new WinPCD.Forms.Help.HelpForm(helpName,filename); 
+            helpForm.Show();
         }
 
         private void WinPCDMain_FormClosing(object sender, FormClosingEventArgs e)
@@ -692,22 +692,22 @@ namespace WinPCD
             TriggerChildFormsUpdate();
             // Closing a form removes it from Application.OpenForms, so each loop stops right after
             // its Close instead of enumerating a changed collection.
-            foreach (Form child_mdi in Application.OpenForms)
+            foreach (Form childForm in Application.OpenForms)
             {
-                if (child_mdi.Name == "SystemGraphs")
+                if (childForm.Name == "SystemGraphs")
                 {
-                    child_mdi.Close();
+                    childForm.Close();
                     break;
                 }
             }
-            foreach (Form child_mdi in Application.OpenForms)
+            foreach (Form childForm in Application.OpenForms)
             {
-                if (child_mdi.Name == "Averages")
+                if (childForm.Name == "Averages")
                 {
                     // userClose is false only during this Close, so the Averages window's closing
                     // code can tell a programmatic close from one by the user.
                     userClose = false;
-                    child_mdi.Close();
+                    childForm.Close();
                     userClose = true;
                     return;
                 }
@@ -914,14 +914,14 @@ namespace WinPCD
 
         private void DisplayInductorListingWindow(Inductor inductors)
         {
-            foreach (Form child_mdi in Application.OpenForms)
+            foreach (Form childForm in Application.OpenForms)
             {
-                if (child_mdi.Name == "InductorListing")
+                if (childForm.Name == "InductorListing")
                 {
-                    child_mdi.Show();
-                    child_mdi.BringToFront();
-                    child_mdi.TopMost = true;
-                    child_mdi.WindowState = FormWindowState.Normal;
+                    childForm.Show();
+                    childForm.BringToFront();
+                    childForm.TopMost = true;
+                    childForm.WindowState = FormWindowState.Normal;
                     return;
                 }
             }
