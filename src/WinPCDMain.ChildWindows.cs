@@ -376,11 +376,11 @@ namespace WinPCD
             SingletonSpatials.Instance.eulerAngleXY = 0;    // Temporarily reset the offset so we get a true CalcSPLOverall
             WindowAverageSPL.Instance.offAxisSPL.Clear();
             Graphics gp = progressBar.CreateGraphics();
-            // av runs the sweep on the window's own thread, since every step draws on the graphs
-            // and GDI+ under Mono breaks when two threads draw at once; aw then fills the bar,
+            // AverageOnWindowThread runs the sweep on the window's own thread, since every step draws on the graphs
+            // and GDI+ under Mono breaks when two threads draw at once; FillProgressBar then fills the bar,
             // which the sweep leaves short of 100.
-            Task<bool> av() => (Task<bool>)Invoke(new Func<Task<bool>>(() => AverageSPLbyAngles(progressBar, powerCalc)));
-            void aw() => WinPCD.Update.ProgressBar(progressBar, 100);
+            Task<bool> AverageOnWindowThread() => (Task<bool>)Invoke(new Func<Task<bool>>(() => AverageSPLbyAngles(progressBar, powerCalc)));
+            void FillProgressBar() => WinPCD.Update.ProgressBar(progressBar, 100);
 
             // During the average calculation, three things happen:
             //     1) The microphone (and associated values) is (are) rotated through all the angles
@@ -389,7 +389,7 @@ namespace WinPCD
             //     3) The graph is re-displayed. Then, if in power mode, the power response is calculated
             //        followed by another re-display
 
-            await Task.Factory.StartNew(new Func<Task<bool>>(av));
+            await Task.Factory.StartNew(new Func<Task<bool>>(AverageOnWindowThread));
 
             // Now restore SPL and average indications so user does not lose his place
             SingletonSpatials.Instance.eulerAngleZX = lastValueHorizontalAngle;
@@ -401,7 +401,7 @@ namespace WinPCD
             // The restore steps run in order: rotate the mic to the restored angles, refresh the
             // shared spatials, recompute driver-to-mic angles, then recalculate. Recalculating
             // before the angles are refreshed would use the values from the average pass.
-            aw();
+            FillProgressBar();
             UpdateSingletonSpatials();
             CalculateDriverToMicAngles();
             UpdateDriverToMicAngles();
