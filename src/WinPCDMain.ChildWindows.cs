@@ -220,7 +220,7 @@ namespace WinPCD
             }
             // The polarity fields are assigned through the out parameters only when the window is
             // created. Reusing an open window leaves them as they were.
-            SystemGraphs frmChild = new SystemGraphs(zgcSystem, zgcIMPSys, zgcFilterXferSys, tButton, mButton,
+            SystemGraphs frmChild = new SystemGraphs(zgcSystem, zgcIMPSys, zgcFilterXferSys, tweeterPolarityToggle, midrangePolarityToggle,
                                                         currentSessionFile, out systemGraphTweeterPolarity, out systemGraphMidrangePolarity);
 			frmChild.Show();
 		}
@@ -499,7 +499,7 @@ namespace WinPCD
         private void InitFlasher()
         {
             // Sets the timer period to 400 ms, the interval used for flashing.
-            t.Interval = 400;
+            flasherTimer.Interval = 400;
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace WinPCD
 
         System.Windows.Forms.Control controlToFlash = new System.Windows.Forms.Control();
 
-        System.Windows.Forms.Timer t = new System.Windows.Forms.Timer();
+        System.Windows.Forms.Timer flasherTimer = new System.Windows.Forms.Timer();
 
         /// <summary>
         /// Returns the list entry ("1" to "21") for a type/order pair and must stay the exact
@@ -310,8 +310,8 @@ namespace WinPCD
         public RemoteControlOffAxis2DPlot offAxis2DPlotUpdateH = new RemoteControlOffAxis2DPlot();
         public RemoteControlOffAxis2DPlot offAxis2DPlotUpdateV = new RemoteControlOffAxis2DPlot();
 
-        Button tButton = new Button();
-        Button mButton = new Button();
+        Button tweeterPolarityToggle = new Button();
+        Button midrangePolarityToggle = new Button();
 
         bool startingUp = true;
         string specifier = "00.0";
@@ -458,8 +458,8 @@ namespace WinPCD
                 mySessionData.Data[i] = " ";
             }
 
-            tButton.Click += new System.EventHandler(signToggleTweeter);
-            mButton.Click += new EventHandler(signToggleMidrange);
+            tweeterPolarityToggle.Click += new System.EventHandler(signToggleTweeter);
+            midrangePolarityToggle.Click += new EventHandler(signToggleMidrange);
 
             // With KeyPreview on, the form gets key events before the focused control does.
             this.KeyPreview = true;
