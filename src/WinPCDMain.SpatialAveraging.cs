@@ -397,11 +397,11 @@ namespace WinPCD
             }
 
             // windowAngles[0] is 0, the first ring.
-            Complex[] acc = AverageAccumulatedSPL(WindowAverageSPL.Instance.offAxisSPL, frequencyCount, windowAngles[0]);
+            Complex[] accumulatedSPL = AverageAccumulatedSPL(WindowAverageSPL.Instance.offAxisSPL, frequencyCount, windowAngles[0]);
 
             const string accTag = "Full Hemisphere";
 
-            WindowSplEventArgs ss = new WindowSplEventArgs(acc, micLocus, 0, 0, System.Drawing.Color.Black, accTag, true, false);
+            WindowSplEventArgs hemisphereEvent = new WindowSplEventArgs(accumulatedSPL, micLocus, 0, 0, System.Drawing.Color.Black, accTag, true, false);
             if (EndWindowAverageCalculation)
             {
                 EndWindowAverageCalculation = false;
@@ -410,7 +410,7 @@ namespace WinPCD
                 return task;
             }
 
-            splEvent?.OnSplDataReady(ss);
+            splEvent?.OnSplDataReady(hemisphereEvent);
 
             // The 5, 15, 30, 45, 60 and 90 degree rings go to the Averages window as Deg curves,
             // after the hemisphere, whose angle 0 clears the graph.
@@ -443,8 +443,8 @@ namespace WinPCD
             {
                 for (int i = 0; i < frequencyCount; i++)
                 {
-                    double f = Acoustics.ConvertDBToAbsolute(arc[i].Magnitude);
-                    listeningWindowSumSPL[i] += (Complex.FromPolarCoordinates(f, 0));
+                    double absoluteLevel = Acoustics.ConvertDBToAbsolute(arc[i].Magnitude);
+                    listeningWindowSumSPL[i] += (Complex.FromPolarCoordinates(absoluteLevel, 0));
                 }
             }
 
@@ -460,10 +460,10 @@ namespace WinPCD
 
             string LWtag = "Listening Window";
             
-            WindowSplEventArgs ll = new WindowSplEventArgs(avgSPLListeningWindow, micLocus, 1, 0,
+            WindowSplEventArgs listeningWindowEvent = new WindowSplEventArgs(avgSPLListeningWindow, micLocus, 1, 0,
                 Color.Red, LWtag, false, false);
 
-            splEvent?.OnSplDataReady(ll);
+            splEvent?.OnSplDataReady(listeningWindowEvent);
         }
 
         /// <summary>
@@ -620,7 +620,7 @@ namespace WinPCD
             double ringTotalArea = 0.0;
             int count = 0;
 
-            double[] dRing = new double[] { ringRadiusRelativeRefSquared[0],  ringRadiusRelativeRefSquared[1], ringRadiusRelativeRefSquared[2],
+            double[] ringWeights = new double[] { ringRadiusRelativeRefSquared[0],  ringRadiusRelativeRefSquared[1], ringRadiusRelativeRefSquared[2],
                                         ringRadiusRelativeRefSquared[3], ringRadiusRelativeRefSquared[4], ringRadiusRelativeRefSquared[5],
                                         ringRadiusRelativeRefSquared[6], ringRadiusRelativeRefSquared[7], ringRadiusRelativeRefSquared[8],
                                         ringRadiusRelativeRefSquared[9], ringRadiusRelativeRefSquared[10], ringRadiusRelativeRefSquared[11],
@@ -637,8 +637,8 @@ namespace WinPCD
             // table or the sample counts shifts the output level.
             double ringWeightScale = 9.4;
 
-            for (int i = 0; i<dRing.Length; ++i)
-                dRing[i]/= ringWeightScale;
+            for (int i = 0; i<ringWeights.Length; ++i)
+                ringWeights[i]/= ringWeightScale;
 
 
             foreach (KeyValuePair<int, List<Complex[]>> offAxisSplRing in offAxisSPLRings)
@@ -651,15 +651,15 @@ namespace WinPCD
                     for (int i = 0; i < frequencyCount; i++)
                     {
                         // complex representation for plotting at the end
-                        double complexSum = Acoustics.ConvertDBToAbsolute(offAxisSpl[i].Magnitude) * dRing[index];
-                        ringAverageSPL[i] += Complex.FromPolarCoordinates(complexSum, 0);
+                        double weightedLevel = Acoustics.ConvertDBToAbsolute(offAxisSpl[i].Magnitude) * ringWeights[index];
+                        ringAverageSPL[i] += Complex.FromPolarCoordinates(weightedLevel, 0);
 
-                        sumSPL[i] += Acoustics.ConvertDBToAbsolute(offAxisSpl[i].Magnitude) * dRing[index];
+                        sumSPL[i] += Acoustics.ConvertDBToAbsolute(offAxisSpl[i].Magnitude) * ringWeights[index];
                     }
 
                     count++;
 
-                    ringTotalArea += dRing[index];
+                    ringTotalArea += ringWeights[index];
                 }
 
                 ringSPLs.Add(ringKey, ringAverageSPL);
