@@ -846,9 +846,9 @@ namespace WinPCD
             }
             // The sum is attempted even when the import did not succeed. A null result means
             // nothing is drawn.
-            System.Numerics.Complex[] extraDelay = driversVALRITEC.SumDriverResponsesVALRITEC();
-            if (extraDelay != null)
-                WinPCD.Graphing.Curves.AddSummedSPL(zgcVALRITEC, extraDelay, driversVALRITEC.calculatedSum.lineWidthSPLSumMag, driversVALRITEC.calculatedSum.lineWidthSPLSumPhase, true);
+            System.Numerics.Complex[] summedSPL = driversVALRITEC.SumDriverResponsesVALRITEC();
+            if (summedSPL != null)
+                WinPCD.Graphing.Curves.AddSummedSPL(zgcVALRITEC, summedSPL, driversVALRITEC.calculatedSum.lineWidthSPLSumMag, driversVALRITEC.calculatedSum.lineWidthSPLSumPhase, true);
 
         }
 
@@ -872,9 +872,9 @@ namespace WinPCD
             }
             // The sum is attempted even when the import did not succeed. A null result means
             // nothing is drawn.
-            System.Numerics.Complex[] extraDelay = driversVALRITEC.SumDriverResponsesVALRITEC();
-            if (extraDelay != null)
-                WinPCD.Graphing.Curves.AddSummedSPL(zgcVALRITEC, extraDelay, driversVALRITEC.calculatedSum.lineWidthSPLSumMag, driversVALRITEC.calculatedSum.lineWidthSPLSumPhase, true);
+            System.Numerics.Complex[] summedSPL = driversVALRITEC.SumDriverResponsesVALRITEC();
+            if (summedSPL != null)
+                WinPCD.Graphing.Curves.AddSummedSPL(zgcVALRITEC, summedSPL, driversVALRITEC.calculatedSum.lineWidthSPLSumMag, driversVALRITEC.calculatedSum.lineWidthSPLSumPhase, true);
 
         }
 

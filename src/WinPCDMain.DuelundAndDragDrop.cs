@@ -233,8 +233,8 @@ namespace WinPCD
     private void duelundFc_ValueChanged(object sender, EventArgs e)
     {
       // The value is read from sender, so any NumericUpDown wired to this handler drives Fc.
-      var FcUpDown = sender as NumericUpDown;
-      duelund.UpdateFc(Convert.ToDouble(FcUpDown.Value), FrequencyRange.dynamicFreqs);
+      var fcUpDown = sender as NumericUpDown;
+      duelund.UpdateFc(Convert.ToDouble(fcUpDown.Value), FrequencyRange.dynamicFreqs);
       WinPCD.Targeting.TargetFile.UpdateGraph(zgcDuelund, duelund);
     }
 
@@ -424,18 +424,18 @@ namespace WinPCD
 
     private void duelundExport_Click(object sender, EventArgs e)
     {
-      FolderBrowserDialog folderBrowserDialog1 = new FolderBrowserDialog()
+      FolderBrowserDialog exportFolderDialog = new FolderBrowserDialog()
       {
         Description = "Select Folder",
         ShowNewFolderButton = true
       };
       // Cancelling the dialog writes nothing. On OK, all three curves are written to the chosen
       // folder under fixed names.
-      if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
+      if (exportFolderDialog.ShowDialog() == DialogResult.OK)
       {
-        WinPCDCore.FileIO.Export.CurveToFile("DuelundTarget_LP", duelund.LP.splInterpolated, folderBrowserDialog1.SelectedPath);
-        WinPCDCore.FileIO.Export.CurveToFile("DuelundTarget_BP", duelund.BP.splInterpolated, folderBrowserDialog1.SelectedPath);
-        WinPCDCore.FileIO.Export.CurveToFile("DuelundTarget_HP", duelund.HP.splInterpolated, folderBrowserDialog1.SelectedPath);
+        WinPCDCore.FileIO.Export.CurveToFile("DuelundTarget_LP", duelund.LP.splInterpolated, exportFolderDialog.SelectedPath);
+        WinPCDCore.FileIO.Export.CurveToFile("DuelundTarget_BP", duelund.BP.splInterpolated, exportFolderDialog.SelectedPath);
+        WinPCDCore.FileIO.Export.CurveToFile("DuelundTarget_HP", duelund.HP.splInterpolated, exportFolderDialog.SelectedPath);
       }
     }
 

@@ -795,10 +795,10 @@ namespace WinPCD
                 locusLock = true;
                 // The status text is put back after the horizontal plot, so it continues to report
                 // only the vertical polar data state.
-                string mem = this.textBoxPolarData.Text;            //Save polar data status text.
+                string polarData = this.textBoxPolarData.Text;      //Save polar data status text.
                 this.surfacePlotHorizontal.SendToBack();            //Send button to the back to avoid double click artifact.
                 DoSurfacePlot(Plane.horizontal, progressBarH);
-                this.textBoxPolarData.Text = mem;                   //Restore polar data status text.
+                this.textBoxPolarData.Text = polarData;             //Restore polar data status text.
                 locusLock = false;
             }
         }

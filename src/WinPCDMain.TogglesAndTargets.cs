@@ -363,7 +363,7 @@ namespace WinPCD
                 // bounds the whole flash no matter how long each Sleep actually takes.
                 stopWatch.Start();
                 //flash combobox red
-                Color colr = targetFilter.BackColor;
+                Color originalColor = targetFilter.BackColor;
                 bool toggle = true;
                 while (stopWatch.Elapsed < TimeSpan.FromSeconds(1.5))
                 {
@@ -374,7 +374,7 @@ namespace WinPCD
                     }
                     else
                     {
-                        targetFilter.BackColor = colr;
+                        targetFilter.BackColor = originalColor;
                         toggle = true;
                     }
                     // The message loop is blocked by Sleep, so Update forces each colour change to
@@ -387,7 +387,7 @@ namespace WinPCD
                 stopWatch.Stop();
                 // Timing jitter can leave the loop on its red step, so the original colour is put
                 // back unconditionally here.
-                targetFilter.BackColor = colr;
+                targetFilter.BackColor = originalColor;
                 targetFilter.Update();
                 return false;
             }

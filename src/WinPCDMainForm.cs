@@ -452,7 +452,7 @@ namespace WinPCD
 
         private bool RemoveCurve(MouseEventArgs e)
         {
-            bool flag = false;
+            bool erased = false;
             GraphPane pane = zedGraphPolarSaved.GraphPane;
 
             CurveItem curve;
@@ -490,7 +490,7 @@ namespace WinPCD
                                         }
                                         // No and Cancel both leave the curve in place and return
                                         // false.
-                                        flag = true;
+                                        erased = true;
                                         break;
                                     case DialogResult.No:
                                         break;
@@ -500,7 +500,7 @@ namespace WinPCD
                             }
                 }
             }
-            return flag;
+            return erased;
         }
         #endregion
 
