@@ -180,7 +180,7 @@ namespace WinPCD
         /// Starts false and keeps its value until a caller changes it. No code here resets it after
         /// it is read.
         /// </summary>
-        public bool fromForm7;
+        public bool fromSchematicOverlay;
         private UpdateCircuitsForm1()
         {
         }

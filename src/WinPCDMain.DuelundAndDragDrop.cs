@@ -360,7 +360,7 @@ namespace WinPCD
       trgtXoverLevelWfr.Enabled = enable;
     }
 
-    private void DuelundHelp()
+    private void DisplayTargetSelectionHelp()
     {
       // All four target help buttons open this same resource.
       string helpFileName = Assembly.GetExecutingAssembly().GetName().Name +
@@ -370,22 +370,22 @@ namespace WinPCD
 
     private void targetHelpTweeter_Click(object sender, EventArgs e)
     {
-      DuelundHelp();
+      DisplayTargetSelectionHelp();
     }
 
     private void targetHelpMidrange_Click(object sender, EventArgs e)
     {
-      DuelundHelp();
+      DisplayTargetSelectionHelp();
     }
 
     private void targetHelpWoofer_Click(object sender, EventArgs e)
     {
-      DuelundHelp();
+      DisplayTargetSelectionHelp();
     }
 
     private void targetHelpDuelund_Click(object sender, EventArgs e)
     {
-      DuelundHelp();
+      DisplayTargetSelectionHelp();
     }
 
     private void selectDuelundXO_SelectedIndexChanged(object sender, EventArgs e)
