@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using WinPCDCore.Settings;
 using WinPCDCore.Targeting;
-using ZedGraph;
 
 namespace WinPCD
 {
@@ -700,7 +699,7 @@ namespace WinPCD
             // Selects HP, LP, BP options
             if (crossovers.SetupCrossoverSelection(box.Text))
             {
-                ((PaneBase)zgcSystem.GraphPane).Title.Text = box.Text;
+                zgcSystem.GraphPane.Title.Text = box.Text;
                 // Holds the last layout text that SetupCrossoverSelection accepted; the else
                 // branch writes it back into the combo box and the graph title when a new choice
                 // is rejected.
@@ -733,7 +732,7 @@ namespace WinPCD
             else
             {
                 typeConfigSelect.Text = xoverSelected;
-                ((PaneBase)zgcSystem.GraphPane).Title.Text = xoverSelected;
+                zgcSystem.GraphPane.Title.Text = xoverSelected;
             }
 
             // Refreshing in both branches makes the restored title visible after a rejected

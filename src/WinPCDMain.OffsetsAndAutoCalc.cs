@@ -55,7 +55,7 @@ namespace WinPCD
                     // meanwhile skip this handler and the surface plots, so plotting and rotating
                     // cannot overlap.
                     locusLock = true;
-                    DisableVerticalAndHorizonalControls(this.horizontalPanningAngle as Control);
+                    DisableVerticalAndHorizonalControls(this.horizontalPanningAngle);
                     // eulerAngleZX must be stored before RotateMic, which receives it together
                     // with the current eulerAngleXY. Reversing the order would rotate with the old
                     // horizontal angle.
