@@ -435,9 +435,8 @@ namespace WinPCD
                     return;
                 }
             }
-            string extraText = titleExtension;
             Averages frmChild = new Averages(this);
-            frmChild.Text = frmChild.Text + ": " + extraText;
+            frmChild.Text = frmChild.Text + ": " + titleExtension;
             frmChild.Show();
         }
 

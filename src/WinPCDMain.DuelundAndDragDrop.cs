@@ -213,8 +213,7 @@ namespace WinPCD
         // file return without doing anything.
         averageActive = true;
         EndWindowAverageCalculation = false;
-        string fileName = Path.GetFileNameWithoutExtension(currentSessionFile);
-        DisplayAveragesWindow(fileName);
+        DisplayAveragesWindow(Path.GetFileNameWithoutExtension(currentSessionFile));
         DoWindowAvgPlot(progressBarWindowAvg, true);
         textBoxPolarData.Text = polarData;
         locusLock = false;

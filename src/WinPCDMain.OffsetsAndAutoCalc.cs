@@ -121,32 +121,27 @@ namespace WinPCD
            // text. Writes go through CrossThreadUpdateUI rather than setting Text directly.
            if (drivers.tweeter.isActive == true)
             {
-                string angleMicToTweeterText = drivers.tweeter.angleToMicDegrees.ToString(specifier);
-                CrossThreadUpdateUI.FormControlTextUpdate(this.angleMicToTweeter, angleMicToTweeterText);
+                CrossThreadUpdateUI.FormControlTextUpdate(this.angleMicToTweeter, drivers.tweeter.angleToMicDegrees.ToString(specifier));
              }
            
             if (drivers.midrange1.isActive == true)
             {
-                string angleMicToMidrange1Text = drivers.midrange1.angleToMicDegrees.ToString(specifier);
-                CrossThreadUpdateUI.FormControlTextUpdate(this.angleMicToMidrange1, angleMicToMidrange1Text);
+                CrossThreadUpdateUI.FormControlTextUpdate(this.angleMicToMidrange1, drivers.midrange1.angleToMicDegrees.ToString(specifier));
             }
 
             if (drivers.midrange2.isActive == true)
             {
-                string angleMicToMidrange2Text = drivers.midrange2.angleToMicDegrees.ToString(specifier);
-                CrossThreadUpdateUI.FormControlTextUpdate(this.angleMicToMidrange2, angleMicToMidrange2Text);
+                CrossThreadUpdateUI.FormControlTextUpdate(this.angleMicToMidrange2, drivers.midrange2.angleToMicDegrees.ToString(specifier));
             }
 
             if (drivers.woofer1.isActive == true)
             {
-                string angleMicToWoofer1Text = drivers.woofer1.angleToMicDegrees.ToString(specifier);
-                CrossThreadUpdateUI.FormControlTextUpdate(this.angleMicToWoofer1, angleMicToWoofer1Text);
+                CrossThreadUpdateUI.FormControlTextUpdate(this.angleMicToWoofer1, drivers.woofer1.angleToMicDegrees.ToString(specifier));
             }
 
             if (drivers.woofer2.isActive == true)
             {
-                string angleMicToWoofer2Text = drivers.woofer2.angleToMicDegrees.ToString(specifier);
-                CrossThreadUpdateUI.FormControlTextUpdate(this.angleMicToWoofer2, angleMicToWoofer2Text);
+                CrossThreadUpdateUI.FormControlTextUpdate(this.angleMicToWoofer2, drivers.woofer2.angleToMicDegrees.ToString(specifier));
             }
          }
 

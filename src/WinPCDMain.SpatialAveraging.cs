@@ -385,8 +385,7 @@ namespace WinPCD
 
                 // 4) we do the circle down to the minimum in the Z rotation to get a hemisphere at the current starting Y axis
                 List<Complex[]> copy = currentAverage.ToList();
-                List<Complex[]> discard = new List<Complex[]>(copy);
-                WindowAverageSPL.Instance.offAxisSPL.Add(yAxisSPLSettingAngle, discard);
+                WindowAverageSPL.Instance.offAxisSPL.Add(yAxisSPLSettingAngle, new List<Complex[]>(copy));
                 ringAverages.Add(AverageRingSPL(currentAverage, frequencyCount));
             }
 

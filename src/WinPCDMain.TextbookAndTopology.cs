@@ -102,9 +102,7 @@ namespace WinPCD
 						selectHPXoverOrderMid.SelectedIndex = 2;
 					}
 					else {
-						string targetOrder = targetOrderMidrangeHP.Text;
-						ComboBox cb = selectHPXoverOrderMid;
-						SetCircuitOrder(targetOrder, cb);
+						SetCircuitOrder(targetOrderMidrangeHP.Text, selectHPXoverOrderMid);
 					}
 
 	                // The section is flagged before Calculate, which is called with false each
@@ -173,9 +171,7 @@ namespace WinPCD
 					selectLPXoverOrderMid.SelectedIndex = 2;
 				}
 				else {
-					string targetOrder = targetOrderMidrangeLP.Text;
-					ComboBox cb = selectLPXoverOrderMid;
-					SetCircuitOrder(targetOrder, cb);
+					SetCircuitOrder(targetOrderMidrangeLP.Text, selectLPXoverOrderMid);
 				}
 				crossovers.recalcMidrange = true;
 				crossovers.Calculate(myZeds, drivers, false);
@@ -228,9 +224,7 @@ namespace WinPCD
 					selectLPXoverOrderWfr.SelectedIndex = 4;
 				}
 				else {
-					string targetOrder = targetOrderWoofer.Text;
-					ComboBox cb = selectLPXoverOrderWfr;
-					SetCircuitOrder(targetOrder, cb);
+					SetCircuitOrder(targetOrderWoofer.Text, selectLPXoverOrderWfr);
 				}
 				crossovers.recalcWoofer = true;
 				crossovers.Calculate(myZeds, drivers, false);
@@ -813,8 +807,7 @@ namespace WinPCD
 			{
 				return;
 			}
-	                NumericUpDown num = sender as NumericUpDown;
-			DistanceCorrection(num);
+			DistanceCorrection(sender as NumericUpDown);
 		}
 
 		private void UpdateMicLocusOnForm()

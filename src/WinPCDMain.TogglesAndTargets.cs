@@ -308,8 +308,7 @@ namespace WinPCD
 
         private void UpdateFilterComboBoxList(ComboBox box, string[] values)
         {
-            ComboBox.ObjectCollection ocbox = box.Items;
-            ocbox.AddRange(values);
+            box.Items.AddRange(values);
         }
 
         private void AddInitialTargetTypes()
@@ -412,8 +411,7 @@ namespace WinPCD
             UpdateFilterComboBoxList(selectHPXoverTrgtTwtr, Target.orders[(AcousticTargets.Order)targets.tweeter.orderHP]);
             drivers.tweeter.target = targets.tweeter;
             drivers.tweeter.SetFullAcousticTargetType();
-            bool useFilter = FilterConsistentWithOrder(targetOrderTweeter, selectHPXoverTrgtTwtr);
-            if (useFilter)
+            if (FilterConsistentWithOrder(targetOrderTweeter, selectHPXoverTrgtTwtr))
             {
                 // The tweeter has a high-pass target only, so the low-pass corner is passed as 0.
                 int lowPass = 0;
@@ -434,8 +432,7 @@ namespace WinPCD
             UpdateFilterComboBoxList(selectHPXoverTrgtMid, Target.orders[(AcousticTargets.Order)targets.midrange1.orderHP]);
             drivers.midrange1.target = targets.midrange1;
             drivers.midrange1.SetFullAcousticTargetType();
-            bool useFilter = FilterConsistentWithOrder(targetOrderMidrangeHP, selectHPXoverTrgtMid);
-            if (useFilter)
+            if (FilterConsistentWithOrder(targetOrderMidrangeHP, selectHPXoverTrgtMid))
             {
                 // The midrange is a band-pass target, so both the low-pass and high-pass corners
                 // are passed in.
@@ -457,8 +454,7 @@ namespace WinPCD
             UpdateFilterComboBoxList(selectLPXoverTrgtMid, Target.orders[(AcousticTargets.Order)targets.midrange1.orderLP]);
             drivers.midrange1.target = targets.midrange1;
             drivers.midrange1.SetFullAcousticTargetType();
-            bool useFilter = FilterConsistentWithOrder(targetOrderMidrangeLP, selectLPXoverTrgtMid);
-            if (useFilter)
+            if (FilterConsistentWithOrder(targetOrderMidrangeLP, selectLPXoverTrgtMid))
             {
                 double lowPass = Convert.ToDouble(trgtXoverFreqLPMid.Value);
                 double highPass = Convert.ToDouble(trgtXoverFreqHPMid.Value);
@@ -478,8 +474,7 @@ namespace WinPCD
             UpdateFilterComboBoxList(selectLPXoverTrgtWfr, Target.orders[(AcousticTargets.Order)targets.woofer1.orderLP]);
             drivers.woofer1.target = targets.woofer1;
             drivers.woofer1.SetFullAcousticTargetType();
-            bool useFilter = FilterConsistentWithOrder(targetOrderWoofer, selectLPXoverTrgtWfr);
-            if (useFilter)
+            if (FilterConsistentWithOrder(targetOrderWoofer, selectLPXoverTrgtWfr))
             {
                 // The woofer has a low-pass target only, so the high-pass corner is passed as 0.
                 double lowPass = Convert.ToDouble(trgtXoverFreqLPWfr.Value);
