@@ -442,8 +442,6 @@ namespace WinPCD
 
         private void DisplayReferenceGraphs(ref RemoteControlReferenceGraphs referenceGraphsUpdate)
         {
-            RemoteControlReferenceGraphs _referenceGraphsUpdate;
-			_referenceGraphsUpdate = new RemoteControlReferenceGraphs();
 			// This object is handed to an already open window through the trigger. A new window
 			// gets only the reference.
 			WinPCD.ReferenceFormUpdate refFormUpdate = new WinPCD.ReferenceFormUpdate() {

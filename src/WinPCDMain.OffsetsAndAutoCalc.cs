@@ -744,7 +744,6 @@ namespace WinPCD
         {
             DisplaySchematicOverlaysWindow();
 
-            FormCollection fc = Application.OpenForms;
             // The handler is attached only once. Reopening the overlay window does not add another
             // subscriber that would write each control repeatedly.
             if (form1Update.EventExists() == false)

@@ -256,11 +256,9 @@ namespace WinPCD
         /// </summary>
         private void ImportSession(System.Windows.Forms.OpenFileDialog session)
         {
-            string path;
             // The title is set on every call because the dialog object comes from the caller and
             // may also be used elsewhere.
             session.Title = "Import a WinPCD session file";
-            path = projectDirectory.Text;
             System.Windows.Forms.DialogResult res = session.ShowDialog();
 
             if (res == System.Windows.Forms.DialogResult.OK)
