@@ -18,63 +18,63 @@ namespace WinPCD
         {
             //Set up titles for each zedGraph. Numbering will start at 0 and go to last one instantiated
 
-            myZeds[0].GraphPane.Title.Text = "Woofer SPL";
-            myZeds[1].GraphPane.Title.Text = "Woofer Impedance";
-            myZeds[2].GraphPane.Title.Text = "Tweeter SPL";
-            myZeds[3].GraphPane.Title.Text = "Tweeter Impedance";
-            myZeds[4].GraphPane.Title.Text = "Midrange SPL";
-            myZeds[5].GraphPane.Title.Text = "Midrange Impedance";
+            myZeds[ConstantsWinPCDForm.WFR_LS_GRAPH_INDEX_SPL].GraphPane.Title.Text = "Woofer SPL";
+            myZeds[ConstantsWinPCDForm.WFR_LS_GRAPH_INDEX_IMP].GraphPane.Title.Text = "Woofer Impedance";
+            myZeds[ConstantsWinPCDForm.TWTR_LS_GRAPH_INDEX_SPL].GraphPane.Title.Text = "Tweeter SPL";
+            myZeds[ConstantsWinPCDForm.TWTR_LS_GRAPH_INDEX_IMP].GraphPane.Title.Text = "Tweeter Impedance";
+            myZeds[ConstantsWinPCDForm.MID_LS_GRAPH_INDEX_SPL].GraphPane.Title.Text = "Midrange SPL";
+            myZeds[ConstantsWinPCDForm.MID_LS_GRAPH_INDEX_IMP].GraphPane.Title.Text = "Midrange Impedance";
             myZeds[6].GraphPane.Title.Text = "Filter Transfer Functions";
-            myZeds[7].GraphPane.Title.Text = "System and Section Impedances";
-            myZeds[8].GraphPane.Title.Text = "No Crossover Selected Yet";
+            myZeds[ConstantsWinPCDForm.SYS_GRAPH_INDEX_IMP].GraphPane.Title.Text = "System and Section Impedances";
+            myZeds[ConstantsWinPCDForm.SYS_GRAPH_INDEX_SPL].GraphPane.Title.Text = "No Crossover Selected Yet";
             myZeds[9].GraphPane.Title.Text = "Modeled Box Response";
             myZeds[10].GraphPane.Title.Text = "Modeled Impedance";
             // Index 11 gets a title and SPL axes but none of the save-dialog defaults that follow.
             myZeds[11].GraphPane.Title.Text = "Relative Acoustic Offset";
 
             //Set up default file name for saving graphs.
-            myZeds[0].SaveFileDialog.InitialDirectory = "c:\\WinPCD";
-            myZeds[1].SaveFileDialog.InitialDirectory = "c:\\WinPCD";
-            myZeds[2].SaveFileDialog.InitialDirectory = "c:\\WinPCD";
-            myZeds[3].SaveFileDialog.InitialDirectory = "c:\\WinPCD";
-            myZeds[4].SaveFileDialog.InitialDirectory = "c:\\WinPCD";
-            myZeds[5].SaveFileDialog.InitialDirectory = "c:\\WinPCD";
+            myZeds[ConstantsWinPCDForm.WFR_LS_GRAPH_INDEX_SPL].SaveFileDialog.InitialDirectory = "c:\\WinPCD";
+            myZeds[ConstantsWinPCDForm.WFR_LS_GRAPH_INDEX_IMP].SaveFileDialog.InitialDirectory = "c:\\WinPCD";
+            myZeds[ConstantsWinPCDForm.TWTR_LS_GRAPH_INDEX_SPL].SaveFileDialog.InitialDirectory = "c:\\WinPCD";
+            myZeds[ConstantsWinPCDForm.TWTR_LS_GRAPH_INDEX_IMP].SaveFileDialog.InitialDirectory = "c:\\WinPCD";
+            myZeds[ConstantsWinPCDForm.MID_LS_GRAPH_INDEX_SPL].SaveFileDialog.InitialDirectory = "c:\\WinPCD";
+            myZeds[ConstantsWinPCDForm.MID_LS_GRAPH_INDEX_IMP].SaveFileDialog.InitialDirectory = "c:\\WinPCD";
             myZeds[6].SaveFileDialog.InitialDirectory = "c:\\WinPCD";
-            myZeds[7].SaveFileDialog.InitialDirectory = "c:\\WinPCD";
-            myZeds[8].SaveFileDialog.InitialDirectory = "c:\\WinPCD";
+            myZeds[ConstantsWinPCDForm.SYS_GRAPH_INDEX_IMP].SaveFileDialog.InitialDirectory = "c:\\WinPCD";
+            myZeds[ConstantsWinPCDForm.SYS_GRAPH_INDEX_SPL].SaveFileDialog.InitialDirectory = "c:\\WinPCD";
             myZeds[9].SaveFileDialog.InitialDirectory = "c:\\WinPCD";
             myZeds[10].SaveFileDialog.InitialDirectory = "c:\\WinPCD";
 
             // The save dialog adds this extension when the typed name has none.
-            myZeds[0].SaveFileDialog.DefaultExt = "jpg";
-            myZeds[1].SaveFileDialog.DefaultExt = "jpg";
-            myZeds[2].SaveFileDialog.DefaultExt = "jpg";
-            myZeds[3].SaveFileDialog.DefaultExt = "jpg";
-            myZeds[4].SaveFileDialog.DefaultExt = "jpg";
-            myZeds[5].SaveFileDialog.DefaultExt = "jpg";
+            myZeds[ConstantsWinPCDForm.WFR_LS_GRAPH_INDEX_SPL].SaveFileDialog.DefaultExt = "jpg";
+            myZeds[ConstantsWinPCDForm.WFR_LS_GRAPH_INDEX_IMP].SaveFileDialog.DefaultExt = "jpg";
+            myZeds[ConstantsWinPCDForm.TWTR_LS_GRAPH_INDEX_SPL].SaveFileDialog.DefaultExt = "jpg";
+            myZeds[ConstantsWinPCDForm.TWTR_LS_GRAPH_INDEX_IMP].SaveFileDialog.DefaultExt = "jpg";
+            myZeds[ConstantsWinPCDForm.MID_LS_GRAPH_INDEX_SPL].SaveFileDialog.DefaultExt = "jpg";
+            myZeds[ConstantsWinPCDForm.MID_LS_GRAPH_INDEX_IMP].SaveFileDialog.DefaultExt = "jpg";
             myZeds[6].SaveFileDialog.DefaultExt = "jpg";
-            myZeds[7].SaveFileDialog.DefaultExt = "jpg";
-            myZeds[8].SaveFileDialog.DefaultExt = "jpg";
+            myZeds[ConstantsWinPCDForm.SYS_GRAPH_INDEX_IMP].SaveFileDialog.DefaultExt = "jpg";
+            myZeds[ConstantsWinPCDForm.SYS_GRAPH_INDEX_SPL].SaveFileDialog.DefaultExt = "jpg";
             myZeds[9].SaveFileDialog.DefaultExt = "jpg";
             myZeds[10].SaveFileDialog.DefaultExt = "jpg";
 
-            myZeds[0].SaveFileDialog.FileName = "wooferSPL";
-            myZeds[1].SaveFileDialog.FileName = "wooferZ";
-            myZeds[2].SaveFileDialog.FileName = "tweeterSPL";
-            myZeds[3].SaveFileDialog.FileName = "tweeterZ";
-            myZeds[4].SaveFileDialog.FileName = "midrangeSPL";
-            myZeds[5].SaveFileDialog.FileName = "midrangeZ";
+            myZeds[ConstantsWinPCDForm.WFR_LS_GRAPH_INDEX_SPL].SaveFileDialog.FileName = "wooferSPL";
+            myZeds[ConstantsWinPCDForm.WFR_LS_GRAPH_INDEX_IMP].SaveFileDialog.FileName = "wooferZ";
+            myZeds[ConstantsWinPCDForm.TWTR_LS_GRAPH_INDEX_SPL].SaveFileDialog.FileName = "tweeterSPL";
+            myZeds[ConstantsWinPCDForm.TWTR_LS_GRAPH_INDEX_IMP].SaveFileDialog.FileName = "tweeterZ";
+            myZeds[ConstantsWinPCDForm.MID_LS_GRAPH_INDEX_SPL].SaveFileDialog.FileName = "midrangeSPL";
+            myZeds[ConstantsWinPCDForm.MID_LS_GRAPH_INDEX_IMP].SaveFileDialog.FileName = "midrangeZ";
             myZeds[6].SaveFileDialog.FileName = "filterTransfer";
-            myZeds[7].SaveFileDialog.FileName = "systemZ";
-            myZeds[8].SaveFileDialog.FileName = "systemSPL";
+            myZeds[ConstantsWinPCDForm.SYS_GRAPH_INDEX_IMP].SaveFileDialog.FileName = "systemZ";
+            myZeds[ConstantsWinPCDForm.SYS_GRAPH_INDEX_SPL].SaveFileDialog.FileName = "systemSPL";
             myZeds[9].SaveFileDialog.FileName = "boxSPL";
             myZeds[10].SaveFileDialog.FileName = "boxZ";
 
             //Set up SPL graph formatting
-            InitSPLAxes(myZeds[0]);  //0 - Woofer SPL
-            InitSPLAxes(myZeds[2]);  //2 - Tweeter SPL
-            InitSPLAxes(myZeds[4]);  //4 - Midrange SPL
-            InitSPLAxes(myZeds[8]);  //8 - No Crossover Selected Yet
+            InitSPLAxes(myZeds[ConstantsWinPCDForm.WFR_LS_GRAPH_INDEX_SPL]);  //0 - Woofer SPL
+            InitSPLAxes(myZeds[ConstantsWinPCDForm.TWTR_LS_GRAPH_INDEX_SPL]);  //2 - Tweeter SPL
+            InitSPLAxes(myZeds[ConstantsWinPCDForm.MID_LS_GRAPH_INDEX_SPL]);  //4 - Midrange SPL
+            InitSPLAxes(myZeds[ConstantsWinPCDForm.SYS_GRAPH_INDEX_SPL]);  //8 - No Crossover Selected Yet
             InitSPLAxes(myZeds[9]);  //9 - Modeled Box SPL
             InitSPLAxes(myZeds[11]);  //11 - Relative acoustic offset
 
@@ -82,10 +82,10 @@ namespace WinPCD
             InitXferFunctionAxes(myZeds[6]); //6 - Filter transfer functions
 
             //Set up Impedance format
-            InitIMPAxes(myZeds[1]);  //1 - Woofer Impedance
-            InitIMPAxes(myZeds[3]);  //3 - Tweeter Impedance
-            InitIMPAxes(myZeds[5]);  //5 - Midrange Impedance
-            InitIMPAxes(myZeds[7]);  //7 - System and Section Impedances
+            InitIMPAxes(myZeds[ConstantsWinPCDForm.WFR_LS_GRAPH_INDEX_IMP]);  //1 - Woofer Impedance
+            InitIMPAxes(myZeds[ConstantsWinPCDForm.TWTR_LS_GRAPH_INDEX_IMP]);  //3 - Tweeter Impedance
+            InitIMPAxes(myZeds[ConstantsWinPCDForm.MID_LS_GRAPH_INDEX_IMP]);  //5 - Midrange Impedance
+            InitIMPAxes(myZeds[ConstantsWinPCDForm.SYS_GRAPH_INDEX_IMP]);  //7 - System and Section Impedances
             InitIMPAxes(myZeds[10]); //10 - Modeled Impedance
 
             //Smooth the lines so they are not 'ripply'

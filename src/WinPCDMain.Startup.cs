@@ -340,17 +340,17 @@ namespace WinPCD
 
             // Every one of the 12 slots must be filled before the formatting call and the loop
             // below. A null slot would throw when its ContextMenuBuilder is subscribed.
-            myZeds[0] = zgcSPLWfr;
-            myZeds[1] = zgcIMPWfr;
-            myZeds[2] = zgcSPLTwtr;
-            myZeds[3] = zgcIMPTwtr;
-            myZeds[4] = zgcSPLMid;
-            myZeds[5] = zgcIMPMid;
+            myZeds[ConstantsWinPCDForm.WFR_LS_GRAPH_INDEX_SPL] = zgcSPLWfr;
+            myZeds[ConstantsWinPCDForm.WFR_LS_GRAPH_INDEX_IMP] = zgcIMPWfr;
+            myZeds[ConstantsWinPCDForm.TWTR_LS_GRAPH_INDEX_SPL] = zgcSPLTwtr;
+            myZeds[ConstantsWinPCDForm.TWTR_LS_GRAPH_INDEX_IMP] = zgcIMPTwtr;
+            myZeds[ConstantsWinPCDForm.MID_LS_GRAPH_INDEX_SPL] = zgcSPLMid;
+            myZeds[ConstantsWinPCDForm.MID_LS_GRAPH_INDEX_IMP] = zgcIMPMid;
             // These three graphs are created in code, not in the designer, so their layout comes
             // from the InitZgc methods called further down.
             myZeds[6] = zgcFilterXferSys;
-            myZeds[7] = zgcIMPSys;
-            myZeds[8] = zgcSystem;
+            myZeds[ConstantsWinPCDForm.SYS_GRAPH_INDEX_IMP] = zgcIMPSys;
+            myZeds[ConstantsWinPCDForm.SYS_GRAPH_INDEX_SPL] = zgcSystem;
 
             myZeds[9] = zgcSPLBox;
             myZeds[10] = zgcIMPBox;
