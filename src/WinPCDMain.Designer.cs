@@ -11006,7 +11006,7 @@ namespace WinPCD
 
         #endregion
 
-        // Buttons for handlers whose control was never declared; nothing else starts these jobs.
+        // Each of these buttons is the only control that starts its job.
         private System.Windows.Forms.Button setFrequencyRange;
         private System.Windows.Forms.Button openReferenceSPLWindow;
         private System.Windows.Forms.Button updateButton;

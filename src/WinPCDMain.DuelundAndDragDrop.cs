@@ -393,7 +393,7 @@ namespace WinPCD
       double alpha = 2.828;
       // Any item not named in this switch keeps the 2.828 default. The chosen value also has to
       // lie within duelundDampingFactor's Minimum and Maximum (1.414 to 4.0 across these cases),
-      // or setting Value at 396 throws.
+      // or setting Value below throws.
       switch (selectXO.SelectedItem.ToString())
       {
         case "3-Way Allpass (Wide Spread)":

@@ -435,7 +435,6 @@ namespace WinPCD
             SingletonSpatials.Initialize();
             InitFlasher();
 
-            // chore 153 new code
             defaultColorVertHeight = vertHeightRelativeListen.BackColor;
             defaultColorVertAngle = vertOffAxisAngle.BackColor;
             defaultColorHorizontalMeters = horizontalPanningMeters.BackColor;
