@@ -169,13 +169,13 @@ namespace WinPCD
         /// <summary>
         /// No change is made to the data, but the Series RLC option is selected for the current ComboBox location.
         /// </summary>
-        /// <param name="notch"></param>
-        private void SetSelectedTopologyRLC_Notch(ComboBox notch)
+        /// <param name="parallelLeg"></param>
+        private void SetSelectedTopologyRLC_Notch(ComboBox parallelLeg)
         {
             if (averageActive)
                 return;
 
-            notch.Text = "Series RLC";
+            parallelLeg.Text = "Series RLC";
         }
         #endregion
         #region LCR Notch Network Tweeter Selection Clicks

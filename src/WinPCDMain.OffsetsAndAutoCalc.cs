@@ -1021,18 +1021,18 @@ namespace WinPCD
 
             double resZobel;
             double capZobel;
-            int     notch = 0;
-            // The placeholder ComboBox is replaced in every valid case. It is only used when notch
+            int     numToUpdate = 0;
+            // The placeholder ComboBox is replaced in every valid case. It is only used when numToUpdate
             // is not 0.
-            ComboBox notchPara = new ComboBox();
+            ComboBox parallelLeg = new ComboBox();
 
-            // notch picks which of the three parallel tweeter slots receives the Zobel. Any other
+            // numToUpdate picks which of the three parallel tweeter slots receives the Zobel. Any other
             // value writes nothing and leaves the network unchanged.
-            if (Zobel.Calculate(out resZobel, out capZobel, out notch))
+            if (Zobel.Calculate(out resZobel, out capZobel, out numToUpdate))
             {
                 InitMode.Instance.initMode = true;
 
-                switch (notch)
+                switch (numToUpdate)
                 {
                     case 1:
                         // L and DCR are zeroed, so the slot holds only the computed resistor and
@@ -1041,7 +1041,7 @@ namespace WinPCD
                         paraTwtrDCR1.Value = 0;
                         paraTwtrR1.Value = System.Convert.ToDecimal(resZobel);
                         paraTwtrC1.Value = System.Convert.ToDecimal(capZobel);
-                        notchPara = this.selectTplgyInPara1Twtr;
+                        parallelLeg = this.selectTplgyInPara1Twtr;
                         break;
 
                     case 2:
@@ -1049,7 +1049,7 @@ namespace WinPCD
                         paraTwtrDCR2.Value = 0;
                         paraTwtrR2.Value = System.Convert.ToDecimal(resZobel);
                         paraTwtrC2.Value = System.Convert.ToDecimal(capZobel);
-                        notchPara = this.selectTplgyInPara2Twtr;
+                        parallelLeg = this.selectTplgyInPara2Twtr;
                         break;
 
                     case 3:
@@ -1057,13 +1057,13 @@ namespace WinPCD
                         paraTwtrDCR3.Value = 0;
                         paraTwtrR3.Value = System.Convert.ToDecimal(resZobel);
                         paraTwtrC3.Value = System.Convert.ToDecimal(capZobel);
-                        notchPara = this.selectTplgyInPara3Twtr;
+                        parallelLeg = this.selectTplgyInPara3Twtr;
                         break;
 
                     default:
-                        // Resetting notch to 0 here is what skips the topology selection and the
+                        // Resetting numToUpdate to 0 here is what skips the topology selection and the
                         // recalculation below.
-                        notch = 0;
+                        numToUpdate = 0;
                         break;
                 }
 
@@ -1072,9 +1072,9 @@ namespace WinPCD
                 InitMode.Instance.initMode = false;
 
                 //Select dropdown shows outcome.
-                if (notch != 0)
+                if (numToUpdate != 0)
                 {
-                    SetSelectedTopologyZobel(notchPara);
+                    SetSelectedTopologyZobel(parallelLeg);
                     crossovers.recalcTweeter = true;
                     crossovers.Calculate(myZeds, drivers, false);
                     TriggerChildFormsUpdate();
