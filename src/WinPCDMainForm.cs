@@ -14,7 +14,7 @@ using WinPCDCore.Targeting;
 
 using ZedGraph;
 
-using BaseRange = WinPCDCore.Data.FrequencyRange;
+using WinPCDCore.Data;
 
 namespace WinPCD
 {
@@ -53,7 +53,7 @@ namespace WinPCD
             string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
             if (File.Exists(files[0]))
             {
-                Populate.AutoPopulateSPL(zgcSystem, zgcSPLTwtr, drivers.tweeter, files[0], BaseRange.dynamicFreqs);
+                Populate.AutoPopulateSPL(zgcSystem, zgcSPLTwtr, drivers.tweeter, files[0], FrequencyRange.dynamicFreqs);
                 // The recalc flag is raised before the system view is refreshed. Midrange 1 and 2
                 // share one flag, as do woofer 1 and 2.
                 crossovers.recalcTweeter = true;
@@ -75,7 +75,7 @@ namespace WinPCD
             string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
             if (File.Exists(files[0]))
             {
-                Populate.AutoPopulateZMA(zgcIMPTwtr, drivers.tweeter, files[0], BaseRange.dynamicFreqs);
+                Populate.AutoPopulateZMA(zgcIMPTwtr, drivers.tweeter, files[0], FrequencyRange.dynamicFreqs);
                 crossovers.recalcTweeter = true;
                 UpdateSystemZMA(drivers.tweeter, filenameTweeterZMA, loadTweeterZMASys, loadTweeterZMATwtr);
             }
@@ -95,7 +95,7 @@ namespace WinPCD
             string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
             if (File.Exists(files[0]))
             {
-                Populate.AutoPopulateSPL(zgcSystem, zgcSPLMid, drivers.midrange1, files[0], BaseRange.dynamicFreqs);
+                Populate.AutoPopulateSPL(zgcSystem, zgcSPLMid, drivers.midrange1, files[0], FrequencyRange.dynamicFreqs);
                 crossovers.recalcMidrange = true;
                 UpdateSystemSPL(drivers.midrange1, filenameMidrange1FRD, loadMidrangeFRDSys, loadMidrangeFRDMid);
             }
@@ -115,7 +115,7 @@ namespace WinPCD
             string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
             if (File.Exists(files[0]))
             {
-                Populate.AutoPopulateZMA(zgcIMPMid, drivers.midrange1, files[0], BaseRange.dynamicFreqs);
+                Populate.AutoPopulateZMA(zgcIMPMid, drivers.midrange1, files[0], FrequencyRange.dynamicFreqs);
                 crossovers.recalcMidrange = true;
                 UpdateSystemZMA(drivers.midrange1, filenameMidrange1ZMA, loadMidrangeZMASys, loadMidrangeZMAMid1);
             }
@@ -135,7 +135,7 @@ namespace WinPCD
             string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
             if (File.Exists(files[0]))
             {
-                Populate.AutoPopulateSPL(zgcSystem, zgcSPLMid, drivers.midrange2, files[0], BaseRange.dynamicFreqs);
+                Populate.AutoPopulateSPL(zgcSystem, zgcSPLMid, drivers.midrange2, files[0], FrequencyRange.dynamicFreqs);
                 crossovers.recalcMidrange = true;
                 UpdateSystemSPL(drivers.midrange2, filenameMidrange2FRD, loadMidrange2FRDSys, loadMidrange2FRDMid);
             }
@@ -155,7 +155,7 @@ namespace WinPCD
             string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
             if (File.Exists(files[0]))
             {
-                Populate.AutoPopulateZMA(zgcIMPMid, drivers.midrange2, files[0], BaseRange.dynamicFreqs);
+                Populate.AutoPopulateZMA(zgcIMPMid, drivers.midrange2, files[0], FrequencyRange.dynamicFreqs);
                 crossovers.recalcMidrange = true;
                 UpdateSystemZMA(drivers.midrange2, filenameMidrange2ZMA, loadMidrange2ZMASys, loadMidrange2ZMAMid);
             }
@@ -175,7 +175,7 @@ namespace WinPCD
             string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
             if (File.Exists(files[0]))
             {
-                Populate.AutoPopulateSPL(zgcSystem, zgcSPLWfr, drivers.woofer1, files[0], BaseRange.dynamicFreqs);
+                Populate.AutoPopulateSPL(zgcSystem, zgcSPLWfr, drivers.woofer1, files[0], FrequencyRange.dynamicFreqs);
                 crossovers.recalcWoofer = true;
                 UpdateSystemSPL(drivers.woofer1, filenameWoofer1FRD, loadWooferFRDSys, loadWooferFRDWfr);
             }
@@ -195,7 +195,7 @@ namespace WinPCD
             string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
             if (File.Exists(files[0]))
             {
-                Populate.AutoPopulateZMA(zgcIMPWfr, drivers.woofer1, files[0], BaseRange.dynamicFreqs);
+                Populate.AutoPopulateZMA(zgcIMPWfr, drivers.woofer1, files[0], FrequencyRange.dynamicFreqs);
                 crossovers.recalcWoofer = true;
                 UpdateSystemZMA(drivers.woofer1, filenameWoofer1ZMA, loadWooferZMASys, loadWooferZMAWfr);
             }
@@ -215,7 +215,7 @@ namespace WinPCD
             string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
             if (File.Exists(files[0]))
             {
-                Populate.AutoPopulateSPL(zgcSystem, zgcSPLWfr, drivers.woofer2, files[0], BaseRange.dynamicFreqs);
+                Populate.AutoPopulateSPL(zgcSystem, zgcSPLWfr, drivers.woofer2, files[0], FrequencyRange.dynamicFreqs);
                 crossovers.recalcWoofer = true;
                 UpdateSystemSPL(drivers.woofer2, filenameWoofer2FRD, loadWoofer2FRDSys, loadWoofer2FRDWfr);
             }
@@ -235,7 +235,7 @@ namespace WinPCD
             string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
             if (File.Exists(files[0]))
             {
-                Populate.AutoPopulateZMA(zgcIMPWfr, drivers.woofer2, files[0], BaseRange.dynamicFreqs);
+                Populate.AutoPopulateZMA(zgcIMPWfr, drivers.woofer2, files[0], FrequencyRange.dynamicFreqs);
                 crossovers.recalcWoofer = true;
                 UpdateSystemZMA(drivers.woofer2, filenameWoofer2ZMA, loadWoofer2ZMASys, loadWoofer2ZMAWfr);
             }
@@ -246,7 +246,7 @@ namespace WinPCD
         /// </summary>
         private void setFrequencyRange_Click(object sender, EventArgs e)
         {
-            // The dialog must run first. The arrays below are sized from BaseRange.dynamicFreqs as
+            // The dialog must run first. The arrays below are sized from FrequencyRange.dynamicFreqs as
             // it stands after the dialog. All loaded driver, overlay and target data is dropped
             // and must be reloaded.
             NewRange.FormDialog();
@@ -260,9 +260,9 @@ namespace WinPCD
             targets = new Targets();
             // Each row is one working frequency. For example, 500 frequencies give a 500 x 3
             // array. Only tweeter, midrange1 and woofer1 targets are sized here.
-            targets.tweeter.splInterpolated = new double[BaseRange.dynamicFreqs.Count(), 3];
-            targets.midrange1.splInterpolated = new double[BaseRange.dynamicFreqs.Count(), 3];
-            targets.woofer1.splInterpolated = new double[BaseRange.dynamicFreqs.Count(), 3];
+            targets.tweeter.splInterpolated = new double[FrequencyRange.dynamicFreqs.Count(), 3];
+            targets.midrange1.splInterpolated = new double[FrequencyRange.dynamicFreqs.Count(), 3];
+            targets.woofer1.splInterpolated = new double[FrequencyRange.dynamicFreqs.Count(), 3];
         }
         #region Save Settings
         private void WinPCDMain_KeyDown(object sender, KeyEventArgs e)
@@ -373,7 +373,7 @@ namespace WinPCD
                 // Item1 is the nearest working frequency and Item2 is its index. The index becomes
                 // the scroller value, and NumericUpDown throws if it lies outside
                 // Minimum..Maximum.
-                pos = PolarNodes.FindClosest(BaseRange.dynamicFreqs, polarNodeFrequency.Text);
+                pos = PolarNodes.FindClosest(FrequencyRange.dynamicFreqs, polarNodeFrequency.Text);
                 // "N1" is culture formatted with group separators. For example, 1234.56 shows as
                 // "1,234.6", and this text is what Update and later lookups receive.
                 polarNodeFrequency.Text = pos.Item1.ToString("N1");
@@ -398,7 +398,7 @@ namespace WinPCD
             {
                 lockPolar = true;
                 Tuple<double, int> pos;
-                pos = PolarNodes.FindClosest(BaseRange.dynamicFreqs, polarNodeFrequency.Text);
+                pos = PolarNodes.FindClosest(FrequencyRange.dynamicFreqs, polarNodeFrequency.Text);
                 polarNodeFrequency.Text = pos.Item1.ToString("N1");
                 polarNodeScroller.Value = decimal.Parse(pos.Item2.ToString());
                 PolarNodes.Update(zedGraphPolarV, polarNodeScroller, polarNodeFrequency.Text, null);
