@@ -7,7 +7,7 @@ namespace WinPCD
 {
     public partial class WinPCDMain : Form
     {
-        #region Twitter Events
+        #region Tweeter Events
         private void twtrXover1mHuF_ValueChanged(object sender, EventArgs e)
         {
             // Each handler passes its model element and the control that raised the event. The as
