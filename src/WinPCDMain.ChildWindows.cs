@@ -730,15 +730,15 @@ namespace WinPCD
                     {
                         projectDirectory.Text = folderBrowserDialog1.SelectedPath;
                         projectDirectory.BackColor = Color.LightGreen;
-                        mySessionData.Data[200] = projectDirectory.Text;
-                        importSessionFile.InitialDirectory = mySessionData.Data[200];
-                        saveSessionFile.InitialDirectory = mySessionData.Data[200];
-                        importFRDFile.InitialDirectory = mySessionData.Data[200];
-                        saveFRDFile.InitialDirectory = mySessionData.Data[200];
-                        importZMAFile.InitialDirectory = mySessionData.Data[200];
-                        saveZMAFile.InitialDirectory = mySessionData.Data[200];
-                        importCrossover.InitialDirectory = mySessionData.Data[200];
-                        exportCrossover.InitialDirectory = mySessionData.Data[200];
+                        mySessionData.Data[(int)SessionDataForm.ProjectDirectory] = projectDirectory.Text;
+                        importSessionFile.InitialDirectory = mySessionData.Data[(int)SessionDataForm.ProjectDirectory];
+                        saveSessionFile.InitialDirectory = mySessionData.Data[(int)SessionDataForm.ProjectDirectory];
+                        importFRDFile.InitialDirectory = mySessionData.Data[(int)SessionDataForm.ProjectDirectory];
+                        saveFRDFile.InitialDirectory = mySessionData.Data[(int)SessionDataForm.ProjectDirectory];
+                        importZMAFile.InitialDirectory = mySessionData.Data[(int)SessionDataForm.ProjectDirectory];
+                        saveZMAFile.InitialDirectory = mySessionData.Data[(int)SessionDataForm.ProjectDirectory];
+                        importCrossover.InitialDirectory = mySessionData.Data[(int)SessionDataForm.ProjectDirectory];
+                        exportCrossover.InitialDirectory = mySessionData.Data[(int)SessionDataForm.ProjectDirectory];
                         break;
                     }
                     else

@@ -165,7 +165,7 @@ namespace WinPCD
             // Copy session info into the program fields, which will then be shared with the rest of the program.
             projectName.Text = mySessionData.Data[ 0];
             textBoxComments.Text = mySessionData.Data[ 1];
-            projectDirectory.Text = mySessionData.Data[200];
+            projectDirectory.Text = mySessionData.Data[(int)SessionDataForm.ProjectDirectory];
 
             filenameTweeterFRD.Text         = mySessionData.Data[190];
             filenameTweeterZMA.Text         = mySessionData.Data[191];

@@ -451,7 +451,7 @@ namespace WinPCD
             // Assumes Data holds at least 220 entries, or the loop throws
             // IndexOutOfRangeException. The fresh SessionData replaces the instance created by the
             // field initializer.
-            for (var i = 0; i < 220; i++)
+            for (var i = 0; i < SessionData.sessionSize; i++)
             {
                 mySessionData.Data[i] = " ";
                 mySessionData.Data[i] = " ";
