@@ -21,7 +21,7 @@ namespace WinPCD
 
         System.Windows.Forms.Control controlToFlash = new System.Windows.Forms.Control();
 
-        System.Windows.Forms.Timer t = new System.Windows.Forms.Timer();
+        System.Windows.Forms.Timer flasherTimer = new System.Windows.Forms.Timer();
 
         /// <summary>
         /// Returns the list entry ("1" to "21") for a type/order pair and must stay the exact
@@ -310,8 +310,8 @@ namespace WinPCD
         public RemoteControlOffAxis2DPlot offAxis2DPlotUpdateH = new RemoteControlOffAxis2DPlot();
         public RemoteControlOffAxis2DPlot offAxis2DPlotUpdateV = new RemoteControlOffAxis2DPlot();
 
-        Button tButton = new Button();
-        Button mButton = new Button();
+        Button tweeterPolarityToggle = new Button();
+        Button midrangePolarityToggle = new Button();
 
         bool startingUp = true;
         string specifier = "00.0";
@@ -327,7 +327,7 @@ namespace WinPCD
         {
             InitializeComponent();
 
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.WinPCDMain_Load);
 
             // Removing a page from TabPages does not dispose it, so boxModel can be added back
             // later.
@@ -340,17 +340,17 @@ namespace WinPCD
 
             // Every one of the 12 slots must be filled before the formatting call and the loop
             // below. A null slot would throw when its ContextMenuBuilder is subscribed.
-            myZeds[0] = zgcSPLWfr;
-            myZeds[1] = zgcIMPWfr;
-            myZeds[2] = zgcSPLTwtr;
-            myZeds[3] = zgcIMPTwtr;
-            myZeds[4] = zgcSPLMid;
-            myZeds[5] = zgcIMPMid;
+            myZeds[ConstantsWinPCDForm.WFR_LS_GRAPH_INDEX_SPL] = zgcSPLWfr;
+            myZeds[ConstantsWinPCDForm.WFR_LS_GRAPH_INDEX_IMP] = zgcIMPWfr;
+            myZeds[ConstantsWinPCDForm.TWTR_LS_GRAPH_INDEX_SPL] = zgcSPLTwtr;
+            myZeds[ConstantsWinPCDForm.TWTR_LS_GRAPH_INDEX_IMP] = zgcIMPTwtr;
+            myZeds[ConstantsWinPCDForm.MID_LS_GRAPH_INDEX_SPL] = zgcSPLMid;
+            myZeds[ConstantsWinPCDForm.MID_LS_GRAPH_INDEX_IMP] = zgcIMPMid;
             // These three graphs are created in code, not in the designer, so their layout comes
             // from the InitZgc methods called further down.
             myZeds[6] = zgcFilterXferSys;
-            myZeds[7] = zgcIMPSys;
-            myZeds[8] = zgcSystem;
+            myZeds[ConstantsWinPCDForm.SYS_GRAPH_INDEX_IMP] = zgcIMPSys;
+            myZeds[ConstantsWinPCDForm.SYS_GRAPH_INDEX_SPL] = zgcSystem;
 
             myZeds[9] = zgcSPLBox;
             myZeds[10] = zgcIMPBox;
@@ -435,7 +435,6 @@ namespace WinPCD
             SingletonSpatials.Initialize();
             InitFlasher();
 
-            // chore 153 new code
             defaultColorVertHeight = vertHeightRelativeListen.BackColor;
             defaultColorVertAngle = vertOffAxisAngle.BackColor;
             defaultColorHorizontalMeters = horizontalPanningMeters.BackColor;
@@ -452,21 +451,21 @@ namespace WinPCD
             // Assumes Data holds at least 220 entries, or the loop throws
             // IndexOutOfRangeException. The fresh SessionData replaces the instance created by the
             // field initializer.
-            for (var i = 0; i < 220; i++)
+            for (var i = 0; i < SessionData.sessionSize; i++)
             {
                 mySessionData.Data[i] = " ";
                 mySessionData.Data[i] = " ";
             }
 
-            tButton.Click += new System.EventHandler(signToggleTweeter);
-            mButton.Click += new EventHandler(signToggleMidrange);
+            tweeterPolarityToggle.Click += new System.EventHandler(signToggleTweeter);
+            midrangePolarityToggle.Click += new EventHandler(signToggleMidrange);
 
             // With KeyPreview on, the form gets key events before the focused control does.
             this.KeyPreview = true;
 
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void WinPCDMain_Load(object sender, EventArgs e)
         {
             // In an object initializer, properties are assigned in the order written.
             // AutomaticDelay also sets the other three delays, so the explicit AutoPopDelay 5000

@@ -213,8 +213,7 @@ namespace WinPCD
         // file return without doing anything.
         averageActive = true;
         EndWindowAverageCalculation = false;
-        string fileName = Path.GetFileNameWithoutExtension(currentSessionFile);
-        DisplayAveragesWindow(fileName);
+        DisplayAveragesWindow(Path.GetFileNameWithoutExtension(currentSessionFile));
         DoWindowAvgPlot(progressBarWindowAvg, true);
         textBoxPolarData.Text = polarData;
         locusLock = false;
@@ -233,8 +232,8 @@ namespace WinPCD
     private void duelundFc_ValueChanged(object sender, EventArgs e)
     {
       // The value is read from sender, so any NumericUpDown wired to this handler drives Fc.
-      var FcUpDown = sender as NumericUpDown;
-      duelund.UpdateFc(Convert.ToDouble(FcUpDown.Value), FrequencyRange.dynamicFreqs);
+      var fcUpDown = sender as NumericUpDown;
+      duelund.UpdateFc(Convert.ToDouble(fcUpDown.Value), FrequencyRange.dynamicFreqs);
       WinPCD.Targeting.TargetFile.UpdateGraph(zgcDuelund, duelund);
     }
 
@@ -360,7 +359,7 @@ namespace WinPCD
       trgtXoverLevelWfr.Enabled = enable;
     }
 
-    private void DuelundHelp()
+    private void DisplayTargetSelectionHelp()
     {
       // All four target help buttons open this same resource.
       string helpFileName = Assembly.GetExecutingAssembly().GetName().Name +
@@ -370,22 +369,22 @@ namespace WinPCD
 
     private void targetHelpTweeter_Click(object sender, EventArgs e)
     {
-      DuelundHelp();
+      DisplayTargetSelectionHelp();
     }
 
     private void targetHelpMidrange_Click(object sender, EventArgs e)
     {
-      DuelundHelp();
+      DisplayTargetSelectionHelp();
     }
 
     private void targetHelpWoofer_Click(object sender, EventArgs e)
     {
-      DuelundHelp();
+      DisplayTargetSelectionHelp();
     }
 
     private void targetHelpDuelund_Click(object sender, EventArgs e)
     {
-      DuelundHelp();
+      DisplayTargetSelectionHelp();
     }
 
     private void selectDuelundXO_SelectedIndexChanged(object sender, EventArgs e)
@@ -394,7 +393,7 @@ namespace WinPCD
       double alpha = 2.828;
       // Any item not named in this switch keeps the 2.828 default. The chosen value also has to
       // lie within duelundDampingFactor's Minimum and Maximum (1.414 to 4.0 across these cases),
-      // or setting Value at 396 throws.
+      // or setting Value below throws.
       switch (selectXO.SelectedItem.ToString())
       {
         case "3-Way Allpass (Wide Spread)":
@@ -424,18 +423,18 @@ namespace WinPCD
 
     private void duelundExport_Click(object sender, EventArgs e)
     {
-      FolderBrowserDialog folderBrowserDialog1 = new FolderBrowserDialog()
+      FolderBrowserDialog exportFolderDialog = new FolderBrowserDialog()
       {
         Description = "Select Folder",
         ShowNewFolderButton = true
       };
       // Cancelling the dialog writes nothing. On OK, all three curves are written to the chosen
       // folder under fixed names.
-      if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
+      if (exportFolderDialog.ShowDialog() == DialogResult.OK)
       {
-        WinPCDCore.FileIO.Export.CurveToFile("DuelundTarget_LP", duelund.LP.splInterpolated, folderBrowserDialog1.SelectedPath);
-        WinPCDCore.FileIO.Export.CurveToFile("DuelundTarget_BP", duelund.BP.splInterpolated, folderBrowserDialog1.SelectedPath);
-        WinPCDCore.FileIO.Export.CurveToFile("DuelundTarget_HP", duelund.HP.splInterpolated, folderBrowserDialog1.SelectedPath);
+        WinPCDCore.FileIO.Export.CurveToFile("DuelundTarget_LP", duelund.LP.splInterpolated, exportFolderDialog.SelectedPath);
+        WinPCDCore.FileIO.Export.CurveToFile("DuelundTarget_BP", duelund.BP.splInterpolated, exportFolderDialog.SelectedPath);
+        WinPCDCore.FileIO.Export.CurveToFile("DuelundTarget_HP", duelund.HP.splInterpolated, exportFolderDialog.SelectedPath);
       }
     }
 

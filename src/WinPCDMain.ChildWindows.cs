@@ -166,14 +166,14 @@ namespace WinPCD
         /// </summary>
         private void DisplayCircuitsLayoutWindow()
         {
-            foreach (Form child_mdi in Application.OpenForms)
+            foreach (Form childForm in Application.OpenForms)
             {
-                if (child_mdi.Name == "Schematics")
+                if (childForm.Name == "Schematics")
                 {
-                    child_mdi.Show();
-                    child_mdi.BringToFront();
-                    child_mdi.TopMost = true;
-                    child_mdi.WindowState = FormWindowState.Normal;
+                    childForm.Show();
+                    childForm.BringToFront();
+                    childForm.TopMost = true;
+                    childForm.WindowState = FormWindowState.Normal;
                     return;
                 }
             }
@@ -183,14 +183,14 @@ namespace WinPCD
 
         private void DisplayInstructionWindow()
         {
-            foreach (Form child_mdi in Application.OpenForms)
+            foreach (Form childForm in Application.OpenForms)
             {
-                if (child_mdi.Name == "Form3")
+                if (childForm.Name == "Form3")
                 {
-                    child_mdi.Show();
-                    child_mdi.BringToFront();
-                    child_mdi.TopMost = true;
-                    child_mdi.WindowState = FormWindowState.Normal;
+                    childForm.Show();
+                    childForm.BringToFront();
+                    childForm.TopMost = true;
+                    childForm.WindowState = FormWindowState.Normal;
                     return;
                 }
             }
@@ -204,39 +204,39 @@ namespace WinPCD
         /// </summary>
         private void DisplaySystemWindow(string currentSessionFile)
         {
-            foreach (Form child_mdi in Application.OpenForms)
+            foreach (Form childForm in Application.OpenForms)
             {// The window is already open, so just bring it to the front
-                if (child_mdi.Name == "SystemGraphs")
+                if (childForm.Name == "SystemGraphs")
                 {
-                    child_mdi.Text = currentSessionFile;
-                    child_mdi.Show();
-                    child_mdi.BringToFront();
-                    child_mdi.TopMost = false;
-                    child_mdi.WindowState = FormWindowState.Normal;
-                    child_mdi.Update();
+                    childForm.Text = currentSessionFile;
+                    childForm.Show();
+                    childForm.BringToFront();
+                    childForm.TopMost = false;
+                    childForm.WindowState = FormWindowState.Normal;
+                    childForm.Update();
                     TriggerChildFormsUpdate();
                     return;
                 }
             }
             // The polarity fields are assigned through the out parameters only when the window is
             // created. Reusing an open window leaves them as they were.
-            SystemGraphs frmChild = new SystemGraphs(zgcSystem, zgcIMPSys, zgcFilterXferSys, tButton, mButton,
+            SystemGraphs frmChild = new SystemGraphs(zgcSystem, zgcIMPSys, zgcFilterXferSys, tweeterPolarityToggle, midrangePolarityToggle,
                                                         currentSessionFile, out systemGraphTweeterPolarity, out systemGraphMidrangePolarity);
 			frmChild.Show();
 		}
 
         private void DisplaySchematicOverlaysWindow()
         {
-            foreach (Form child_mdi in Application.OpenForms)
+            foreach (Form childForm in Application.OpenForms)
             {
-                if (child_mdi.Name == "SchematicOverlay")
+                if (childForm.Name == "SchematicOverlay")
                 {
-                    child_mdi.Show();
-                    child_mdi.BringToFront();
-                    child_mdi.TopMost = false;
-                    child_mdi.WindowState = FormWindowState.Normal;
+                    childForm.Show();
+                    childForm.BringToFront();
+                    childForm.TopMost = false;
+                    childForm.WindowState = FormWindowState.Normal;
                     TriggerChildFormsUpdate();
-                    child_mdi.Update();
+                    childForm.Update();
                     return;
                 }
             }
@@ -248,15 +248,15 @@ namespace WinPCD
 
         private void DisplayGenericCircuitsWindow()
         {
-            foreach (Form child_mdi in Application.OpenForms)
+            foreach (Form childForm in Application.OpenForms)
             {
-                if (child_mdi.Name == "GenericCircuits")
+                if (childForm.Name == "GenericCircuits")
                 {
-                    child_mdi.Show();
-                    child_mdi.BringToFront();
-                    child_mdi.TopMost = false;
-                    child_mdi.WindowState = FormWindowState.Normal;
-                    child_mdi.Update();
+                    childForm.Show();
+                    childForm.BringToFront();
+                    childForm.TopMost = false;
+                    childForm.WindowState = FormWindowState.Normal;
+                    childForm.Update();
                     return;
                 }
             }
@@ -376,11 +376,11 @@ namespace WinPCD
             SingletonSpatials.Instance.eulerAngleXY = 0;    // Temporarily reset the offset so we get a true CalcSPLOverall
             WindowAverageSPL.Instance.offAxisSPL.Clear();
             Graphics gp = progressBar.CreateGraphics();
-            // av runs the sweep on the window's own thread, since every step draws on the graphs
-            // and GDI+ under Mono breaks when two threads draw at once; aw then fills the bar,
+            // AverageOnWindowThread runs the sweep on the window's own thread, since every step draws on the graphs
+            // and GDI+ under Mono breaks when two threads draw at once; FillProgressBar then fills the bar,
             // which the sweep leaves short of 100.
-            Task<bool> av() => (Task<bool>)Invoke(new Func<Task<bool>>(() => AverageSPLbyAngles(progressBar, powerCalc)));
-            void aw() => WinPCD.Update.ProgressBar(progressBar, 100);
+            Task<bool> AverageOnWindowThread() => (Task<bool>)Invoke(new Func<Task<bool>>(() => AverageSPLbyAngles(progressBar, powerCalc)));
+            void FillProgressBar() => WinPCD.Update.ProgressBar(progressBar, 100);
 
             // During the average calculation, three things happen:
             //     1) The microphone (and associated values) is (are) rotated through all the angles
@@ -389,7 +389,7 @@ namespace WinPCD
             //     3) The graph is re-displayed. Then, if in power mode, the power response is calculated
             //        followed by another re-display
 
-            await Task.Factory.StartNew(new Func<Task<bool>>(av));
+            await Task.Factory.StartNew(new Func<Task<bool>>(AverageOnWindowThread));
 
             // Now restore SPL and average indications so user does not lose his place
             SingletonSpatials.Instance.eulerAngleZX = lastValueHorizontalAngle;
@@ -401,7 +401,7 @@ namespace WinPCD
             // The restore steps run in order: rotate the mic to the restored angles, refresh the
             // shared spatials, recompute driver-to-mic angles, then recalculate. Recalculating
             // before the angles are refreshed would use the values from the average pass.
-            aw();
+            FillProgressBar();
             UpdateSingletonSpatials();
             CalculateDriverToMicAngles();
             UpdateDriverToMicAngles();
@@ -424,27 +424,24 @@ namespace WinPCD
         /// </summary>
         private void DisplayAveragesWindow(string titleExtension)
         {
-            foreach (Form child_mdi in Application.OpenForms)
+            foreach (Form childForm in Application.OpenForms)
             {
-                if (child_mdi.Name == "Averages")
+                if (childForm.Name == "Averages")
                 {
-                    child_mdi.Show();
-                    child_mdi.BringToFront();
-                    child_mdi.WindowState = FormWindowState.Normal;
-                    child_mdi.Location = new Point(0, 0);
+                    childForm.Show();
+                    childForm.BringToFront();
+                    childForm.WindowState = FormWindowState.Normal;
+                    childForm.Location = new Point(0, 0);
                     return;
                 }
             }
-            string extraText = titleExtension;
             Averages frmChild = new Averages(this);
-            frmChild.Text = frmChild.Text + ": " + extraText;
+            frmChild.Text = frmChild.Text + ": " + titleExtension;
             frmChild.Show();
         }
 
         private void DisplayReferenceGraphs(ref RemoteControlReferenceGraphs referenceGraphsUpdate)
         {
-            RemoteControlReferenceGraphs _referenceGraphsUpdate;
-			_referenceGraphsUpdate = new RemoteControlReferenceGraphs();
 			// This object is handed to an already open window through the trigger. A new window
 			// gets only the reference.
 			WinPCD.ReferenceFormUpdate refFormUpdate = new WinPCD.ReferenceFormUpdate() {
@@ -470,14 +467,14 @@ namespace WinPCD
         // Displays the VALRITEC instructions window
         private void DisplayVALRITECInstructionsWindow()
         {
-            foreach (Form child_mdi in Application.OpenForms)
+            foreach (Form childForm in Application.OpenForms)
             {
-                if (child_mdi.Name == "VALRITEC_Instructions")
+                if (childForm.Name == "VALRITEC_Instructions")
                 {
-                    child_mdi.Show();
-                    child_mdi.BringToFront();
-                    child_mdi.TopMost = true;
-                    child_mdi.WindowState = FormWindowState.Normal;
+                    childForm.Show();
+                    childForm.BringToFront();
+                    childForm.TopMost = true;
+                    childForm.WindowState = FormWindowState.Normal;
                     return;
                 }
             }
@@ -499,7 +496,7 @@ namespace WinPCD
         private void InitFlasher()
         {
             // Sets the timer period to 400 ms, the interval used for flashing.
-            t.Interval = 400;
+            flasherTimer.Interval = 400;
         }
 
         /// <summary>
@@ -570,20 +567,20 @@ namespace WinPCD
         /// </summary>
         private void DisplayHelp(string helpName, string filename)
         {
-            foreach (Form child_mdi in Application.OpenForms)
+            foreach (Form childForm in Application.OpenForms)
             {
-                if (child_mdi.Text == helpName)
+                if (childForm.Text == helpName)
                 {
-                    child_mdi.Show();
-                    child_mdi.BringToFront();
-                    child_mdi.TopMost = true;
-                    child_mdi.WindowState = FormWindowState.Normal;
+                    childForm.Show();
+                    childForm.BringToFront();
+                    childForm.TopMost = true;
+                    childForm.WindowState = FormWindowState.Normal;
                     return;
                 }
             }
 
-            WinPCD.Forms.Help.HelpForm form2 = new WinPCD.Forms.Help.HelpForm(helpName,filename); 
-            form2.Show();
+            WinPCD.Forms.Help.HelpForm helpForm = new WinPCD.Forms.Help.HelpForm(helpName,filename); 
+            helpForm.Show();
         }
 
         private void WinPCDMain_FormClosing(object sender, FormClosingEventArgs e)
@@ -692,22 +689,22 @@ namespace WinPCD
             TriggerChildFormsUpdate();
             // Closing a form removes it from Application.OpenForms, so each loop stops right after
             // its Close instead of enumerating a changed collection.
-            foreach (Form child_mdi in Application.OpenForms)
+            foreach (Form childForm in Application.OpenForms)
             {
-                if (child_mdi.Name == "SystemGraphs")
+                if (childForm.Name == "SystemGraphs")
                 {
-                    child_mdi.Close();
+                    childForm.Close();
                     break;
                 }
             }
-            foreach (Form child_mdi in Application.OpenForms)
+            foreach (Form childForm in Application.OpenForms)
             {
-                if (child_mdi.Name == "Averages")
+                if (childForm.Name == "Averages")
                 {
                     // userClose is false only during this Close, so the Averages window's closing
                     // code can tell a programmatic close from one by the user.
                     userClose = false;
-                    child_mdi.Close();
+                    childForm.Close();
                     userClose = true;
                     return;
                 }
@@ -733,15 +730,15 @@ namespace WinPCD
                     {
                         projectDirectory.Text = folderBrowserDialog1.SelectedPath;
                         projectDirectory.BackColor = Color.LightGreen;
-                        mySessionData.Data[200] = projectDirectory.Text;
-                        importSessionFile.InitialDirectory = mySessionData.Data[200];
-                        saveSessionFile.InitialDirectory = mySessionData.Data[200];
-                        importFRDFile.InitialDirectory = mySessionData.Data[200];
-                        saveFRDFile.InitialDirectory = mySessionData.Data[200];
-                        importZMAFile.InitialDirectory = mySessionData.Data[200];
-                        saveZMAFile.InitialDirectory = mySessionData.Data[200];
-                        importCrossover.InitialDirectory = mySessionData.Data[200];
-                        exportCrossover.InitialDirectory = mySessionData.Data[200];
+                        mySessionData.Data[(int)SessionDataForm.ProjectDirectory] = projectDirectory.Text;
+                        importSessionFile.InitialDirectory = mySessionData.Data[(int)SessionDataForm.ProjectDirectory];
+                        saveSessionFile.InitialDirectory = mySessionData.Data[(int)SessionDataForm.ProjectDirectory];
+                        importFRDFile.InitialDirectory = mySessionData.Data[(int)SessionDataForm.ProjectDirectory];
+                        saveFRDFile.InitialDirectory = mySessionData.Data[(int)SessionDataForm.ProjectDirectory];
+                        importZMAFile.InitialDirectory = mySessionData.Data[(int)SessionDataForm.ProjectDirectory];
+                        saveZMAFile.InitialDirectory = mySessionData.Data[(int)SessionDataForm.ProjectDirectory];
+                        importCrossover.InitialDirectory = mySessionData.Data[(int)SessionDataForm.ProjectDirectory];
+                        exportCrossover.InitialDirectory = mySessionData.Data[(int)SessionDataForm.ProjectDirectory];
                         break;
                     }
                     else
@@ -914,14 +911,14 @@ namespace WinPCD
 
         private void DisplayInductorListingWindow(Inductor inductors)
         {
-            foreach (Form child_mdi in Application.OpenForms)
+            foreach (Form childForm in Application.OpenForms)
             {
-                if (child_mdi.Name == "InductorListing")
+                if (childForm.Name == "InductorListing")
                 {
-                    child_mdi.Show();
-                    child_mdi.BringToFront();
-                    child_mdi.TopMost = true;
-                    child_mdi.WindowState = FormWindowState.Normal;
+                    childForm.Show();
+                    childForm.BringToFront();
+                    childForm.TopMost = true;
+                    childForm.WindowState = FormWindowState.Normal;
                     return;
                 }
             }

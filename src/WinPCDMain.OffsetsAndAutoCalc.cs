@@ -55,7 +55,7 @@ namespace WinPCD
                     // meanwhile skip this handler and the surface plots, so plotting and rotating
                     // cannot overlap.
                     locusLock = true;
-                    DisableVerticalAndHorizonalControls(this.horizontalPanningAngle as Control);
+                    DisableVerticalAndHorizonalControls(this.horizontalPanningAngle);
                     // eulerAngleZX must be stored before RotateMic, which receives it together
                     // with the current eulerAngleXY. Reversing the order would rotate with the old
                     // horizontal angle.
@@ -121,32 +121,27 @@ namespace WinPCD
            // text. Writes go through CrossThreadUpdateUI rather than setting Text directly.
            if (drivers.tweeter.isActive == true)
             {
-                string angleMicToTweeterText = drivers.tweeter.angleToMicDegrees.ToString(specifier);
-                CrossThreadUpdateUI.FormControlTextUpdate(this.angleMicToTweeter, angleMicToTweeterText);
+                CrossThreadUpdateUI.FormControlTextUpdate(this.angleMicToTweeter, drivers.tweeter.angleToMicDegrees.ToString(specifier));
              }
            
             if (drivers.midrange1.isActive == true)
             {
-                string angleMicToMidrange1Text = drivers.midrange1.angleToMicDegrees.ToString(specifier);
-                CrossThreadUpdateUI.FormControlTextUpdate(this.angleMicToMidrange1, angleMicToMidrange1Text);
+                CrossThreadUpdateUI.FormControlTextUpdate(this.angleMicToMidrange1, drivers.midrange1.angleToMicDegrees.ToString(specifier));
             }
 
             if (drivers.midrange2.isActive == true)
             {
-                string angleMicToMidrange2Text = drivers.midrange2.angleToMicDegrees.ToString(specifier);
-                CrossThreadUpdateUI.FormControlTextUpdate(this.angleMicToMidrange2, angleMicToMidrange2Text);
+                CrossThreadUpdateUI.FormControlTextUpdate(this.angleMicToMidrange2, drivers.midrange2.angleToMicDegrees.ToString(specifier));
             }
 
             if (drivers.woofer1.isActive == true)
             {
-                string angleMicToWoofer1Text = drivers.woofer1.angleToMicDegrees.ToString(specifier);
-                CrossThreadUpdateUI.FormControlTextUpdate(this.angleMicToWoofer1, angleMicToWoofer1Text);
+                CrossThreadUpdateUI.FormControlTextUpdate(this.angleMicToWoofer1, drivers.woofer1.angleToMicDegrees.ToString(specifier));
             }
 
             if (drivers.woofer2.isActive == true)
             {
-                string angleMicToWoofer2Text = drivers.woofer2.angleToMicDegrees.ToString(specifier);
-                CrossThreadUpdateUI.FormControlTextUpdate(this.angleMicToWoofer2, angleMicToWoofer2Text);
+                CrossThreadUpdateUI.FormControlTextUpdate(this.angleMicToWoofer2, drivers.woofer2.angleToMicDegrees.ToString(specifier));
             }
          }
 
@@ -749,7 +744,6 @@ namespace WinPCD
         {
             DisplaySchematicOverlaysWindow();
 
-            FormCollection fc = Application.OpenForms;
             // The handler is attached only once. Reopening the overlay window does not add another
             // subscriber that would write each control repeatedly.
             if (form1Update.EventExists() == false)
@@ -795,10 +789,10 @@ namespace WinPCD
                 locusLock = true;
                 // The status text is put back after the horizontal plot, so it continues to report
                 // only the vertical polar data state.
-                string mem = this.textBoxPolarData.Text;            //Save polar data status text.
+                string polarData = this.textBoxPolarData.Text;      //Save polar data status text.
                 this.surfacePlotHorizontal.SendToBack();            //Send button to the back to avoid double click artifact.
                 DoSurfacePlot(Plane.horizontal, progressBarH);
-                this.textBoxPolarData.Text = mem;                   //Restore polar data status text.
+                this.textBoxPolarData.Text = polarData;             //Restore polar data status text.
                 locusLock = false;
             }
         }
@@ -1027,18 +1021,18 @@ namespace WinPCD
 
             double resZobel;
             double capZobel;
-            int     notch = 0;
-            // The placeholder ComboBox is replaced in every valid case. It is only used when notch
+            int     numToUpdate = 0;
+            // The placeholder ComboBox is replaced in every valid case. It is only used when numToUpdate
             // is not 0.
-            ComboBox notchPara = new ComboBox();
+            ComboBox parallelLeg = new ComboBox();
 
-            // notch picks which of the three parallel tweeter slots receives the Zobel. Any other
+            // numToUpdate picks which of the three parallel tweeter slots receives the Zobel. Any other
             // value writes nothing and leaves the network unchanged.
-            if (Zobel.Calculate(out resZobel, out capZobel, out notch))
+            if (Zobel.Calculate(out resZobel, out capZobel, out numToUpdate))
             {
                 InitMode.Instance.initMode = true;
 
-                switch (notch)
+                switch (numToUpdate)
                 {
                     case 1:
                         // L and DCR are zeroed, so the slot holds only the computed resistor and
@@ -1047,7 +1041,7 @@ namespace WinPCD
                         paraTwtrDCR1.Value = 0;
                         paraTwtrR1.Value = System.Convert.ToDecimal(resZobel);
                         paraTwtrC1.Value = System.Convert.ToDecimal(capZobel);
-                        notchPara = this.selectTplgyInPara1Twtr;
+                        parallelLeg = this.selectTplgyInPara1Twtr;
                         break;
 
                     case 2:
@@ -1055,7 +1049,7 @@ namespace WinPCD
                         paraTwtrDCR2.Value = 0;
                         paraTwtrR2.Value = System.Convert.ToDecimal(resZobel);
                         paraTwtrC2.Value = System.Convert.ToDecimal(capZobel);
-                        notchPara = this.selectTplgyInPara2Twtr;
+                        parallelLeg = this.selectTplgyInPara2Twtr;
                         break;
 
                     case 3:
@@ -1063,13 +1057,13 @@ namespace WinPCD
                         paraTwtrDCR3.Value = 0;
                         paraTwtrR3.Value = System.Convert.ToDecimal(resZobel);
                         paraTwtrC3.Value = System.Convert.ToDecimal(capZobel);
-                        notchPara = this.selectTplgyInPara3Twtr;
+                        parallelLeg = this.selectTplgyInPara3Twtr;
                         break;
 
                     default:
-                        // Resetting notch to 0 here is what skips the topology selection and the
+                        // Resetting numToUpdate to 0 here is what skips the topology selection and the
                         // recalculation below.
-                        notch = 0;
+                        numToUpdate = 0;
                         break;
                 }
 
@@ -1078,9 +1072,9 @@ namespace WinPCD
                 InitMode.Instance.initMode = false;
 
                 //Select dropdown shows outcome.
-                if (notch != 0)
+                if (numToUpdate != 0)
                 {
-                    SetSelectedTopologyZobel(notchPara);
+                    SetSelectedTopologyZobel(parallelLeg);
                     crossovers.recalcTweeter = true;
                     crossovers.Calculate(myZeds, drivers, false);
                     TriggerChildFormsUpdate();
